@@ -1,0 +1,792 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class DataSerializer3 : TypeModel
+{
+    /// <summary>
+    /// Every method in this run has the same shape: it takes an untyped message object and the
+    /// reader, and hands both to the typed Read overload for one message type. The result comes
+    /// back as object so that all of these routines share one signature. When the incoming value is
+    /// not null, the cast must match the exact message type, and a mismatch throws
+    /// InvalidCastException before anything is read.
+    /// </summary>
+    internal static object _38(object value, ProtoReader reader)
+    {
+        // A non-null value is passed on so the typed Read fills the existing instance rather than
+        // a fresh one. Fields the stream does not carry keep whatever the caller already had in
+        // them.
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_MARKET_BUY_ACK)value, reader);
+        }
+        // With no existing instance, default(T) is passed instead. That is null for a class type,
+        // or a zero-filled value for a struct, so whatever Read returns becomes the message and
+        // the caller must use the return value.
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_MARKET_BUY_ACK), reader);
+    }
+    /// <summary>
+    /// Same dispatch as above. Only the message type named in the cast and in default(...) changes,
+    /// and both must name the same type or the two branches would read different messages.
+    /// </summary>
+    internal static object _39(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_PUZZLE_DRAW_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_PUZZLE_DRAW_REQ), reader);
+    }
+    internal static object _40(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_PUZZLE_DRAW_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_PUZZLE_DRAW_ACK), reader);
+    }
+    internal static object _41(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_INIT_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_INIT_ACK), reader);
+    }
+    /// <summary>
+    /// Same fill-or-default dispatch as _38, here for the event load reply. Keep the cast and the
+    /// default(...) on one type.
+    /// </summary>
+    internal static object _42(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LOAD_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LOAD_ACK), reader);
+    }
+    internal static object _43(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_UPDATE_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_UPDATE_ACK), reader);
+    }
+    internal static object _44(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_SPIN_ROLLETE_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_SPIN_ROLLETE_REQ), reader);
+    }
+    /// <summary>
+    /// This is the same pattern again. Renaming a message type means editing both branches, because
+    /// the compiler checks each of them separately and a half-edited pair can still build if both
+    /// types exist.
+    /// </summary>
+    internal static object _45(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_SPIN_ROLLETE_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_SPIN_ROLLETE_ACK), reader);
+    }
+    internal static object _46(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LEVEL_UP_REWARD_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LEVEL_UP_REWARD_REQ), reader);
+    }
+    internal static object _47(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LEVEL_UP_REWARD_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LEVEL_UP_REWARD_ACK), reader);
+    }
+    internal static object _48(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LUNA_PIECE_REWARD_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LUNA_PIECE_REWARD_REQ), reader);
+    }
+    internal static object _49(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LUNA_PIECE_REWARD_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LUNA_PIECE_REWARD_ACK), reader);
+    }
+    /// <summary>
+    /// Same dispatch as _38. A null value here also goes to the default(...) branch and is never
+    /// cast.
+    /// </summary>
+    internal static object _50(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_CHEAT_PLAY_EVENT_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_CHEAT_PLAY_EVENT_REQ), reader);
+    }
+    internal static object _51(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_CHEAT_PLAY_EVENT_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_CHEAT_PLAY_EVENT_ACK), reader);
+    }
+    internal static object _52(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_SIEGE_RANKING_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_SIEGE_RANKING_REQ), reader);
+    }
+    internal static object _53(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_SIEGE_RANKING_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_SIEGE_RANKING_ACK), reader);
+    }
+    internal static object _54(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_SIEGE_SEARCH_DETAIL_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_SIEGE_SEARCH_DETAIL_REQ), reader);
+    }
+    internal static object _55(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_SIEGE_SEARCH_DETAIL_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_SIEGE_SEARCH_DETAIL_ACK), reader);
+    }
+    internal static object _56(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_CARAT_ACCRUE_REWARD_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_CARAT_ACCRUE_REWARD_REQ), reader);
+    }
+    internal static object _57(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_CARAT_ACCRUE_REWARD_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_CARAT_ACCRUE_REWARD_ACK), reader);
+    }
+    /// <summary>
+    /// Same fill-or-default dispatch as _38, for the accrue init reply.
+    /// </summary>
+    internal static object _58(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_CARAT_ACCRUE_INIT_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_CARAT_ACCRUE_INIT_ACK), reader);
+    }
+    internal static object _59(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_CARAT_PACK_BUY_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_CARAT_PACK_BUY_REQ), reader);
+    }
+    internal static object _60(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_CARAT_PACK_BUY_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_CARAT_PACK_BUY_ACK), reader);
+    }
+    internal static object _61(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_CARAT_ACCRUE_CHANGE_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_CARAT_ACCRUE_CHANGE_ACK), reader);
+    }
+    internal static object _62(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_CHEAT_CARAT_ACCRUE_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_CHEAT_CARAT_ACCRUE_REQ), reader);
+    }
+    internal static object _63(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_CHEAT_DAILY_DUNGEON_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_CHEAT_DAILY_DUNGEON_ACK), reader);
+    }
+    internal static object _64(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_CHEAT_SIEGEKEY_RESET_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_CHEAT_SIEGEKEY_RESET_REQ), reader);
+    }
+    internal static object _65(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_CHEAT_SIEGEKEY_RESET_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_CHEAT_SIEGEKEY_RESET_ACK), reader);
+    }
+    /// <summary>
+    /// Same dispatch as _38. A notification type is read exactly like a reply, and nothing here
+    /// tells them apart.
+    /// </summary>
+    internal static object _66(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_RAID_FIND_NTF)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_RAID_FIND_NTF), reader);
+    }
+    internal static object _67(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_RAID_BATTLESTART_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_RAID_BATTLESTART_REQ), reader);
+    }
+    internal static object _68(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_RAID_BATTLESTART_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_RAID_BATTLESTART_ACK), reader);
+    }
+    internal static object _69(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_RAID_BATTLEEND_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_RAID_BATTLEEND_REQ), reader);
+    }
+    internal static object _70(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_RAID_BATTLEEND_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_RAID_BATTLEEND_ACK), reader);
+    }
+    internal static object _71(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_RAID_BATTLEEND_NTF)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_RAID_BATTLEEND_NTF), reader);
+    }
+    internal static object _72(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_RAID_REWARD_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_RAID_REWARD_REQ), reader);
+    }
+    internal static object _73(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_RAID_REWARD_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_RAID_REWARD_ACK), reader);
+    }
+    internal static object _74(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_RAID_SEARCH_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_RAID_SEARCH_REQ), reader);
+    }
+    internal static object _75(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_RAID_SEARCH_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_RAID_SEARCH_ACK), reader);
+    }
+    internal static object _76(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_RAID_SEARCH_DETAIL_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_RAID_SEARCH_DETAIL_REQ), reader);
+    }
+    internal static object _77(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_RAID_SEARCH_DETAIL_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_RAID_SEARCH_DETAIL_ACK), reader);
+    }
+    /// <summary>
+    /// Same dispatch as _38, for the client open-flags message. When an instance is passed in, what
+    /// Read does with fields missing from the stream decides what the caller sees.
+    /// </summary>
+    internal static object _78(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_CLIENT_OPEN_FLAGS)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_CLIENT_OPEN_FLAGS), reader);
+    }
+    internal static object _79(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_UPDATE_DUNGEON_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_UPDATE_DUNGEON_ACK), reader);
+    }
+    internal static object _80(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_DUNGEON_REWARD_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_DUNGEON_REWARD_REQ), reader);
+    }
+    internal static object _81(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_DUNGEON_REWARD_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_DUNGEON_REWARD_ACK), reader);
+    }
+    internal static object _82(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_CHEAT_GUILD_UPDATE_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_CHEAT_GUILD_UPDATE_REQ), reader);
+    }
+    internal static object _83(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_CHEAT_GUILD_UPDATE_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_CHEAT_GUILD_UPDATE_ACK), reader);
+    }
+    internal static object _84(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GOOGLE_QUEST_REWARD_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GOOGLE_QUEST_REWARD_REQ), reader);
+    }
+    internal static object _85(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GOOGLE_QUEST_REWARD_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GOOGLE_QUEST_REWARD_ACK), reader);
+    }
+    /// <summary>
+    /// Same fill-or-default dispatch as _38.
+    /// </summary>
+    internal static object _86(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_USER_DATA_RAID_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_USER_DATA_RAID_ACK), reader);
+    }
+    internal static object _87(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GROW_PACKAGE_LOAD_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GROW_PACKAGE_LOAD_ACK), reader);
+    }
+    internal static object _88(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GROW_PACKAGE_REWARD_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GROW_PACKAGE_REWARD_REQ), reader);
+    }
+    internal static object _89(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GROW_PACKAGE_REWARD_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GROW_PACKAGE_REWARD_ACK), reader);
+    }
+    internal static object _90(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_CLIENT_PLAY_INFO_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_CLIENT_PLAY_INFO_REQ), reader);
+    }
+    /// <summary>
+    /// Same dispatch as _38. Each visitor-book request and reply in this stretch gets its own
+    /// method, so adding a message type means adding a new method rather than reusing one.
+    /// </summary>
+    internal static object _91(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_REQUEST_SOLDIER_VISITORBOOK_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_REQUEST_SOLDIER_VISITORBOOK_REQ), reader);
+    }
+    internal static object _92(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_REQUEST_SOLDIER_VISITORBOOK_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_REQUEST_SOLDIER_VISITORBOOK_ACK), reader);
+    }
+    internal static object _93(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_WRITE_SOLDIER_VISITORBOOK_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_WRITE_SOLDIER_VISITORBOOK_REQ), reader);
+    }
+    internal static object _94(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_WRITE_SOLDIER_VISITORBOOK_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_WRITE_SOLDIER_VISITORBOOK_ACK), reader);
+    }
+    internal static object _95(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_LIKE_SOLDIER_VISITORBOOK_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_LIKE_SOLDIER_VISITORBOOK_REQ), reader);
+    }
+    internal static object _96(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_LIKE_SOLDIER_VISITORBOOK_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_LIKE_SOLDIER_VISITORBOOK_ACK), reader);
+    }
+    internal static object _97(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_REPORT_SOLDIER_VISITORBOOK_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_REPORT_SOLDIER_VISITORBOOK_REQ), reader);
+    }
+    internal static object _98(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_REPORT_SOLDIER_VISITORBOOK_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_REPORT_SOLDIER_VISITORBOOK_ACK), reader);
+    }
+    internal static object _99(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_DELETE_SOLDIER_VISITORBOOK_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_DELETE_SOLDIER_VISITORBOOK_REQ), reader);
+    }
+    internal static object _100(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_DELETE_SOLDIER_VISITORBOOK_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_DELETE_SOLDIER_VISITORBOOK_ACK), reader);
+    }
+    /// <summary>
+    /// Same dispatch as _38, for the guild battle time notification.
+    /// </summary>
+    internal static object _101(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_TIME_NTF)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_TIME_NTF), reader);
+    }
+    internal static object _102(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_DEFENCE_SETTING_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_DEFENCE_SETTING_REQ), reader);
+    }
+    internal static object _103(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_DEFENCE_SETTING_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_DEFENCE_SETTING_ACK), reader);
+    }
+    internal static object _104(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_INFO_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_INFO_REQ), reader);
+    }
+    internal static object _105(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_INFO_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_INFO_ACK), reader);
+    }
+    internal static object _106(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_RANK_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_RANK_REQ), reader);
+    }
+    internal static object _107(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_RANK_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_RANK_ACK), reader);
+    }
+    internal static object _108(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_INFO_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_INFO_REQ), reader);
+    }
+    internal static object _109(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_INFO_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_INFO_ACK), reader);
+    }
+    /// <summary>
+    /// Same dispatch as _38. The detail-info pair stays separate from the plain occupy-info pair,
+    /// even though the bodies are identical.
+    /// </summary>
+    internal static object _110(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_DETAIL_INFO_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_DETAIL_INFO_REQ), reader);
+    }
+    internal static object _111(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_DETAIL_INFO_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_DETAIL_INFO_ACK), reader);
+    }
+    internal static object _112(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_REQ), reader);
+    }
+    internal static object _113(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_ACK), reader);
+    }
+    internal static object _114(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_NTF)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_NTF), reader);
+    }
+    internal static object _115(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_START_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_START_REQ), reader);
+    }
+    internal static object _116(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_START_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_START_ACK), reader);
+    }
+    internal static object _117(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_USER_DATA_REWARD_ATTENDANCE_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_USER_DATA_REWARD_ATTENDANCE_ACK), reader);
+    }
+    internal static object _118(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_USER_DATA_NEW_ATTENDANCE_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_USER_DATA_NEW_ATTENDANCE_ACK), reader);
+    }
+    /// <summary>
+    /// Same fill-or-default dispatch as _38.
+    /// </summary>
+    internal static object _119(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_COMEBACKUSER_REWARD_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_COMEBACKUSER_REWARD_REQ), reader);
+    }
+    internal static object _120(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_COMEBACKUSER_REWARD_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_COMEBACKUSER_REWARD_ACK), reader);
+    }
+    internal static object _121(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_NEWUSER_REWARD_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_NEWUSER_REWARD_REQ), reader);
+    }
+    internal static object _122(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_NEWUSER_REWARD_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_NEWUSER_REWARD_ACK), reader);
+    }
+    internal static object _123(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_SIEGEKEY_RESET_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_SIEGEKEY_RESET_REQ), reader);
+    }
+    internal static object _124(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_SIEGEKEY_RESET_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_SIEGEKEY_RESET_ACK), reader);
+    }
+    /// <summary>
+    /// Same dispatch as _38, for the guild chat message request. If the reader holds a malformed
+    /// payload, the failure comes from the typed Read call and is not caught here.
+    /// </summary>
+    internal static object _125(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILDCHAT_MESSAGE_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILDCHAT_MESSAGE_REQ), reader);
+    }
+    internal static object _126(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILDCHAT_MESSAGE_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILDCHAT_MESSAGE_ACK), reader);
+    }
+    /// <summary>
+    /// Same dispatch as _38. This is the last method in this stretch, and its number continues the
+    /// sequence used by the methods above.
+    /// </summary>
+    internal static object _127(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_REQUEST_GUILDMESSAGE_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_REQUEST_GUILDMESSAGE_REQ), reader);
+    }
+}

@@ -1,0 +1,3 @@
+namespace ServerNet.Protocol.Tcp
+{
+}
