@@ -552,6 +552,14 @@ namespace ServerNet.Protocol.Tcp
         [ProtoMember(13)]
         public int      S_Score; 
     }
+    /// <summary>
+    /// The invade state of an arena entry (ArenaData field 8). It carries no fields yet, so it is an
+    /// empty nested message on the wire.
+    /// </summary>
+    [ProtoContract]
+    public struct ArenaInvadeState
+    {
+    }
 	/// <summary>
 	/// The board level and board type are sbyte, so their values must stay between -128 and 127.
 	/// </summary>

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Welvifen.LogServerEnums;
-using Welvifen.Data_Base.Welvifen_Shared;
 
 using ProtoBuf;
 using ServerNet.Protocol;

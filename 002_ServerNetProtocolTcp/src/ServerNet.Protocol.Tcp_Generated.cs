@@ -3,9 +3,6 @@ namespace ServerNet.Protocol.Tcp
     using System.Collections.Generic;
     using ProtoBuf;
     using ServerNet;
-    using ServerNet.Enum;
-	using ServerNet.Object;
-	using ServerNet.SharedDB;
 	
 	/// <summary>
 	/// Every message here is a protobuf-net contract: the wire carries only the ProtoMember
