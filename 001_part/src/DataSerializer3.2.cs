@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
-using ServerCore;
 using ServerNet.Protocol.Tcp;
 
 public sealed partial class DataSerializer3 : TypeModel

@@ -789,4 +789,692 @@ public sealed partial class DataSerializer3 : TypeModel
         }
         return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_REQUEST_GUILDMESSAGE_REQ), reader);
     }
+    internal static object _134(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_FRIEND_HONOR_TYPE2_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_FRIEND_HONOR_TYPE2_REQ), reader);
+    }
+    internal static object _135(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_FRIEND_HONOR_TYPE2_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_FRIEND_HONOR_TYPE2_ACK), reader);
+    }
+    internal static object _136(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_FRIEND_REFER_INFO_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_FRIEND_REFER_INFO_REQ), reader);
+    }
+    internal static object _137(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_FRIEND_REFER_INFO_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_FRIEND_REFER_INFO_ACK), reader);
+    }
+    internal static object _138(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_FRIEND_REFER_CODE_INSERT_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_FRIEND_REFER_CODE_INSERT_REQ), reader);
+    }
+    internal static object _139(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_FRIEND_REFER_CODE_INSERT_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_FRIEND_REFER_CODE_INSERT_ACK), reader);
+    }
+    internal static object _140(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_FRIEND_REFER_REWARD_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_FRIEND_REFER_REWARD_REQ), reader);
+    }
+    internal static object _141(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_FRIEND_REFER_REWARD_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_FRIEND_REFER_REWARD_ACK), reader);
+    }
+    internal static object _142(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_ACCOUNT_EMAIL_INSERT_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_ACCOUNT_EMAIL_INSERT_REQ), reader);
+    }
+    internal static object _143(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_ACCOUNT_EMAIL_INSERT_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_ACCOUNT_EMAIL_INSERT_ACK), reader);
+    }
+    internal static object _144(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_ACCOUNT_EMAIL_INFO_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_ACCOUNT_EMAIL_INFO_REQ), reader);
+    }
+    internal static object _145(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_ACCOUNT_EMAIL_INFO_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_ACCOUNT_EMAIL_INFO_ACK), reader);
+    }
+    internal static object _146(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_USER_DATA_SELENATOWER_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_USER_DATA_SELENATOWER_ACK), reader);
+    }
+    internal static object _147(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_START_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_START_REQ), reader);
+    }
+    internal static object _148(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_START_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_START_ACK), reader);
+    }
+    internal static object _149(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_REWARD_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_REWARD_REQ), reader);
+    }
+    internal static object _150(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_REWARD_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_REWARD_ACK), reader);
+    }
+    internal static object _151(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_RANKING_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_RANKING_REQ), reader);
+    }
+    internal static object _152(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_RANKING_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_RANKING_ACK), reader);
+    }
+    internal static object _153(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_START_NEXT_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_START_NEXT_REQ), reader);
+    }
+    internal static object _154(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_START_NEXT_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_START_NEXT_ACK), reader);
+    }
+    internal static object _155(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_RANKING_DETAIL_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_RANKING_DETAIL_REQ), reader);
+    }
+    internal static object _156(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_RANKING_DETAIL_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_RANKING_DETAIL_ACK), reader);
+    }
+    internal static object _157(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_RANKING_DETAILITEM_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_RANKING_DETAILITEM_REQ), reader);
+    }
+    internal static object _158(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_RANKING_DETAILITEM_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_RANKING_DETAILITEM_ACK), reader);
+    }
+    internal static object _159(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_ANCIENTTEMPLE_ENTER_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_ANCIENTTEMPLE_ENTER_REQ), reader);
+    }
+    internal static object _160(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_ANCIENTTEMPLE_ENTER_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_ANCIENTTEMPLE_ENTER_ACK), reader);
+    }
+    internal static object _161(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_ANCIENTTEMPLE_REWARD_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_ANCIENTTEMPLE_REWARD_REQ), reader);
+    }
+    internal static object _162(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_ANCIENTTEMPLE_REWARD_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_ANCIENTTEMPLE_REWARD_ACK), reader);
+    }
+    internal static object _163(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_ANCIENTTEMPLE_OPEN_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_ANCIENTTEMPLE_OPEN_REQ), reader);
+    }
+    internal static object _164(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_ANCIENTTEMPLE_OPEN_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_ANCIENTTEMPLE_OPEN_ACK), reader);
+    }
+    internal static object _165(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_USER_DATA_ANCIENTTEMPLE_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_USER_DATA_ANCIENTTEMPLE_ACK), reader);
+    }
+    internal static object _166(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_CHEAT_SOLDIER_DELETE_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_CHEAT_SOLDIER_DELETE_REQ), reader);
+    }
+    internal static object _167(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_CHEAT_SOLDIER_DELETE_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_CHEAT_SOLDIER_DELETE_ACK), reader);
+    }
+    internal static object _168(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_MARK_SOLDIER_VISITORBOOK_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_MARK_SOLDIER_VISITORBOOK_REQ), reader);
+    }
+    internal static object _169(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_MARK_SOLDIER_VISITORBOOK_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_MARK_SOLDIER_VISITORBOOK_ACK), reader);
+    }
+    internal static object _170(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_USER_DATA_BURNINGCRUSADE_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_USER_DATA_BURNINGCRUSADE_ACK), reader);
+    }
+    internal static object _171(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_USER_DATA_EVENTMATERIALITEM_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_USER_DATA_EVENTMATERIALITEM_ACK), reader);
+    }
+    internal static object _172(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_ENTER_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_ENTER_REQ), reader);
+    }
+    internal static object _173(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_ENTER_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_ENTER_ACK), reader);
+    }
+    internal static object _174(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_REWARD_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_REWARD_REQ), reader);
+    }
+    internal static object _175(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_REWARD_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_REWARD_ACK), reader);
+    }
+    internal static object _176(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_MATCH_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_MATCH_REQ), reader);
+    }
+    internal static object _177(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_MATCH_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_MATCH_ACK), reader);
+    }
+    internal static object _178(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_BOXOPEN_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_BOXOPEN_REQ), reader);
+    }
+    internal static object _179(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_BOXOPEN_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_BOXOPEN_ACK), reader);
+    }
+    internal static object _180(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_RECOVERY_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_RECOVERY_REQ), reader);
+    }
+    internal static object _181(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_RECOVERY_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_RECOVERY_ACK), reader);
+    }
+    internal static object _182(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_REWARDPUZZLE_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_REWARDPUZZLE_REQ), reader);
+    }
+    internal static object _183(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_REWARDPUZZLE_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_REWARDPUZZLE_ACK), reader);
+    }
+    internal static object _184(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_USER_DATA_TUTORIALQUEST_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_USER_DATA_TUTORIALQUEST_ACK), reader);
+    }
+    internal static object _185(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_USER_TUTORIALQUEST_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_USER_TUTORIALQUEST_REQ), reader);
+    }
+    internal static object _186(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_USER_TUTORIALQUEST_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_USER_TUTORIALQUEST_ACK), reader);
+    }
+    internal static object _187(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_SOLDIER_SALE_MULTI_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_SOLDIER_SALE_MULTI_REQ), reader);
+    }
+    internal static object _188(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_SOLDIER_SALE_MULTI_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_SOLDIER_SALE_MULTI_ACK), reader);
+    }
+    internal static object _189(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_ITEM_SALE_MULTI_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_ITEM_SALE_MULTI_REQ), reader);
+    }
+    internal static object _190(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_ITEM_SALE_MULTI_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_ITEM_SALE_MULTI_ACK), reader);
+    }
+    internal static object _191(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_USER_ZENDESK_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_USER_ZENDESK_REQ), reader);
+    }
+    internal static object _192(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_USER_ZENDESK_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_USER_ZENDESK_ACK), reader);
+    }
+    internal static object _193(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_ACCOUNT_LEAVE_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_ACCOUNT_LEAVE_REQ), reader);
+    }
+    internal static object _194(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_ACCOUNT_LEAVE_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_ACCOUNT_LEAVE_ACK), reader);
+    }
+    internal static object _218(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SSoldierData)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SSoldierData), reader);
+    }
+    internal static object _220(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SMaterialItemData)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SMaterialItemData), reader);
+    }
+    internal static object _236(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SSelenaTower)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SSelenaTower), reader);
+    }
+    internal static object _237(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SELENATOWER_DROP_CHECK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SELENATOWER_DROP_CHECK), reader);
+    }
+    internal static object _238(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.Selena_Rank_1)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.Selena_Rank_1), reader);
+    }
+    internal static object _239(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.Selena_Rank_2)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.Selena_Rank_2), reader);
+    }
+    internal static object _240(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.Selena_Rank_3)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.Selena_Rank_3), reader);
+    }
+    internal static object _241(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.ANCIENTTEMPLE_DROP_CHECK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.ANCIENTTEMPLE_DROP_CHECK), reader);
+    }
+    internal static object _242(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SAnCientTemple)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SAnCientTemple), reader);
+    }
+    internal static object _243(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SBurningCrusade)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SBurningCrusade), reader);
+    }
+    internal static object _244(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SEventMaterialItemData)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SEventMaterialItemData), reader);
+    }
+    internal static object _245(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SBurningCrusadeChar)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SBurningCrusadeChar), reader);
+    }
+    internal static object _246(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SBurningCrusadeAtk)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SBurningCrusadeAtk), reader);
+    }
+    internal static object _247(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SBurningCrusade_Soldier)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SBurningCrusade_Soldier), reader);
+    }
+    internal static object _248(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.Defence_SoldierItemData)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.Defence_SoldierItemData), reader);
+    }
+    internal static object _249(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.STutorial)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.STutorial), reader);
+    }
+    internal static object _250(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.DELETE_SOLDIER)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.DELETE_SOLDIER), reader);
+    }
+    internal static object _251(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SiegeDefence)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SiegeDefence), reader);
+    }
+    internal static object _252(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.Defence_SoldierData)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.Defence_SoldierData), reader);
+    }
+    internal static object _253(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SClientCorrect)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SClientCorrect), reader);
+    }
+    internal static object _254(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SEventDungeonRewardInfo)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SEventDungeonRewardInfo), reader);
+    }
+    internal static object _255(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SLevelUpInfo)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SLevelUpInfo), reader);
+    }
+    internal static object _256(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SGuildBattleSoldier)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SGuildBattleSoldier), reader);
+    }
+    internal static object _257(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.DROP_GOLD_INFO)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.DROP_GOLD_INFO), reader);
+    }
+    internal static object _258(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SSiegeWeapon)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SSiegeWeapon), reader);
+    }
 }

@@ -1,10 +1,16 @@
 using System;
 using System.Collections.Generic;
+using ProtoBuf;
 using ProtoBuf.Meta;
 
 public sealed partial class DataSerializer3 : TypeModel
 {
 	#region Static
+	/// <summary>
+	/// Each registered type and its key in this model, filled once by the static constructor.
+	/// </summary>
+	private static readonly Dictionary<Type, int> knownTypes;
+
 	/// <summary>
 	/// Static constructor: the CLR runs it once, before the first use of DataSerializer3, so the
 	/// type-to-index table is complete before any message is encoded or decoded. If one of these
@@ -300,5 +306,472 @@ public sealed partial class DataSerializer3 : TypeModel
 		// to the constructor above.
 		knownTypes.Add(typeof(ServerNet.Protocol.Tcp.SSiegeWeapon), 258);
 	}
+
+	/// <summary>
+	/// The key registered for the type, or -1 for a type that this model does not know, which
+	/// TypeModel then refuses.
+	/// </summary>
+	protected override int GetKeyImpl(Type key)
+	{
+		int num;
+		if (knownTypes.TryGetValue(key, out num))
+		{
+			return num;
+		}
+		return -1;
+	}
 	#endregion
+
+	/// <summary>
+	/// Writes value as the type registered under key, through that type's Write.
+	/// </summary>
+	protected override void Serialize(int key, object value, ProtoWriter dest)
+	{
+		switch (key)
+		{
+		case 134:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_FRIEND_HONOR_TYPE2_REQ)value, dest);
+			return;
+		case 135:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_FRIEND_HONOR_TYPE2_ACK)value, dest);
+			return;
+		case 136:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_FRIEND_REFER_INFO_REQ)value, dest);
+			return;
+		case 137:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_FRIEND_REFER_INFO_ACK)value, dest);
+			return;
+		case 138:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_FRIEND_REFER_CODE_INSERT_REQ)value, dest);
+			return;
+		case 139:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_FRIEND_REFER_CODE_INSERT_ACK)value, dest);
+			return;
+		case 140:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_FRIEND_REFER_REWARD_REQ)value, dest);
+			return;
+		case 141:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_FRIEND_REFER_REWARD_ACK)value, dest);
+			return;
+		case 142:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_ACCOUNT_EMAIL_INSERT_REQ)value, dest);
+			return;
+		case 143:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_ACCOUNT_EMAIL_INSERT_ACK)value, dest);
+			return;
+		case 144:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_ACCOUNT_EMAIL_INFO_REQ)value, dest);
+			return;
+		case 145:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_ACCOUNT_EMAIL_INFO_ACK)value, dest);
+			return;
+		case 146:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_USER_DATA_SELENATOWER_ACK)value, dest);
+			return;
+		case 147:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_START_REQ)value, dest);
+			return;
+		case 148:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_START_ACK)value, dest);
+			return;
+		case 149:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_REWARD_REQ)value, dest);
+			return;
+		case 150:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_REWARD_ACK)value, dest);
+			return;
+		case 151:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_RANKING_REQ)value, dest);
+			return;
+		case 152:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_RANKING_ACK)value, dest);
+			return;
+		case 153:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_START_NEXT_REQ)value, dest);
+			return;
+		case 154:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_START_NEXT_ACK)value, dest);
+			return;
+		case 155:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_RANKING_DETAIL_REQ)value, dest);
+			return;
+		case 156:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_RANKING_DETAIL_ACK)value, dest);
+			return;
+		case 157:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_RANKING_DETAILITEM_REQ)value, dest);
+			return;
+		case 158:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_SELENA_TOWER_RANKING_DETAILITEM_ACK)value, dest);
+			return;
+		case 159:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_ANCIENTTEMPLE_ENTER_REQ)value, dest);
+			return;
+		case 160:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_ANCIENTTEMPLE_ENTER_ACK)value, dest);
+			return;
+		case 161:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_ANCIENTTEMPLE_REWARD_REQ)value, dest);
+			return;
+		case 162:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_ANCIENTTEMPLE_REWARD_ACK)value, dest);
+			return;
+		case 163:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_ANCIENTTEMPLE_OPEN_REQ)value, dest);
+			return;
+		case 164:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_ANCIENTTEMPLE_OPEN_ACK)value, dest);
+			return;
+		case 165:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_USER_DATA_ANCIENTTEMPLE_ACK)value, dest);
+			return;
+		case 166:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_CHEAT_SOLDIER_DELETE_REQ)value, dest);
+			return;
+		case 167:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_CHEAT_SOLDIER_DELETE_ACK)value, dest);
+			return;
+		case 168:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_MARK_SOLDIER_VISITORBOOK_REQ)value, dest);
+			return;
+		case 169:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_MARK_SOLDIER_VISITORBOOK_ACK)value, dest);
+			return;
+		case 170:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_USER_DATA_BURNINGCRUSADE_ACK)value, dest);
+			return;
+		case 171:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_USER_DATA_EVENTMATERIALITEM_ACK)value, dest);
+			return;
+		case 172:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_ENTER_REQ)value, dest);
+			return;
+		case 173:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_ENTER_ACK)value, dest);
+			return;
+		case 174:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_REWARD_REQ)value, dest);
+			return;
+		case 175:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_REWARD_ACK)value, dest);
+			return;
+		case 176:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_MATCH_REQ)value, dest);
+			return;
+		case 177:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_MATCH_ACK)value, dest);
+			return;
+		case 178:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_BOXOPEN_REQ)value, dest);
+			return;
+		case 179:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_BOXOPEN_ACK)value, dest);
+			return;
+		case 180:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_RECOVERY_REQ)value, dest);
+			return;
+		case 181:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_RECOVERY_ACK)value, dest);
+			return;
+		case 182:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_REWARDPUZZLE_REQ)value, dest);
+			return;
+		case 183:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_BURNINGCRUSADE_REWARDPUZZLE_ACK)value, dest);
+			return;
+		case 184:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_USER_DATA_TUTORIALQUEST_ACK)value, dest);
+			return;
+		case 185:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_USER_TUTORIALQUEST_REQ)value, dest);
+			return;
+		case 186:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_USER_TUTORIALQUEST_ACK)value, dest);
+			return;
+		case 187:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_SOLDIER_SALE_MULTI_REQ)value, dest);
+			return;
+		case 188:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_SOLDIER_SALE_MULTI_ACK)value, dest);
+			return;
+		case 189:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_ITEM_SALE_MULTI_REQ)value, dest);
+			return;
+		case 190:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_ITEM_SALE_MULTI_ACK)value, dest);
+			return;
+		case 191:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_USER_ZENDESK_REQ)value, dest);
+			return;
+		case 192:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_USER_ZENDESK_ACK)value, dest);
+			return;
+		case 193:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_ACCOUNT_LEAVE_REQ)value, dest);
+			return;
+		case 194:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_ACCOUNT_LEAVE_ACK)value, dest);
+			return;
+		case 218:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SSoldierData)value, dest);
+			return;
+		case 220:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SMaterialItemData)value, dest);
+			return;
+		case 236:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SSelenaTower)value, dest);
+			return;
+		case 237:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SELENATOWER_DROP_CHECK)value, dest);
+			return;
+		case 238:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.Selena_Rank_1)value, dest);
+			return;
+		case 239:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.Selena_Rank_2)value, dest);
+			return;
+		case 240:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.Selena_Rank_3)value, dest);
+			return;
+		case 241:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.ANCIENTTEMPLE_DROP_CHECK)value, dest);
+			return;
+		case 242:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SAnCientTemple)value, dest);
+			return;
+		case 243:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SBurningCrusade)value, dest);
+			return;
+		case 244:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SEventMaterialItemData)value, dest);
+			return;
+		case 245:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SBurningCrusadeChar)value, dest);
+			return;
+		case 246:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SBurningCrusadeAtk)value, dest);
+			return;
+		case 247:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SBurningCrusade_Soldier)value, dest);
+			return;
+		case 248:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.Defence_SoldierItemData)value, dest);
+			return;
+		case 249:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.STutorial)value, dest);
+			return;
+		case 250:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.DELETE_SOLDIER)value, dest);
+			return;
+		case 251:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SiegeDefence)value, dest);
+			return;
+		case 252:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.Defence_SoldierData)value, dest);
+			return;
+		case 253:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SClientCorrect)value, dest);
+			return;
+		case 254:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SEventDungeonRewardInfo)value, dest);
+			return;
+		case 255:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SLevelUpInfo)value, dest);
+			return;
+		case 256:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SGuildBattleSoldier)value, dest);
+			return;
+		case 257:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.DROP_GOLD_INFO)value, dest);
+			return;
+		case 258:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SSiegeWeapon)value, dest);
+			return;
+		}
+	}
+
+	/// <summary>
+	/// Reads the type registered under key through its _N dispatcher, into value when it is not
+	/// null.
+	/// </summary>
+	protected override object Deserialize(int key, object value, ProtoReader source)
+	{
+		switch (key)
+		{
+		case 134:
+			return DataSerializer3._134(value, source);
+		case 135:
+			return DataSerializer3._135(value, source);
+		case 136:
+			return DataSerializer3._136(value, source);
+		case 137:
+			return DataSerializer3._137(value, source);
+		case 138:
+			return DataSerializer3._138(value, source);
+		case 139:
+			return DataSerializer3._139(value, source);
+		case 140:
+			return DataSerializer3._140(value, source);
+		case 141:
+			return DataSerializer3._141(value, source);
+		case 142:
+			return DataSerializer3._142(value, source);
+		case 143:
+			return DataSerializer3._143(value, source);
+		case 144:
+			return DataSerializer3._144(value, source);
+		case 145:
+			return DataSerializer3._145(value, source);
+		case 146:
+			return DataSerializer3._146(value, source);
+		case 147:
+			return DataSerializer3._147(value, source);
+		case 148:
+			return DataSerializer3._148(value, source);
+		case 149:
+			return DataSerializer3._149(value, source);
+		case 150:
+			return DataSerializer3._150(value, source);
+		case 151:
+			return DataSerializer3._151(value, source);
+		case 152:
+			return DataSerializer3._152(value, source);
+		case 153:
+			return DataSerializer3._153(value, source);
+		case 154:
+			return DataSerializer3._154(value, source);
+		case 155:
+			return DataSerializer3._155(value, source);
+		case 156:
+			return DataSerializer3._156(value, source);
+		case 157:
+			return DataSerializer3._157(value, source);
+		case 158:
+			return DataSerializer3._158(value, source);
+		case 159:
+			return DataSerializer3._159(value, source);
+		case 160:
+			return DataSerializer3._160(value, source);
+		case 161:
+			return DataSerializer3._161(value, source);
+		case 162:
+			return DataSerializer3._162(value, source);
+		case 163:
+			return DataSerializer3._163(value, source);
+		case 164:
+			return DataSerializer3._164(value, source);
+		case 165:
+			return DataSerializer3._165(value, source);
+		case 166:
+			return DataSerializer3._166(value, source);
+		case 167:
+			return DataSerializer3._167(value, source);
+		case 168:
+			return DataSerializer3._168(value, source);
+		case 169:
+			return DataSerializer3._169(value, source);
+		case 170:
+			return DataSerializer3._170(value, source);
+		case 171:
+			return DataSerializer3._171(value, source);
+		case 172:
+			return DataSerializer3._172(value, source);
+		case 173:
+			return DataSerializer3._173(value, source);
+		case 174:
+			return DataSerializer3._174(value, source);
+		case 175:
+			return DataSerializer3._175(value, source);
+		case 176:
+			return DataSerializer3._176(value, source);
+		case 177:
+			return DataSerializer3._177(value, source);
+		case 178:
+			return DataSerializer3._178(value, source);
+		case 179:
+			return DataSerializer3._179(value, source);
+		case 180:
+			return DataSerializer3._180(value, source);
+		case 181:
+			return DataSerializer3._181(value, source);
+		case 182:
+			return DataSerializer3._182(value, source);
+		case 183:
+			return DataSerializer3._183(value, source);
+		case 184:
+			return DataSerializer3._184(value, source);
+		case 185:
+			return DataSerializer3._185(value, source);
+		case 186:
+			return DataSerializer3._186(value, source);
+		case 187:
+			return DataSerializer3._187(value, source);
+		case 188:
+			return DataSerializer3._188(value, source);
+		case 189:
+			return DataSerializer3._189(value, source);
+		case 190:
+			return DataSerializer3._190(value, source);
+		case 191:
+			return DataSerializer3._191(value, source);
+		case 192:
+			return DataSerializer3._192(value, source);
+		case 193:
+			return DataSerializer3._193(value, source);
+		case 194:
+			return DataSerializer3._194(value, source);
+		case 218:
+			return DataSerializer3._218(value, source);
+		case 220:
+			return DataSerializer3._220(value, source);
+		case 236:
+			return DataSerializer3._236(value, source);
+		case 237:
+			return DataSerializer3._237(value, source);
+		case 238:
+			return DataSerializer3._238(value, source);
+		case 239:
+			return DataSerializer3._239(value, source);
+		case 240:
+			return DataSerializer3._240(value, source);
+		case 241:
+			return DataSerializer3._241(value, source);
+		case 242:
+			return DataSerializer3._242(value, source);
+		case 243:
+			return DataSerializer3._243(value, source);
+		case 244:
+			return DataSerializer3._244(value, source);
+		case 245:
+			return DataSerializer3._245(value, source);
+		case 246:
+			return DataSerializer3._246(value, source);
+		case 247:
+			return DataSerializer3._247(value, source);
+		case 248:
+			return DataSerializer3._248(value, source);
+		case 249:
+			return DataSerializer3._249(value, source);
+		case 250:
+			return DataSerializer3._250(value, source);
+		case 251:
+			return DataSerializer3._251(value, source);
+		case 252:
+			return DataSerializer3._252(value, source);
+		case 253:
+			return DataSerializer3._253(value, source);
+		case 254:
+			return DataSerializer3._254(value, source);
+		case 255:
+			return DataSerializer3._255(value, source);
+		case 256:
+			return DataSerializer3._256(value, source);
+		case 257:
+			return DataSerializer3._257(value, source);
+		case 258:
+			return DataSerializer3._258(value, source);
+		default:
+			return null;
+		}
+	}
 }

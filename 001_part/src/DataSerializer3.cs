@@ -62,7 +62,7 @@ public sealed partial class DataSerializer3 : TypeModel
     var otherUserPk = obj.OtherUserPK;
     if (otherUserPk != 0L)
     {
-      ProtoWriter.WriteFieldHeader (1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (1, WireType.Variant, writer);
       ProtoWriter.WriteInt64 (otherUserPk, writer);
     }
   }
@@ -89,14 +89,14 @@ public sealed partial class DataSerializer3 : TypeModel
     var result = obj.Result;
     if (result != 0)
     {
-      ProtoWriter.WriteFieldHeader (1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (1, WireType.Variant, writer);
       ProtoWriter.WriteUInt16 (result, writer);
     }
 
     var otherUserPk = obj.OtherUser_PK;
     if (otherUserPk != 0L)
     {
-      ProtoWriter.WriteFieldHeader (2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (2, WireType.Variant, writer);
       ProtoWriter.WriteInt64 (otherUserPk, writer);
     }
 
@@ -112,7 +112,7 @@ public sealed partial class DataSerializer3 : TypeModel
     if (changeMyHonor == 0) ;
     else
     {
-      ProtoWriter.WriteFieldHeader (4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (4, WireType.Variant, writer);
       ProtoWriter.WriteInt32 (changeMyHonor, writer);
     }
   }
@@ -166,7 +166,7 @@ public sealed partial class DataSerializer3 : TypeModel
     var check = obj.check;
     if (check != 0)
     {
-      ProtoWriter.WriteFieldHeader (1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (1, WireType.Variant, writer);
       ProtoWriter.WriteByte (check, writer);
     }
   }
@@ -193,7 +193,7 @@ public sealed partial class DataSerializer3 : TypeModel
     var result = obj.Result;
     if (result != 0)
     {
-      ProtoWriter.WriteFieldHeader (1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (1, WireType.Variant, writer);
       ProtoWriter.WriteUInt16 (result, writer);
     }
 
@@ -218,14 +218,14 @@ public sealed partial class DataSerializer3 : TypeModel
     var count = obj.count;
     if (count != 0)
     {
-      ProtoWriter.WriteFieldHeader (4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (4, WireType.Variant, writer);
       ProtoWriter.WriteInt32 (count, writer);
     }
 
     var rewardstate = obj.rewardstate;
     if (rewardstate != 0)
     {
-      ProtoWriter.WriteFieldHeader (5, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (5, WireType.Variant, writer);
       ProtoWriter.WriteInt32 (rewardstate, writer);
     }
 
@@ -233,7 +233,7 @@ public sealed partial class DataSerializer3 : TypeModel
     if (check == 0) ;
     else
     {
-      ProtoWriter.WriteFieldHeader (6, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (6, WireType.Variant, writer);
       ProtoWriter.WriteByte (check, writer);
     }
   }
@@ -303,7 +303,7 @@ public sealed partial class DataSerializer3 : TypeModel
     if (check == 0) ;
     else
     {
-      ProtoWriter.WriteFieldHeader (2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (2, WireType.Variant, writer);
       ProtoWriter.WriteByte (check, writer);
     }
   }
@@ -337,7 +337,7 @@ public sealed partial class DataSerializer3 : TypeModel
     var result = obj.Result;
     if (result != 0)
     {
-      ProtoWriter.WriteFieldHeader (1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (1, WireType.Variant, writer);
       ProtoWriter.WriteUInt16 (result, writer);
     }
 
@@ -345,7 +345,7 @@ public sealed partial class DataSerializer3 : TypeModel
     if (check == 0) ;
     else
     {
-      ProtoWriter.WriteFieldHeader (2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (2, WireType.Variant, writer);
       ProtoWriter.WriteByte (check, writer);
     }
   }
@@ -378,7 +378,7 @@ public sealed partial class DataSerializer3 : TypeModel
     var index = obj.index;
     if (index != 0)
     {
-      ProtoWriter.WriteFieldHeader (1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (1, WireType.Variant, writer);
       ProtoWriter.WriteInt32 (index, writer);
     }
 
@@ -386,7 +386,7 @@ public sealed partial class DataSerializer3 : TypeModel
     if (check == 0) ;
     else
     {
-      ProtoWriter.WriteFieldHeader (2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (2, WireType.Variant, writer);
       ProtoWriter.WriteByte (check, writer);
     }
   }
@@ -419,14 +419,14 @@ public sealed partial class DataSerializer3 : TypeModel
     var result = obj.Result;
     if (result != 0)
     {
-      ProtoWriter.WriteFieldHeader (1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (1, WireType.Variant, writer);
       ProtoWriter.WriteUInt16 (result, writer);
     }
 
     var rewardstate = obj.rewardstate;
     if (rewardstate != 0)
     {
-      ProtoWriter.WriteFieldHeader (2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (2, WireType.Variant, writer);
       ProtoWriter.WriteInt32 (rewardstate, writer);
     }
 
@@ -434,7 +434,7 @@ public sealed partial class DataSerializer3 : TypeModel
     if (check == 0) ;
     else
     {
-      ProtoWriter.WriteFieldHeader (3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (3, WireType.Variant, writer);
       ProtoWriter.WriteByte (check, writer);
     }
   }
@@ -477,7 +477,7 @@ public sealed partial class DataSerializer3 : TypeModel
     var accType = obj.Type;
     if (accType != 0)
     {
-      ProtoWriter.WriteFieldHeader (1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (1, WireType.Variant, writer);
       ProtoWriter.WriteByte (accType, writer);
     }
 
@@ -501,7 +501,7 @@ public sealed partial class DataSerializer3 : TypeModel
     if (check == 0) ;
     else
     {
-      ProtoWriter.WriteFieldHeader (4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (4, WireType.Variant, writer);
       ProtoWriter.WriteByte (check, writer);
     }
   }
@@ -548,7 +548,7 @@ public sealed partial class DataSerializer3 : TypeModel
     var result = obj.Result;
     if (result != 0)
     {
-      ProtoWriter.WriteFieldHeader (1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (1, WireType.Variant, writer);
       ProtoWriter.WriteUInt16 (result, writer);
     }
 
@@ -556,7 +556,7 @@ public sealed partial class DataSerializer3 : TypeModel
     if (check == 0) ;
     else
     {
-      ProtoWriter.WriteFieldHeader (2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (2, WireType.Variant, writer);
       ProtoWriter.WriteByte (check, writer);
     }
   }
@@ -589,7 +589,7 @@ public sealed partial class DataSerializer3 : TypeModel
     var check = obj.Check;
     if (check != 0)
     {
-      ProtoWriter.WriteFieldHeader (1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (1, WireType.Variant, writer);
       ProtoWriter.WriteByte (check, writer);
     }
   }
@@ -616,21 +616,21 @@ public sealed partial class DataSerializer3 : TypeModel
     var result = obj.Result;
     if (result != 0)
     {
-      ProtoWriter.WriteFieldHeader (1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (1, WireType.Variant, writer);
       ProtoWriter.WriteUInt16 (result, writer);
     }
 
     var google = obj.Google;
     if (google != 0)
     {
-      ProtoWriter.WriteFieldHeader (2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (2, WireType.Variant, writer);
       ProtoWriter.WriteByte (google, writer);
     }
 
     var faceBook = obj.FaceBook;
     if (faceBook != 0)
     {
-      ProtoWriter.WriteFieldHeader (3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (3, WireType.Variant, writer);
       ProtoWriter.WriteByte (faceBook, writer);
     }
 
@@ -638,7 +638,7 @@ public sealed partial class DataSerializer3 : TypeModel
     if (check == 0) ;
     else
     {
-      ProtoWriter.WriteFieldHeader (4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (4, WireType.Variant, writer);
       ProtoWriter.WriteByte (check, writer);
     }
   }
@@ -683,7 +683,7 @@ public sealed partial class DataSerializer3 : TypeModel
     var towerAtkCount = obj.SelenaTower_AtkCount;
     if (towerAtkCount != 0)
     {
-      ProtoWriter.WriteFieldHeader (1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (1, WireType.Variant, writer);
       ProtoWriter.WriteSByte (towerAtkCount, writer);
     }
 
@@ -738,7 +738,7 @@ public sealed partial class DataSerializer3 : TypeModel
     {
       foreach (var num in soldierPklist)
       {
-        ProtoWriter.WriteFieldHeader (1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader (1, WireType.Variant, writer);
         ProtoWriter.WriteInt64 (num, writer);
       }
     }
@@ -758,8 +758,8 @@ public sealed partial class DataSerializer3 : TypeModel
       // Accepts both encodings of a repeated int64. The unpacked form repeats field 1 headers,
       // which TryReadFieldHeader consumes, while the packed form is one length-delimited block of
       // varints. An existing list is appended to rather than replaced.
-      var list = obj.Soldier_PKList ?? new List<long>();
-      var original = list;
+      var original = obj.Soldier_PKList;
+      var list = original ?? new List<long>();
       if (reader.WireType != WireType.String)
       {
         var fieldHeader = reader.FieldNumber;
@@ -770,7 +770,7 @@ public sealed partial class DataSerializer3 : TypeModel
       else
       {
         var token = ProtoReader.StartSubItem(reader);
-        while (ProtoReader.HasSubValue (WireType.Varint, reader)) list.Add (reader.ReadInt64());
+        while (ProtoReader.HasSubValue (WireType.Variant, reader)) list.Add (reader.ReadInt64());
         ProtoReader.EndSubItem(token, reader);
       }
 
@@ -787,14 +787,14 @@ public sealed partial class DataSerializer3 : TypeModel
     var result = obj.Result;
     if (result != 0)
     {
-      ProtoWriter.WriteFieldHeader (1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (1, WireType.Variant, writer);
       ProtoWriter.WriteUInt16 (result, writer);
     }
 
     var towerAtkCount = obj.SelenaTower_AtkCount;
     if (towerAtkCount != 0)
     {
-      ProtoWriter.WriteFieldHeader (2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (2, WireType.Variant, writer);
       ProtoWriter.WriteSByte (towerAtkCount, writer);
     }
 
@@ -831,8 +831,8 @@ public sealed partial class DataSerializer3 : TypeModel
           // Consecutive field 3 entries are read in one pass. Each element starts from
           // default(SELENATOWER_DROP_CHECK), so no state from an earlier entry leaks into the
           // next. Entries are appended to any list already present.
-          var list = obj.DropList ?? new List<SELENATOWER_DROP_CHECK>();
-          var list1 = list;
+          var list1 = obj.DropList;
+          var list = list1 ?? new List<SELENATOWER_DROP_CHECK>();
           var fieldNumber = reader.FieldNumber;
           do
           {
@@ -867,7 +867,7 @@ public sealed partial class DataSerializer3 : TypeModel
     var rewardCode = obj.RewardCode;
     if (rewardCode != 0)
     {
-      ProtoWriter.WriteFieldHeader (1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (1, WireType.Variant, writer);
       ProtoWriter.WriteInt32 (rewardCode, writer);
     }
 
@@ -875,7 +875,7 @@ public sealed partial class DataSerializer3 : TypeModel
     if (check == 0) ;
     else
     {
-      ProtoWriter.WriteFieldHeader (2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (2, WireType.Variant, writer);
       ProtoWriter.WriteByte (check, writer);
     }
   }
@@ -908,7 +908,7 @@ public sealed partial class DataSerializer3 : TypeModel
     var result = obj.Result;
     if (result != 0)
     {
-      ProtoWriter.WriteFieldHeader (1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (1, WireType.Variant, writer);
       ProtoWriter.WriteUInt16 (result, writer);
     }
 
@@ -917,7 +917,7 @@ public sealed partial class DataSerializer3 : TypeModel
     var nextStarCode = obj.NextStarCode;
     if (nextStarCode != 0)
     {
-      ProtoWriter.WriteFieldHeader (2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (2, WireType.Variant, writer);
       ProtoWriter.WriteInt32 (nextStarCode, writer);
     }
 
@@ -925,7 +925,7 @@ public sealed partial class DataSerializer3 : TypeModel
     if (nextState == 0) ;
     else
     {
-      ProtoWriter.WriteFieldHeader (3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (3, WireType.Variant, writer);
       ProtoWriter.WriteInt32 (nextState, writer);
     }
   }
@@ -968,7 +968,7 @@ public sealed partial class DataSerializer3 : TypeModel
     var check = obj.Check;
     if (check != 0)
     {
-      ProtoWriter.WriteFieldHeader (1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (1, WireType.Variant, writer);
       ProtoWriter.WriteSByte (check, writer);
     }
   }

@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using ProtoBuf.Meta;
+using ServerNet.Protocol.Tcp;
+using Xunit;
+
+public class DataSerializer3Tests
+{
+	static readonly DataSerializer3 Model = new DataSerializer3();
+
+	static byte[] Encode(TypeModel model, object value)
+	{
+		var stream = new MemoryStream();
+		model.Serialize(stream, value);
+		return stream.ToArray();
+	}
+
+	static T Decode<T>(byte[] bytes, object into = null)
+	{
+		return (T)Model.Deserialize(new MemoryStream(bytes), into, typeof(T));
+	}
+
+	[Fact]
+	public void A_message_with_a_list_of_records_encodes_as_protobuf_net_does_and_decodes_back()
+	{
+		var ack = new C2G_SELENA_TOWER_RANKING_ACK
+		{
+			Result = 3,
+			TopRankList = new List<Selena_Rank_1>
+			{
+				new Selena_Rank_1 { user_pk = 1L << 40, user_level = 70, best_wave = 12, totaltime = 3600, challengecnt = 2, starcnt = 9 },
+				new Selena_Rank_1 { user_pk = 5, best_wave = 1 },
+			},
+		};
+
+		byte[] bytes = Encode(Model, ack);
+		Assert.Equal(Encode(RuntimeTypeModel.Create(), ack), bytes);
+
+		var back = Decode<C2G_SELENA_TOWER_RANKING_ACK>(bytes);
+		Assert.Equal(ack.Result, back.Result);
+		Assert.Equal(ack.TopRankList, back.TopRankList);
+	}
+
+	[Fact]
+	public void Lists_arrive_when_decoding_into_a_fresh_message()
+	{
+		var req = new C2G_SELENA_TOWER_START_REQ { Soldier_PKList = new List<long> { 7, 1L << 33 } };
+		var ack = new C2G_SELENA_TOWER_START_ACK
+		{
+			Result = 1,
+			SelenaTower_AtkCount = 2,
+			DropList = new List<SELENATOWER_DROP_CHECK> { new SELENATOWER_DROP_CHECK(4, 5001, 3) },
+		};
+
+		Assert.Equal(req.Soldier_PKList, Decode<C2G_SELENA_TOWER_START_REQ>(Encode(Model, req)).Soldier_PKList);
+		Assert.Equal(ack.DropList, Decode<C2G_SELENA_TOWER_START_ACK>(Encode(Model, ack)).DropList);
+	}
+
+	[Fact]
+	public void Decode_skips_unknown_fields_and_keeps_what_the_bytes_do_not_carry()
+	{
+		// Field 9 (varint 5) and field 10 (string "AB") are not in the message; then Result = 7 and NextState = 3.
+		byte[] bytes = { 0x48, 0x05, 0x52, 0x02, 0x41, 0x42, 0x08, 0x07, 0x18, 0x03 };
+		var existing = new C2G_SELENA_TOWER_REWARD_ACK { Result = 1, NextStarCode = 9 };
+
+		var back = Decode<C2G_SELENA_TOWER_REWARD_ACK>(bytes, existing);
+
+		Assert.Equal(7, back.Result);
+		Assert.Equal(9, back.NextStarCode);
+		Assert.Equal(3, back.NextState);
+	}
+
+	[Fact]
+	public void A_type_that_is_not_registered_is_refused()
+	{
+		var notRegistered = new C2G_BOARD_LEVELUP_ACK { Result = 1 };
+
+		Assert.Throws<InvalidOperationException>(() => Encode(Model, notRegistered));
+	}
+}
