@@ -5,7 +5,204 @@ using ProtoBuf.Meta;
 
 public sealed partial class DataSerializer3 : TypeModel
 {
-	private static ServerNet.Protocol.Tcp.C2G_CLIENT_PLAY_INFO_REQ Read(ServerNet.Protocol.Tcp.C2G_CLIENT_PLAY_INFO_REQ obj, ProtoReader reader)
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_POSITION_CHANGE_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		sbyte position = obj.Position;
+		if (position != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteSByte(position, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_POSITION_CHANGE_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_POSITION_CHANGE_ACK obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					reader.SkipField();
+				}
+				else
+				{
+					sbyte position = reader.ReadSByte();
+					obj.Position = position;
+				}
+			}
+			else
+			{
+				ushort result = reader.ReadUInt16();
+				obj.Result = result;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_AGIT_ATTENDANCE_REQ obj, ProtoWriter writer)
+	{
+		sbyte check = obj.Check;
+		if (check != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteSByte(check, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_AGIT_ATTENDANCE_REQ Read(ServerNet.Protocol.Tcp.C2G_GUILD_AGIT_ATTENDANCE_REQ obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				reader.SkipField();
+			}
+			else
+			{
+				sbyte check = reader.ReadSByte();
+				obj.Check = check;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_AGIT_ATTENDANCE_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		List<ServerNet.Protocol.Tcp.SGuildMember> checkMemberList = obj.CheckMemberList;
+		if (checkMemberList != null)
+		{
+			List<ServerNet.Protocol.Tcp.SGuildMember> list = checkMemberList;
+			foreach (ServerNet.Protocol.Tcp.SGuildMember current in list)
+			{
+				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
+				DataSerializer3.Write(current, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_AGIT_ATTENDANCE_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_AGIT_ATTENDANCE_ACK obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					reader.SkipField();
+				}
+				else
+				{
+					List<ServerNet.Protocol.Tcp.SGuildMember> checkMemberList = obj.CheckMemberList;
+					List<ServerNet.Protocol.Tcp.SGuildMember> replaced = checkMemberList;
+					checkMemberList = (checkMemberList ?? new List<ServerNet.Protocol.Tcp.SGuildMember>());
+					do
+					{
+						ServerNet.Protocol.Tcp.SGuildMember item = default(ServerNet.Protocol.Tcp.SGuildMember);
+						SubItemToken token = ProtoReader.StartSubItem(reader);
+						ServerNet.Protocol.Tcp.SGuildMember item2 = DataSerializer3.Read(item, reader);
+						ProtoReader.EndSubItem(token, reader);
+						checkMemberList.Add(item2);
+					}
+					while (reader.TryReadFieldHeader(2));
+					replaced = ((replaced == checkMemberList) ? null : checkMemberList);
+					if (replaced != null)
+					{
+						obj.CheckMemberList = replaced;
+					}
+				}
+			}
+			else
+			{
+				ushort result = reader.ReadUInt16();
+				obj.Result = result;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_COIN_MAKE_REQ obj, ProtoWriter writer)
+	{
+		long soldierPK_1 = obj.SoldierPK_1;
+		if (soldierPK_1 != 0L)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt64(soldierPK_1, writer);
+		}
+		long soldierPK_2 = obj.SoldierPK_2;
+		if (soldierPK_2 != 0L)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt64(soldierPK_2, writer);
+		}
+		long soldierPK_3 = obj.SoldierPK_3;
+		if (soldierPK_3 != 0L)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteInt64(soldierPK_3, writer);
+		}
+		long soldierPK_4 = obj.SoldierPK_4;
+		if (soldierPK_4 != 0L)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+			ProtoWriter.WriteInt64(soldierPK_4, writer);
+		}
+		long soldierPK_5 = obj.SoldierPK_5;
+		if (soldierPK_5 != 0L)
+		{
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+			ProtoWriter.WriteInt64(soldierPK_5, writer);
+		}
+		long itemPK_1 = obj.ItemPK_1;
+		if (itemPK_1 != 0L)
+		{
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+			ProtoWriter.WriteInt64(itemPK_1, writer);
+		}
+		long itemPK_2 = obj.ItemPK_2;
+		if (itemPK_2 != 0L)
+		{
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+			ProtoWriter.WriteInt64(itemPK_2, writer);
+		}
+		long itemPK_3 = obj.ItemPK_3;
+		if (itemPK_3 != 0L)
+		{
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+			ProtoWriter.WriteInt64(itemPK_3, writer);
+		}
+		long itemPK_4 = obj.ItemPK_4;
+		if (itemPK_4 != 0L)
+		{
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+			ProtoWriter.WriteInt64(itemPK_4, writer);
+		}
+		long itemPK_5 = obj.ItemPK_5;
+		if (itemPK_5 != 0L)
+		{
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+			ProtoWriter.WriteInt64(itemPK_5, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_COIN_MAKE_REQ Read(ServerNet.Protocol.Tcp.C2G_GUILD_COIN_MAKE_REQ obj, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -30,189 +227,1215 @@ public sealed partial class DataSerializer3 : TypeModel
 											{
 												if (num != 10)
 												{
-													if (num != 11)
-													{
-														if (num != 12)
-														{
-															if (num != 13)
-															{
-																if (num != 14)
-																{
-																	if (num != 15)
-																	{
-																		if (num != 16)
-																		{
-																			reader.SkipField();
-																		}
-																		else
-																		{
-																			List<int> charADamage = obj.CharADamage;
-																			List<int> replaced = charADamage;
-																			charADamage = (charADamage ?? new List<int>());
-																			if (reader.WireType == WireType.String)
-																			{
-																				SubItemToken token = ProtoReader.StartSubItem(reader);
-																				while (ProtoReader.HasSubValue(WireType.Variant, reader))
-																				{
-																					charADamage.Add(reader.ReadInt32());
-																				}
-																				ProtoReader.EndSubItem(token, reader);
-																			}
-																			else
-																			{
-																				do
-																				{
-																					charADamage.Add(reader.ReadInt32());
-																				}
-																				while (reader.TryReadFieldHeader(16));
-																			}
-																			replaced = ((replaced == charADamage) ? null : charADamage);
-																			if (replaced != null)
-																			{
-																				obj.CharADamage = replaced;
-																			}
-																		}
-																	}
-																	else
-																	{
-																		List<int> charAAtk = obj.CharAAtk;
-																		List<int> replaced = charAAtk;
-																		charAAtk = (charAAtk ?? new List<int>());
-																		if (reader.WireType == WireType.String)
-																		{
-																			SubItemToken token = ProtoReader.StartSubItem(reader);
-																			while (ProtoReader.HasSubValue(WireType.Variant, reader))
-																			{
-																				charAAtk.Add(reader.ReadInt32());
-																			}
-																			ProtoReader.EndSubItem(token, reader);
-																		}
-																		else
-																		{
-																			do
-																			{
-																				charAAtk.Add(reader.ReadInt32());
-																			}
-																			while (reader.TryReadFieldHeader(15));
-																		}
-																		replaced = ((replaced == charAAtk) ? null : charAAtk);
-																		if (replaced != null)
-																		{
-																			obj.CharAAtk = replaced;
-																		}
-																	}
-																}
-																else
-																{
-																	List<int> charAHp = obj.CharAHp;
-																	List<int> replaced = charAHp;
-																	charAHp = (charAHp ?? new List<int>());
-																	if (reader.WireType == WireType.String)
-																	{
-																		SubItemToken token = ProtoReader.StartSubItem(reader);
-																		while (ProtoReader.HasSubValue(WireType.Variant, reader))
-																		{
-																			charAHp.Add(reader.ReadInt32());
-																		}
-																		ProtoReader.EndSubItem(token, reader);
-																	}
-																	else
-																	{
-																		do
-																		{
-																			charAHp.Add(reader.ReadInt32());
-																		}
-																		while (reader.TryReadFieldHeader(14));
-																	}
-																	replaced = ((replaced == charAHp) ? null : charAHp);
-																	if (replaced != null)
-																	{
-																		obj.CharAHp = replaced;
-																	}
-																}
-															}
-															else
-															{
-																int charAttack5 = reader.ReadInt32();
-																obj.CharAttack5 = charAttack5;
-															}
-														}
-														else
-														{
-															int charAttack4 = reader.ReadInt32();
-															obj.CharAttack4 = charAttack4;
-														}
-													}
-													else
-													{
-														int charAttack3 = reader.ReadInt32();
-														obj.CharAttack3 = charAttack3;
-													}
+													reader.SkipField();
 												}
 												else
 												{
-													int charAttack2 = reader.ReadInt32();
-													obj.CharAttack2 = charAttack2;
+													long itemPK_5 = reader.ReadInt64();
+													obj.ItemPK_5 = itemPK_5;
 												}
 											}
 											else
 											{
-												int charAttack1 = reader.ReadInt32();
-												obj.CharAttack1 = charAttack1;
+												long itemPK_4 = reader.ReadInt64();
+												obj.ItemPK_4 = itemPK_4;
 											}
 										}
 										else
 										{
-											int charDamage5 = reader.ReadInt32();
-											obj.CharDamage5 = charDamage5;
+											long itemPK_3 = reader.ReadInt64();
+											obj.ItemPK_3 = itemPK_3;
 										}
 									}
 									else
 									{
-										int charDamage4 = reader.ReadInt32();
-										obj.CharDamage4 = charDamage4;
+										long itemPK_2 = reader.ReadInt64();
+										obj.ItemPK_2 = itemPK_2;
 									}
 								}
 								else
 								{
-									int charDamage3 = reader.ReadInt32();
-									obj.CharDamage3 = charDamage3;
+									long itemPK_1 = reader.ReadInt64();
+									obj.ItemPK_1 = itemPK_1;
 								}
 							}
 							else
 							{
-								int charDamage2 = reader.ReadInt32();
-								obj.CharDamage2 = charDamage2;
+								long soldierPK_5 = reader.ReadInt64();
+								obj.SoldierPK_5 = soldierPK_5;
 							}
 						}
 						else
 						{
-							int charDamage1 = reader.ReadInt32();
-							obj.CharDamage1 = charDamage1;
+							long soldierPK_4 = reader.ReadInt64();
+							obj.SoldierPK_4 = soldierPK_4;
 						}
 					}
 					else
 					{
-						byte kill = reader.ReadByte();
-						obj.Kill = kill;
+						long soldierPK_3 = reader.ReadInt64();
+						obj.SoldierPK_3 = soldierPK_3;
 					}
 				}
 				else
 				{
-					int valueValue = reader.ReadInt32();
-					obj.Value = valueValue;
+					long soldierPK_2 = reader.ReadInt64();
+					obj.SoldierPK_2 = soldierPK_2;
 				}
 			}
 			else
 			{
-				byte type = reader.ReadByte();
-				obj.Type = type;
+				long soldierPK_1 = reader.ReadInt64();
+				obj.SoldierPK_1 = soldierPK_1;
 			}
 		}
 		return obj;
 	}
 
-	private static ServerNet.Protocol.Tcp.C2G_REQUEST_SOLDIER_VISITORBOOK_REQ Read(ServerNet.Protocol.Tcp.C2G_REQUEST_SOLDIER_VISITORBOOK_REQ obj, ProtoReader reader)
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_COIN_MAKE_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		int coin = obj.Coin;
+		if (coin != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(coin, writer);
+		}
+		int exp = obj.Exp;
+		if (exp != 0)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(exp, writer);
+		}
+		List<long> soldierPKList = obj.SoldierPKList;
+		if (soldierPKList != null)
+		{
+			List<long> list = soldierPKList;
+			foreach (long current in list)
+			{
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+				ProtoWriter.WriteInt64(current, writer);
+			}
+		}
+		List<long> itemPKList = obj.ItemPKList;
+		if (itemPKList != null)
+		{
+			List<long> list = itemPKList;
+			foreach (long current in list)
+			{
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+				ProtoWriter.WriteInt64(current, writer);
+			}
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_COIN_MAKE_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_COIN_MAKE_ACK obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (num != 3)
+					{
+						if (num != 4)
+						{
+							if (num != 5)
+							{
+								reader.SkipField();
+							}
+							else
+							{
+								List<long> itemPKList = obj.ItemPKList;
+								List<long> replaced = itemPKList;
+								itemPKList = (itemPKList ?? new List<long>());
+								if (reader.WireType == WireType.String)
+								{
+									SubItemToken token = ProtoReader.StartSubItem(reader);
+									while (ProtoReader.HasSubValue(WireType.Variant, reader))
+									{
+										itemPKList.Add(reader.ReadInt64());
+									}
+									ProtoReader.EndSubItem(token, reader);
+								}
+								else
+								{
+									do
+									{
+										itemPKList.Add(reader.ReadInt64());
+									}
+									while (reader.TryReadFieldHeader(5));
+								}
+								replaced = ((replaced == itemPKList) ? null : itemPKList);
+								if (replaced != null)
+								{
+									obj.ItemPKList = replaced;
+								}
+							}
+						}
+						else
+						{
+							List<long> soldierPKList = obj.SoldierPKList;
+							List<long> replaced = soldierPKList;
+							soldierPKList = (soldierPKList ?? new List<long>());
+							if (reader.WireType == WireType.String)
+							{
+								SubItemToken token = ProtoReader.StartSubItem(reader);
+								while (ProtoReader.HasSubValue(WireType.Variant, reader))
+								{
+									soldierPKList.Add(reader.ReadInt64());
+								}
+								ProtoReader.EndSubItem(token, reader);
+							}
+							else
+							{
+								do
+								{
+									soldierPKList.Add(reader.ReadInt64());
+								}
+								while (reader.TryReadFieldHeader(4));
+							}
+							replaced = ((replaced == soldierPKList) ? null : soldierPKList);
+							if (replaced != null)
+							{
+								obj.SoldierPKList = replaced;
+							}
+						}
+					}
+					else
+					{
+						int exp = reader.ReadInt32();
+						obj.Exp = exp;
+					}
+				}
+				else
+				{
+					int coin = reader.ReadInt32();
+					obj.Coin = coin;
+				}
+			}
+			else
+			{
+				ushort result = reader.ReadUInt16();
+				obj.Result = result;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_SKILL_EQUIP_REQ obj, ProtoWriter writer)
+	{
+		int skill_1 = obj.Skill_1;
+		if (skill_1 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(skill_1, writer);
+		}
+		int skill_2 = obj.Skill_2;
+		if (skill_2 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(skill_2, writer);
+		}
+		int skill_3 = obj.Skill_3;
+		if (skill_3 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(skill_3, writer);
+		}
+		int skill_4 = obj.Skill_4;
+		if (skill_4 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(skill_4, writer);
+		}
+		byte check = obj.check;
+		if (check != 0)
+		{
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+			ProtoWriter.WriteByte(check, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_SKILL_EQUIP_REQ Read(ServerNet.Protocol.Tcp.C2G_GUILD_SKILL_EQUIP_REQ obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (num != 3)
+					{
+						if (num != 4)
+						{
+							if (num != 5)
+							{
+								reader.SkipField();
+							}
+							else
+							{
+								byte check = reader.ReadByte();
+								obj.check = check;
+							}
+						}
+						else
+						{
+							int skill_4 = reader.ReadInt32();
+							obj.Skill_4 = skill_4;
+						}
+					}
+					else
+					{
+						int skill_3 = reader.ReadInt32();
+						obj.Skill_3 = skill_3;
+					}
+				}
+				else
+				{
+					int skill_2 = reader.ReadInt32();
+					obj.Skill_2 = skill_2;
+				}
+			}
+			else
+			{
+				int skill_1 = reader.ReadInt32();
+				obj.Skill_1 = skill_1;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_SKILL_EQUIP_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		sbyte check = obj.Check;
+		if (check != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteSByte(check, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_SKILL_EQUIP_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_SKILL_EQUIP_ACK obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					reader.SkipField();
+				}
+				else
+				{
+					sbyte check = reader.ReadSByte();
+					obj.Check = check;
+				}
+			}
+			else
+			{
+				ushort result = reader.ReadUInt16();
+				obj.Result = result;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_MARKET_BUY_REQ obj, ProtoWriter writer)
+	{
+		int index = obj.Index;
+		if (index != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(index, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_MARKET_BUY_REQ Read(ServerNet.Protocol.Tcp.C2G_GUILD_MARKET_BUY_REQ obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				reader.SkipField();
+			}
+			else
+			{
+				int index = reader.ReadInt32();
+				obj.Index = index;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_MARKET_BUY_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		sbyte cost_Type = obj.Cost_Type;
+		if (cost_Type != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteSByte(cost_Type, writer);
+		}
+		int cost_Value = obj.Cost_Value;
+		if (cost_Value != 0)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(cost_Value, writer);
+		}
+		sbyte reward_Type = obj.Reward_Type;
+		if (reward_Type != 0)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+			ProtoWriter.WriteSByte(reward_Type, writer);
+		}
+		int reward_Value = obj.Reward_Value;
+		if (reward_Value != 0)
+		{
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(reward_Value, writer);
+		}
+		ServerNet.Protocol.Tcp.SSoldierData soldierData = obj.SoldierData;
+		ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+		SubItemToken token = ProtoWriter.StartSubItem(null, writer);
+		DataSerializer3.Write(soldierData, writer);
+		ProtoWriter.EndSubItem(token, writer);
+		ServerNet.Protocol.Tcp.SItemData itemData = obj.ItemData;
+		ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+		SubItemToken token2 = ProtoWriter.StartSubItem(null, writer);
+		DataSerializer3.Write(itemData, writer);
+		ProtoWriter.EndSubItem(token2, writer);
+		ServerNet.Protocol.Tcp.SMaterialItemData materialItemData = obj.MaterialItemData;
+		ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
+		SubItemToken token3 = ProtoWriter.StartSubItem(null, writer);
+		DataSerializer3.Write(materialItemData, writer);
+		ProtoWriter.EndSubItem(token3, writer);
+		DateTime keyMaxTime = obj.KeyMaxTime;
+		ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
+		BclHelpers.WriteDateTime(keyMaxTime, writer);
+		int keyCount = obj.KeyCount;
+		if (keyCount != 0)
+		{
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(keyCount, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_MARKET_BUY_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_MARKET_BUY_ACK obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (num != 3)
+					{
+						if (num != 4)
+						{
+							if (num != 5)
+							{
+								if (num != 6)
+								{
+									if (num != 7)
+									{
+										if (num != 8)
+										{
+											if (num != 9)
+											{
+												if (num != 10)
+												{
+													reader.SkipField();
+												}
+												else
+												{
+													int keyCount = reader.ReadInt32();
+													obj.KeyCount = keyCount;
+												}
+											}
+											else
+											{
+												DateTime keyMaxTime = BclHelpers.ReadDateTime(reader);
+												obj.KeyMaxTime = keyMaxTime;
+											}
+										}
+										else
+										{
+											ServerNet.Protocol.Tcp.SMaterialItemData materialItemData = obj.MaterialItemData;
+											SubItemToken token = ProtoReader.StartSubItem(reader);
+											ServerNet.Protocol.Tcp.SMaterialItemData materialItemData2 = DataSerializer3.Read(materialItemData, reader);
+											ProtoReader.EndSubItem(token, reader);
+											obj.MaterialItemData = materialItemData2;
+										}
+									}
+									else
+									{
+										ServerNet.Protocol.Tcp.SItemData itemData = obj.ItemData;
+										SubItemToken token = ProtoReader.StartSubItem(reader);
+										ServerNet.Protocol.Tcp.SItemData itemData2 = DataSerializer3.Read(itemData, reader);
+										ProtoReader.EndSubItem(token, reader);
+										obj.ItemData = itemData2;
+									}
+								}
+								else
+								{
+									ServerNet.Protocol.Tcp.SSoldierData soldierData = obj.SoldierData;
+									SubItemToken token = ProtoReader.StartSubItem(reader);
+									ServerNet.Protocol.Tcp.SSoldierData soldierData2 = DataSerializer3.Read(soldierData, reader);
+									ProtoReader.EndSubItem(token, reader);
+									obj.SoldierData = soldierData2;
+								}
+							}
+							else
+							{
+								int reward_Value = reader.ReadInt32();
+								obj.Reward_Value = reward_Value;
+							}
+						}
+						else
+						{
+							sbyte reward_Type = reader.ReadSByte();
+							obj.Reward_Type = reward_Type;
+						}
+					}
+					else
+					{
+						int cost_Value = reader.ReadInt32();
+						obj.Cost_Value = cost_Value;
+					}
+				}
+				else
+				{
+					sbyte cost_Type = reader.ReadSByte();
+					obj.Cost_Type = cost_Type;
+				}
+			}
+			else
+			{
+				ushort result = reader.ReadUInt16();
+				obj.Result = result;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_PUZZLE_DRAW_REQ obj, ProtoWriter writer)
+	{
+		sbyte check = obj.Check;
+		if (check != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteSByte(check, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_PUZZLE_DRAW_REQ Read(ServerNet.Protocol.Tcp.C2G_GUILD_PUZZLE_DRAW_REQ obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				reader.SkipField();
+			}
+			else
+			{
+				sbyte check = reader.ReadSByte();
+				obj.Check = check;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_PUZZLE_DRAW_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		sbyte draw_Num = obj.Draw_Num;
+		if (draw_Num != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteSByte(draw_Num, writer);
+		}
+		ServerNet.Protocol.Tcp.SGuildPuzzle puzzleInfo = obj.PuzzleInfo;
+		ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+		SubItemToken token = ProtoWriter.StartSubItem(null, writer);
+		DataSerializer3.Write(puzzleInfo, writer);
+		ProtoWriter.EndSubItem(token, writer);
+		int coin = obj.Coin;
+		if (coin != 0)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(coin, writer);
+		}
+		short userDraw_Count = obj.UserDraw_Count;
+		if (userDraw_Count != 0)
+		{
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+			ProtoWriter.WriteInt16(userDraw_Count, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_PUZZLE_DRAW_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_PUZZLE_DRAW_ACK obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (num != 3)
+					{
+						if (num != 4)
+						{
+							if (num != 5)
+							{
+								reader.SkipField();
+							}
+							else
+							{
+								short userDraw_Count = reader.ReadInt16();
+								obj.UserDraw_Count = userDraw_Count;
+							}
+						}
+						else
+						{
+							int coin = reader.ReadInt32();
+							obj.Coin = coin;
+						}
+					}
+					else
+					{
+						ServerNet.Protocol.Tcp.SGuildPuzzle puzzleInfo = obj.PuzzleInfo;
+						SubItemToken token = ProtoReader.StartSubItem(reader);
+						ServerNet.Protocol.Tcp.SGuildPuzzle puzzleInfo2 = DataSerializer3.Read(puzzleInfo, reader);
+						ProtoReader.EndSubItem(token, reader);
+						obj.PuzzleInfo = puzzleInfo2;
+					}
+				}
+				else
+				{
+					sbyte draw_Num = reader.ReadSByte();
+					obj.Draw_Num = draw_Num;
+				}
+			}
+			else
+			{
+				ushort result = reader.ReadUInt16();
+				obj.Result = result;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_INIT_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		sbyte check = obj.Check;
+		if (check != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteSByte(check, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_INIT_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_INIT_ACK obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					reader.SkipField();
+				}
+				else
+				{
+					sbyte check = reader.ReadSByte();
+					obj.Check = check;
+				}
+			}
+			else
+			{
+				ushort result = reader.ReadUInt16();
+				obj.Result = result;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LOAD_ACK obj, ProtoWriter writer)
+	{
+		ServerNet.Protocol.Tcp.SPlayEventLunaPiece lunaPiece = obj.LunaPiece;
+		ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+		SubItemToken token = ProtoWriter.StartSubItem(null, writer);
+		DataSerializer3.Write(lunaPiece, writer);
+		ProtoWriter.EndSubItem(token, writer);
+		ServerNet.Protocol.Tcp.SPlayEventRoulette roulette = obj.Roulette;
+		ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+		SubItemToken token2 = ProtoWriter.StartSubItem(null, writer);
+		DataSerializer3.Write(roulette, writer);
+		ProtoWriter.EndSubItem(token2, writer);
+		ServerNet.Protocol.Tcp.SPlayEventLevelUp levelUp = obj.LevelUp;
+		ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+		SubItemToken token3 = ProtoWriter.StartSubItem(null, writer);
+		DataSerializer3.Write(levelUp, writer);
+		ProtoWriter.EndSubItem(token3, writer);
+		ServerNet.Protocol.Tcp.SPlayEventDungeon dungeon = obj.Dungeon;
+		ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+		SubItemToken token4 = ProtoWriter.StartSubItem(null, writer);
+		DataSerializer3.Write(dungeon, writer);
+		ProtoWriter.EndSubItem(token4, writer);
+		byte check = obj.Check;
+		if (check != 0)
+		{
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+			ProtoWriter.WriteByte(check, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LOAD_ACK Read(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LOAD_ACK obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (num != 3)
+					{
+						if (num != 4)
+						{
+							if (num != 5)
+							{
+								reader.SkipField();
+							}
+							else
+							{
+								byte check = reader.ReadByte();
+								obj.Check = check;
+							}
+						}
+						else
+						{
+							ServerNet.Protocol.Tcp.SPlayEventDungeon dungeon = obj.Dungeon;
+							SubItemToken token = ProtoReader.StartSubItem(reader);
+							ServerNet.Protocol.Tcp.SPlayEventDungeon dungeon2 = DataSerializer3.Read(dungeon, reader);
+							ProtoReader.EndSubItem(token, reader);
+							obj.Dungeon = dungeon2;
+						}
+					}
+					else
+					{
+						ServerNet.Protocol.Tcp.SPlayEventLevelUp levelUp = obj.LevelUp;
+						SubItemToken token = ProtoReader.StartSubItem(reader);
+						ServerNet.Protocol.Tcp.SPlayEventLevelUp levelUp2 = DataSerializer3.Read(levelUp, reader);
+						ProtoReader.EndSubItem(token, reader);
+						obj.LevelUp = levelUp2;
+					}
+				}
+				else
+				{
+					ServerNet.Protocol.Tcp.SPlayEventRoulette roulette = obj.Roulette;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					ServerNet.Protocol.Tcp.SPlayEventRoulette roulette2 = DataSerializer3.Read(roulette, reader);
+					ProtoReader.EndSubItem(token, reader);
+					obj.Roulette = roulette2;
+				}
+			}
+			else
+			{
+				ServerNet.Protocol.Tcp.SPlayEventLunaPiece lunaPiece = obj.LunaPiece;
+				SubItemToken token = ProtoReader.StartSubItem(reader);
+				ServerNet.Protocol.Tcp.SPlayEventLunaPiece lunaPiece2 = DataSerializer3.Read(lunaPiece, reader);
+				ProtoReader.EndSubItem(token, reader);
+				obj.LunaPiece = lunaPiece2;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_UPDATE_ACK obj, ProtoWriter writer)
+	{
+		long type = obj.type;
+		if (type != 0L)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt64(type, writer);
+		}
+		int valueValue = obj.value;
+		if (valueValue != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(valueValue, writer);
+		}
+		int level_event_type = obj.level_event_type;
+		if (level_event_type != 0)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(level_event_type, writer);
+		}
+		byte level_event_state = obj.level_event_state;
+		if (level_event_state != 0)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+			ProtoWriter.WriteByte(level_event_state, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_UPDATE_ACK Read(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_UPDATE_ACK obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (num != 3)
+					{
+						if (num != 4)
+						{
+							reader.SkipField();
+						}
+						else
+						{
+							byte level_event_state = reader.ReadByte();
+							obj.level_event_state = level_event_state;
+						}
+					}
+					else
+					{
+						int level_event_type = reader.ReadInt32();
+						obj.level_event_type = level_event_type;
+					}
+				}
+				else
+				{
+					int valueValue = reader.ReadInt32();
+					obj.value = valueValue;
+				}
+			}
+			else
+			{
+				long type = reader.ReadInt64();
+				obj.type = type;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_SPIN_ROLLETE_REQ obj, ProtoWriter writer)
+	{
+		byte spin = obj.Spin;
+		if (spin != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteByte(spin, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_SPIN_ROLLETE_REQ Read(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_SPIN_ROLLETE_REQ obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				reader.SkipField();
+			}
+			else
+			{
+				byte spin = reader.ReadByte();
+				obj.Spin = spin;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_SPIN_ROLLETE_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		int index = obj.Index;
+		if (index != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(index, writer);
+		}
+		int buy_count = obj.Buy_count;
+		if (buy_count != 0)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(buy_count, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_SPIN_ROLLETE_ACK Read(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_SPIN_ROLLETE_ACK obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (num != 3)
+					{
+						reader.SkipField();
+					}
+					else
+					{
+						int buy_count = reader.ReadInt32();
+						obj.Buy_count = buy_count;
+					}
+				}
+				else
+				{
+					int index = reader.ReadInt32();
+					obj.Index = index;
+				}
+			}
+			else
+			{
+				ushort result = reader.ReadUInt16();
+				obj.Result = result;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LEVEL_UP_REWARD_REQ obj, ProtoWriter writer)
+	{
+		int level = obj.Level;
+		if (level != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(level, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LEVEL_UP_REWARD_REQ Read(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LEVEL_UP_REWARD_REQ obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				reader.SkipField();
+			}
+			else
+			{
+				int level = reader.ReadInt32();
+				obj.Level = level;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LEVEL_UP_REWARD_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		byte check = obj.Check;
+		if (check != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteByte(check, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LEVEL_UP_REWARD_ACK Read(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LEVEL_UP_REWARD_ACK obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					reader.SkipField();
+				}
+				else
+				{
+					byte check = reader.ReadByte();
+					obj.Check = check;
+				}
+			}
+			else
+			{
+				ushort result = reader.ReadUInt16();
+				obj.Result = result;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LUNA_PIECE_REWARD_REQ obj, ProtoWriter writer)
+	{
+		int index = obj.Index;
+		if (index != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(index, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LUNA_PIECE_REWARD_REQ Read(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LUNA_PIECE_REWARD_REQ obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				reader.SkipField();
+			}
+			else
+			{
+				int index = reader.ReadInt32();
+				obj.Index = index;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LUNA_PIECE_REWARD_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		int index = obj.Index;
+		if (index != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(index, writer);
+		}
+		int state = obj.State;
+		if (state != 0)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(state, writer);
+		}
+		byte check = obj.Check;
+		if (check != 0)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+			ProtoWriter.WriteByte(check, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LUNA_PIECE_REWARD_ACK Read(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LUNA_PIECE_REWARD_ACK obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (num != 3)
+					{
+						if (num != 4)
+						{
+							reader.SkipField();
+						}
+						else
+						{
+							byte check = reader.ReadByte();
+							obj.Check = check;
+						}
+					}
+					else
+					{
+						int state = reader.ReadInt32();
+						obj.State = state;
+					}
+				}
+				else
+				{
+					int index = reader.ReadInt32();
+					obj.Index = index;
+				}
+			}
+			else
+			{
+				ushort result = reader.ReadUInt16();
+				obj.Result = result;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_CHEAT_PLAY_EVENT_REQ obj, ProtoWriter writer)
+	{
+		int type = obj.type;
+		if (type != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(type, writer);
+		}
+		int valueValue = obj.value;
+		if (valueValue != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(valueValue, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_CHEAT_PLAY_EVENT_REQ Read(ServerNet.Protocol.Tcp.C2G_CHEAT_PLAY_EVENT_REQ obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					reader.SkipField();
+				}
+				else
+				{
+					int valueValue = reader.ReadInt32();
+					obj.value = valueValue;
+				}
+			}
+			else
+			{
+				int type = reader.ReadInt32();
+				obj.type = type;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_CHEAT_PLAY_EVENT_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		ServerNet.Protocol.Tcp.SPlayEventRoulette roulette = obj.Roulette;
+		ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+		SubItemToken token = ProtoWriter.StartSubItem(null, writer);
+		DataSerializer3.Write(roulette, writer);
+		ProtoWriter.EndSubItem(token, writer);
+		ServerNet.Protocol.Tcp.SPlayEventLunaPiece piece = obj.Piece;
+		ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+		SubItemToken token2 = ProtoWriter.StartSubItem(null, writer);
+		DataSerializer3.Write(piece, writer);
+		ProtoWriter.EndSubItem(token2, writer);
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_CHEAT_PLAY_EVENT_ACK Read(ServerNet.Protocol.Tcp.C2G_CHEAT_PLAY_EVENT_ACK obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (num != 3)
+					{
+						reader.SkipField();
+					}
+					else
+					{
+						ServerNet.Protocol.Tcp.SPlayEventLunaPiece piece = obj.Piece;
+						SubItemToken token = ProtoReader.StartSubItem(reader);
+						ServerNet.Protocol.Tcp.SPlayEventLunaPiece piece2 = DataSerializer3.Read(piece, reader);
+						ProtoReader.EndSubItem(token, reader);
+						obj.Piece = piece2;
+					}
+				}
+				else
+				{
+					ServerNet.Protocol.Tcp.SPlayEventRoulette roulette = obj.Roulette;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					ServerNet.Protocol.Tcp.SPlayEventRoulette roulette2 = DataSerializer3.Read(roulette, reader);
+					ProtoReader.EndSubItem(token, reader);
+					obj.Roulette = roulette2;
+				}
+			}
+			else
+			{
+				ushort result = reader.ReadUInt16();
+				obj.Result = result;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_SIEGE_RANKING_REQ obj, ProtoWriter writer)
+	{
+		int tapNum = obj.TapNum;
+		if (tapNum != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(tapNum, writer);
+		}
+		int pageNum = obj.PageNum;
+		if (pageNum != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(pageNum, writer);
+		}
+		sbyte check = obj.Check;
+		if (check != 0)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteSByte(check, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_SIEGE_RANKING_REQ Read(ServerNet.Protocol.Tcp.C2G_SIEGE_RANKING_REQ obj, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -233,20 +1456,48 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					byte searchType = reader.ReadByte();
-					obj.SearchType = searchType;
+					int pageNum = reader.ReadInt32();
+					obj.PageNum = pageNum;
 				}
 			}
 			else
 			{
-				int code = reader.ReadInt32();
-				obj.Code = code;
+				int tapNum = reader.ReadInt32();
+				obj.TapNum = tapNum;
 			}
 		}
 		return obj;
 	}
 
-	private static ServerNet.Protocol.Tcp.C2G_REQUEST_SOLDIER_VISITORBOOK_ACK Read(ServerNet.Protocol.Tcp.C2G_REQUEST_SOLDIER_VISITORBOOK_ACK obj, ProtoReader reader)
+	private static void Write(ServerNet.Protocol.Tcp.C2G_SIEGE_RANKING_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		List<ServerNet.Protocol.Tcp.SiegeData> topRankList = obj.TopRankList;
+		if (topRankList != null)
+		{
+			List<ServerNet.Protocol.Tcp.SiegeData> list = topRankList;
+			foreach (ServerNet.Protocol.Tcp.SiegeData current in list)
+			{
+				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
+				DataSerializer3.Write(current, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		int maxCount = obj.MaxCount;
+		if (maxCount != 0)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(maxCount, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_SIEGE_RANKING_ACK Read(ServerNet.Protocol.Tcp.C2G_SIEGE_RANKING_ACK obj, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -257,178 +1508,32 @@ public sealed partial class DataSerializer3 : TypeModel
 				{
 					if (num != 3)
 					{
-						if (num != 4)
-						{
-							if (num != 5)
-							{
-								if (num != 6)
-								{
-									reader.SkipField();
-								}
-								else
-								{
-									float markCount = reader.ReadSingle();
-									obj.MarkCount = markCount;
-								}
-							}
-							else
-							{
-								List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> selectLikeTop3List = obj.SelectLikeTop3List;
-								List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> replaced = selectLikeTop3List;
-								selectLikeTop3List = (selectLikeTop3List ?? new List<ServerNet.Protocol.Tcp.SSoldierVisitorBook>());
-								do
-								{
-									ServerNet.Protocol.Tcp.SSoldierVisitorBook item = default(ServerNet.Protocol.Tcp.SSoldierVisitorBook);
-									SubItemToken token = ProtoReader.StartSubItem(reader);
-									ServerNet.Protocol.Tcp.SSoldierVisitorBook item2 = DataSerializer3.Read(item, reader);
-									ProtoReader.EndSubItem(token, reader);
-									selectLikeTop3List.Add(item2);
-								}
-								while (reader.TryReadFieldHeader(5));
-								replaced = ((replaced == selectLikeTop3List) ? null : selectLikeTop3List);
-								if (replaced != null)
-								{
-									obj.SelectLikeTop3List = replaced;
-								}
-							}
-						}
-						else
-						{
-							ServerNet.Protocol.Tcp.SSoldierVisitorBook myMessage = obj.MyMessage;
-							SubItemToken token = ProtoReader.StartSubItem(reader);
-							ServerNet.Protocol.Tcp.SSoldierVisitorBook myMessage2 = DataSerializer3.Read(myMessage, reader);
-							ProtoReader.EndSubItem(token, reader);
-							obj.MyMessage = myMessage2;
-						}
+						reader.SkipField();
 					}
 					else
 					{
-						List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> selectTop10List = obj.SelectTop10List;
-						List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> replaced = selectTop10List;
-						selectTop10List = (selectTop10List ?? new List<ServerNet.Protocol.Tcp.SSoldierVisitorBook>());
-						do
-						{
-							ServerNet.Protocol.Tcp.SSoldierVisitorBook item = default(ServerNet.Protocol.Tcp.SSoldierVisitorBook);
-							SubItemToken token = ProtoReader.StartSubItem(reader);
-							ServerNet.Protocol.Tcp.SSoldierVisitorBook item2 = DataSerializer3.Read(item, reader);
-							ProtoReader.EndSubItem(token, reader);
-							selectTop10List.Add(item2);
-						}
-						while (reader.TryReadFieldHeader(3));
-						replaced = ((replaced == selectTop10List) ? null : selectTop10List);
-						if (replaced != null)
-						{
-							obj.SelectTop10List = replaced;
-						}
+						int maxCount = reader.ReadInt32();
+						obj.MaxCount = maxCount;
 					}
 				}
 				else
 				{
-					byte searchType = reader.ReadByte();
-					obj.SearchType = searchType;
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_WRITE_SOLDIER_VISITORBOOK_REQ Read(ServerNet.Protocol.Tcp.C2G_WRITE_SOLDIER_VISITORBOOK_REQ obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					reader.SkipField();
-				}
-				else
-				{
-					string message = reader.ReadString();
-					if (message != null)
-					{
-						obj.Message = message;
-					}
-				}
-			}
-			else
-			{
-				int code = reader.ReadInt32();
-				obj.Code = code;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_WRITE_SOLDIER_VISITORBOOK_ACK Read(ServerNet.Protocol.Tcp.C2G_WRITE_SOLDIER_VISITORBOOK_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					if (num != 3)
-					{
-						if (num != 4)
-						{
-							reader.SkipField();
-						}
-						else
-						{
-							List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> selectLikeTop3List = obj.SelectLikeTop3List;
-							List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> replaced = selectLikeTop3List;
-							selectLikeTop3List = (selectLikeTop3List ?? new List<ServerNet.Protocol.Tcp.SSoldierVisitorBook>());
-							do
-							{
-								ServerNet.Protocol.Tcp.SSoldierVisitorBook item = default(ServerNet.Protocol.Tcp.SSoldierVisitorBook);
-								SubItemToken token = ProtoReader.StartSubItem(reader);
-								ServerNet.Protocol.Tcp.SSoldierVisitorBook item2 = DataSerializer3.Read(item, reader);
-								ProtoReader.EndSubItem(token, reader);
-								selectLikeTop3List.Add(item2);
-							}
-							while (reader.TryReadFieldHeader(4));
-							replaced = ((replaced == selectLikeTop3List) ? null : selectLikeTop3List);
-							if (replaced != null)
-							{
-								obj.SelectLikeTop3List = replaced;
-							}
-						}
-					}
-					else
-					{
-						ServerNet.Protocol.Tcp.SSoldierVisitorBook myMessage = obj.MyMessage;
-						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SSoldierVisitorBook myMessage2 = DataSerializer3.Read(myMessage, reader);
-						ProtoReader.EndSubItem(token, reader);
-						obj.MyMessage = myMessage2;
-					}
-				}
-				else
-				{
-					List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> selectTop10List = obj.SelectTop10List;
-					List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> replaced = selectTop10List;
-					selectTop10List = (selectTop10List ?? new List<ServerNet.Protocol.Tcp.SSoldierVisitorBook>());
+					List<ServerNet.Protocol.Tcp.SiegeData> topRankList = obj.TopRankList;
+					List<ServerNet.Protocol.Tcp.SiegeData> replaced = topRankList;
+					topRankList = (topRankList ?? new List<ServerNet.Protocol.Tcp.SiegeData>());
 					do
 					{
-						ServerNet.Protocol.Tcp.SSoldierVisitorBook item = default(ServerNet.Protocol.Tcp.SSoldierVisitorBook);
+						ServerNet.Protocol.Tcp.SiegeData item = default(ServerNet.Protocol.Tcp.SiegeData);
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SSoldierVisitorBook item2 = DataSerializer3.Read(item, reader);
+						ServerNet.Protocol.Tcp.SiegeData item2 = DataSerializer3.Read(item, reader);
 						ProtoReader.EndSubItem(token, reader);
-						selectTop10List.Add(item2);
+						topRankList.Add(item2);
 					}
 					while (reader.TryReadFieldHeader(2));
-					replaced = ((replaced == selectTop10List) ? null : selectTop10List);
+					replaced = ((replaced == topRankList) ? null : topRankList);
 					if (replaced != null)
 					{
-						obj.SelectTop10List = replaced;
+						obj.TopRankList = replaced;
 					}
 				}
 			}
@@ -441,7 +1546,23 @@ public sealed partial class DataSerializer3 : TypeModel
 		return obj;
 	}
 
-	private static ServerNet.Protocol.Tcp.C2G_LIKE_SOLDIER_VISITORBOOK_REQ Read(ServerNet.Protocol.Tcp.C2G_LIKE_SOLDIER_VISITORBOOK_REQ obj, ProtoReader reader)
+	private static void Write(ServerNet.Protocol.Tcp.C2G_SIEGE_SEARCH_DETAIL_REQ obj, ProtoWriter writer)
+	{
+		long search_User_PK = obj.Search_User_PK;
+		if (search_User_PK != 0L)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt64(search_User_PK, writer);
+		}
+		sbyte check = obj.Check;
+		if (check != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteSByte(check, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_SIEGE_SEARCH_DETAIL_REQ Read(ServerNet.Protocol.Tcp.C2G_SIEGE_SEARCH_DETAIL_REQ obj, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -454,1133 +1575,14 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					string nickname = reader.ReadString();
-					if (nickname != null)
-					{
-						obj.Nickname = nickname;
-					}
-				}
-			}
-			else
-			{
-				int code = reader.ReadInt32();
-				obj.Code = code;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_LIKE_SOLDIER_VISITORBOOK_ACK Read(ServerNet.Protocol.Tcp.C2G_LIKE_SOLDIER_VISITORBOOK_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					if (num != 3)
-					{
-						reader.SkipField();
-					}
-					else
-					{
-						int likeCount = reader.ReadInt32();
-						obj.LikeCount = likeCount;
-					}
-				}
-				else
-				{
-					string nickname = reader.ReadString();
-					if (nickname != null)
-					{
-						obj.Nickname = nickname;
-					}
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_REPORT_SOLDIER_VISITORBOOK_REQ Read(ServerNet.Protocol.Tcp.C2G_REPORT_SOLDIER_VISITORBOOK_REQ obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					reader.SkipField();
-				}
-				else
-				{
-					string nickname = reader.ReadString();
-					if (nickname != null)
-					{
-						obj.Nickname = nickname;
-					}
-				}
-			}
-			else
-			{
-				int code = reader.ReadInt32();
-				obj.Code = code;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_REPORT_SOLDIER_VISITORBOOK_ACK Read(ServerNet.Protocol.Tcp.C2G_REPORT_SOLDIER_VISITORBOOK_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					if (num != 3)
-					{
-						reader.SkipField();
-					}
-					else
-					{
-						int reportCount = reader.ReadInt32();
-						obj.ReportCount = reportCount;
-					}
-				}
-				else
-				{
-					string nickname = reader.ReadString();
-					if (nickname != null)
-					{
-						obj.Nickname = nickname;
-					}
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_DELETE_SOLDIER_VISITORBOOK_REQ Read(ServerNet.Protocol.Tcp.C2G_DELETE_SOLDIER_VISITORBOOK_REQ obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					reader.SkipField();
-				}
-				else
-				{
-					byte check = reader.ReadByte();
+					sbyte check = reader.ReadSByte();
 					obj.Check = check;
 				}
 			}
 			else
 			{
-				int code = reader.ReadInt32();
-				obj.Code = code;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_DELETE_SOLDIER_VISITORBOOK_ACK Read(ServerNet.Protocol.Tcp.C2G_DELETE_SOLDIER_VISITORBOOK_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					if (num != 3)
-					{
-						if (num != 4)
-						{
-							reader.SkipField();
-						}
-						else
-						{
-							List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> selectLikeTop3List = obj.SelectLikeTop3List;
-							List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> replaced = selectLikeTop3List;
-							selectLikeTop3List = (selectLikeTop3List ?? new List<ServerNet.Protocol.Tcp.SSoldierVisitorBook>());
-							do
-							{
-								ServerNet.Protocol.Tcp.SSoldierVisitorBook item = default(ServerNet.Protocol.Tcp.SSoldierVisitorBook);
-								SubItemToken token = ProtoReader.StartSubItem(reader);
-								ServerNet.Protocol.Tcp.SSoldierVisitorBook item2 = DataSerializer3.Read(item, reader);
-								ProtoReader.EndSubItem(token, reader);
-								selectLikeTop3List.Add(item2);
-							}
-							while (reader.TryReadFieldHeader(4));
-							replaced = ((replaced == selectLikeTop3List) ? null : selectLikeTop3List);
-							if (replaced != null)
-							{
-								obj.SelectLikeTop3List = replaced;
-							}
-						}
-					}
-					else
-					{
-						ServerNet.Protocol.Tcp.SSoldierVisitorBook myMessage = obj.MyMessage;
-						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SSoldierVisitorBook myMessage2 = DataSerializer3.Read(myMessage, reader);
-						ProtoReader.EndSubItem(token, reader);
-						obj.MyMessage = myMessage2;
-					}
-				}
-				else
-				{
-					List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> selectTop10List = obj.SelectTop10List;
-					List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> replaced = selectTop10List;
-					selectTop10List = (selectTop10List ?? new List<ServerNet.Protocol.Tcp.SSoldierVisitorBook>());
-					do
-					{
-						ServerNet.Protocol.Tcp.SSoldierVisitorBook item = default(ServerNet.Protocol.Tcp.SSoldierVisitorBook);
-						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SSoldierVisitorBook item2 = DataSerializer3.Read(item, reader);
-						ProtoReader.EndSubItem(token, reader);
-						selectTop10List.Add(item2);
-					}
-					while (reader.TryReadFieldHeader(2));
-					replaced = ((replaced == selectTop10List) ? null : selectTop10List);
-					if (replaced != null)
-					{
-						obj.SelectTop10List = replaced;
-					}
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_TIME_NTF Read(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_TIME_NTF obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					if (num != 3)
-					{
-						reader.SkipField();
-					}
-					else
-					{
-						byte check = reader.ReadByte();
-						obj.Check = check;
-					}
-				}
-				else
-				{
-					DateTime battleEndTime = BclHelpers.ReadDateTime(reader);
-					obj.BattleEndTime = battleEndTime;
-				}
-			}
-			else
-			{
-				DateTime battleTime = BclHelpers.ReadDateTime(reader);
-				obj.BattleTime = battleTime;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_DEFENCE_SETTING_REQ Read(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_DEFENCE_SETTING_REQ obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					if (num != 3)
-					{
-						if (num != 4)
-						{
-							reader.SkipField();
-						}
-						else
-						{
-							List<int> hp_List = obj.Hp_List;
-							List<int> replaced = hp_List;
-							hp_List = (hp_List ?? new List<int>());
-							if (reader.WireType == WireType.String)
-							{
-								SubItemToken token = ProtoReader.StartSubItem(reader);
-								while (ProtoReader.HasSubValue(WireType.Variant, reader))
-								{
-									hp_List.Add(reader.ReadInt32());
-								}
-								ProtoReader.EndSubItem(token, reader);
-							}
-							else
-							{
-								do
-								{
-									hp_List.Add(reader.ReadInt32());
-								}
-								while (reader.TryReadFieldHeader(4));
-							}
-							replaced = ((replaced == hp_List) ? null : hp_List);
-							if (replaced != null)
-							{
-								obj.Hp_List = replaced;
-							}
-						}
-					}
-					else
-					{
-						List<sbyte> soldier_PlaceList = obj.Soldier_PlaceList;
-						List<sbyte> replaced = soldier_PlaceList;
-						soldier_PlaceList = (soldier_PlaceList ?? new List<sbyte>());
-						if (reader.WireType == WireType.String)
-						{
-							SubItemToken token = ProtoReader.StartSubItem(reader);
-							while (ProtoReader.HasSubValue(WireType.Variant, reader))
-							{
-								soldier_PlaceList.Add(reader.ReadSByte());
-							}
-							ProtoReader.EndSubItem(token, reader);
-						}
-						else
-						{
-							do
-							{
-								soldier_PlaceList.Add(reader.ReadSByte());
-							}
-							while (reader.TryReadFieldHeader(3));
-						}
-						replaced = ((replaced == soldier_PlaceList) ? null : soldier_PlaceList);
-						if (replaced != null)
-						{
-							obj.Soldier_PlaceList = replaced;
-						}
-					}
-				}
-				else
-				{
-					List<long> soldier_PKList = obj.Soldier_PKList;
-					List<long> replaced = soldier_PKList;
-					soldier_PKList = (soldier_PKList ?? new List<long>());
-					if (reader.WireType == WireType.String)
-					{
-						SubItemToken token = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Variant, reader))
-						{
-							soldier_PKList.Add(reader.ReadInt64());
-						}
-						ProtoReader.EndSubItem(token, reader);
-					}
-					else
-					{
-						do
-						{
-							soldier_PKList.Add(reader.ReadInt64());
-						}
-						while (reader.TryReadFieldHeader(2));
-					}
-					replaced = ((replaced == soldier_PKList) ? null : soldier_PKList);
-					if (replaced != null)
-					{
-						obj.Soldier_PKList = replaced;
-					}
-				}
-			}
-			else
-			{
-				sbyte boardType = reader.ReadSByte();
-				obj.BoardType = boardType;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_DEFENCE_SETTING_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_DEFENCE_SETTING_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					reader.SkipField();
-				}
-				else
-				{
-					byte check = reader.ReadByte();
-					obj.Check = check;
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_INFO_REQ Read(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_INFO_REQ obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				reader.SkipField();
-			}
-			else
-			{
-				byte check = reader.ReadByte();
-				obj.Check = check;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_INFO_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_INFO_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					if (num != 3)
-					{
-						if (num != 4)
-						{
-							if (num != 5)
-							{
-								if (num != 6)
-								{
-									reader.SkipField();
-								}
-								else
-								{
-									byte check = reader.ReadByte();
-									obj.Check = check;
-								}
-							}
-							else
-							{
-								sbyte fightcount_max = reader.ReadSByte();
-								obj.fightcount_max = fightcount_max;
-							}
-						}
-						else
-						{
-							sbyte fightcount = reader.ReadSByte();
-							obj.fightcount = fightcount;
-						}
-					}
-					else
-					{
-						List<ServerNet.Protocol.Tcp.SGuildBattleJoinMember> guildBattleJoinMember = obj.GuildBattleJoinMember;
-						List<ServerNet.Protocol.Tcp.SGuildBattleJoinMember> replaced = guildBattleJoinMember;
-						guildBattleJoinMember = (guildBattleJoinMember ?? new List<ServerNet.Protocol.Tcp.SGuildBattleJoinMember>());
-						do
-						{
-							ServerNet.Protocol.Tcp.SGuildBattleJoinMember item = default(ServerNet.Protocol.Tcp.SGuildBattleJoinMember);
-							SubItemToken token = ProtoReader.StartSubItem(reader);
-							ServerNet.Protocol.Tcp.SGuildBattleJoinMember item2 = DataSerializer3.Read(item, reader);
-							ProtoReader.EndSubItem(token, reader);
-							guildBattleJoinMember.Add(item2);
-						}
-						while (reader.TryReadFieldHeader(3));
-						replaced = ((replaced == guildBattleJoinMember) ? null : guildBattleJoinMember);
-						if (replaced != null)
-						{
-							obj.GuildBattleJoinMember = replaced;
-						}
-					}
-				}
-				else
-				{
-					List<ServerNet.Protocol.Tcp.SGuildBattleInfo> guildBattleInfo = obj.GuildBattleInfo;
-					List<ServerNet.Protocol.Tcp.SGuildBattleInfo> replaced = guildBattleInfo;
-					guildBattleInfo = (guildBattleInfo ?? new List<ServerNet.Protocol.Tcp.SGuildBattleInfo>());
-					do
-					{
-						ServerNet.Protocol.Tcp.SGuildBattleInfo item = default(ServerNet.Protocol.Tcp.SGuildBattleInfo);
-						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SGuildBattleInfo item2 = DataSerializer3.Read(item, reader);
-						ProtoReader.EndSubItem(token, reader);
-						guildBattleInfo.Add(item2);
-					}
-					while (reader.TryReadFieldHeader(2));
-					replaced = ((replaced == guildBattleInfo) ? null : guildBattleInfo);
-					if (replaced != null)
-					{
-						obj.GuildBattleInfo = replaced;
-					}
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_RANK_REQ Read(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_RANK_REQ obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				reader.SkipField();
-			}
-			else
-			{
-				byte check = reader.ReadByte();
-				obj.Check = check;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_RANK_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_RANK_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					if (num != 3)
-					{
-						reader.SkipField();
-					}
-					else
-					{
-						byte check = reader.ReadByte();
-						obj.Check = check;
-					}
-				}
-				else
-				{
-					List<ServerNet.Protocol.Tcp.SGuildBattleRank> guildBattleRank = obj.GuildBattleRank;
-					List<ServerNet.Protocol.Tcp.SGuildBattleRank> replaced = guildBattleRank;
-					guildBattleRank = (guildBattleRank ?? new List<ServerNet.Protocol.Tcp.SGuildBattleRank>());
-					do
-					{
-						ServerNet.Protocol.Tcp.SGuildBattleRank item = default(ServerNet.Protocol.Tcp.SGuildBattleRank);
-						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SGuildBattleRank item2 = DataSerializer3.Read(item, reader);
-						ProtoReader.EndSubItem(token, reader);
-						guildBattleRank.Add(item2);
-					}
-					while (reader.TryReadFieldHeader(2));
-					replaced = ((replaced == guildBattleRank) ? null : guildBattleRank);
-					if (replaced != null)
-					{
-						obj.GuildBattleRank = replaced;
-					}
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_INFO_REQ Read(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_INFO_REQ obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				reader.SkipField();
-			}
-			else
-			{
-				byte check = reader.ReadByte();
-				obj.Check = check;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_INFO_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_INFO_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					if (num != 3)
-					{
-						if (num != 4)
-						{
-							if (num != 5)
-							{
-								reader.SkipField();
-							}
-							else
-							{
-								byte check = reader.ReadByte();
-								obj.Check = check;
-							}
-						}
-						else
-						{
-							List<ServerNet.Protocol.Tcp.SGuildOccupyInfo> guildOccupyInfo = obj.GuildOccupyInfo;
-							List<ServerNet.Protocol.Tcp.SGuildOccupyInfo> replaced = guildOccupyInfo;
-							guildOccupyInfo = (guildOccupyInfo ?? new List<ServerNet.Protocol.Tcp.SGuildOccupyInfo>());
-							do
-							{
-								ServerNet.Protocol.Tcp.SGuildOccupyInfo item = default(ServerNet.Protocol.Tcp.SGuildOccupyInfo);
-								SubItemToken token = ProtoReader.StartSubItem(reader);
-								ServerNet.Protocol.Tcp.SGuildOccupyInfo item2 = DataSerializer3.Read(item, reader);
-								ProtoReader.EndSubItem(token, reader);
-								guildOccupyInfo.Add(item2);
-							}
-							while (reader.TryReadFieldHeader(4));
-							replaced = ((replaced == guildOccupyInfo) ? null : guildOccupyInfo);
-							if (replaced != null)
-							{
-								obj.GuildOccupyInfo = replaced;
-							}
-						}
-					}
-					else
-					{
-						int enemyGuildScore = reader.ReadInt32();
-						obj.EnemyGuildScore = enemyGuildScore;
-					}
-				}
-				else
-				{
-					int myGuildScore = reader.ReadInt32();
-					obj.MyGuildScore = myGuildScore;
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_DETAIL_INFO_REQ Read(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_DETAIL_INFO_REQ obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					reader.SkipField();
-				}
-				else
-				{
-					byte check = reader.ReadByte();
-					obj.Check = check;
-				}
-			}
-			else
-			{
-				int occupyPoint = reader.ReadInt32();
-				obj.OccupyPoint = occupyPoint;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_DETAIL_INFO_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_DETAIL_INFO_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					if (num != 3)
-					{
-						reader.SkipField();
-					}
-					else
-					{
-						byte check = reader.ReadByte();
-						obj.Check = check;
-					}
-				}
-				else
-				{
-					ServerNet.Protocol.Tcp.SGuildBattleDefence guildBattleDefence = obj.GuildBattleDefence;
-					SubItemToken token = ProtoReader.StartSubItem(reader);
-					ServerNet.Protocol.Tcp.SGuildBattleDefence guildBattleDefence2 = DataSerializer3.Read(guildBattleDefence, reader);
-					ProtoReader.EndSubItem(token, reader);
-					obj.GuildBattleDefence = guildBattleDefence2;
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_REQ Read(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_REQ obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					if (num != 3)
-					{
-						if (num != 4)
-						{
-							reader.SkipField();
-						}
-						else
-						{
-							byte check = reader.ReadByte();
-							obj.Check = check;
-						}
-					}
-					else
-					{
-						List<int> hp = obj.Hp;
-						List<int> replaced = hp;
-						hp = (hp ?? new List<int>());
-						if (reader.WireType == WireType.String)
-						{
-							SubItemToken token = ProtoReader.StartSubItem(reader);
-							while (ProtoReader.HasSubValue(WireType.Variant, reader))
-							{
-								hp.Add(reader.ReadInt32());
-							}
-							ProtoReader.EndSubItem(token, reader);
-						}
-						else
-						{
-							do
-							{
-								hp.Add(reader.ReadInt32());
-							}
-							while (reader.TryReadFieldHeader(3));
-						}
-						replaced = ((replaced == hp) ? null : hp);
-						if (replaced != null)
-						{
-							obj.Hp = replaced;
-						}
-					}
-				}
-				else
-				{
-					int occupyType = reader.ReadInt32();
-					obj.OccupyType = occupyType;
-				}
-			}
-			else
-			{
-				int occupyPoint = reader.ReadInt32();
-				obj.OccupyPoint = occupyPoint;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					if (num != 3)
-					{
-						reader.SkipField();
-					}
-					else
-					{
-						byte check = reader.ReadByte();
-						obj.Check = check;
-					}
-				}
-				else
-				{
-					int occupyPoint = reader.ReadInt32();
-					obj.OccupyPoint = occupyPoint;
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_NTF Read(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_NTF obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					if (num != 3)
-					{
-						if (num != 4)
-						{
-							if (num != 5)
-							{
-								reader.SkipField();
-							}
-							else
-							{
-								byte check = reader.ReadByte();
-								obj.Check = check;
-							}
-						}
-						else
-						{
-							int otherteamscore = reader.ReadInt32();
-							obj.otherteamscore = otherteamscore;
-						}
-					}
-					else
-					{
-						int myteamscore = reader.ReadInt32();
-						obj.myteamscore = myteamscore;
-					}
-				}
-				else
-				{
-					List<ServerNet.Protocol.Tcp.SGuildOccupyInfo> guildOccupyInfo = obj.GuildOccupyInfo;
-					List<ServerNet.Protocol.Tcp.SGuildOccupyInfo> replaced = guildOccupyInfo;
-					guildOccupyInfo = (guildOccupyInfo ?? new List<ServerNet.Protocol.Tcp.SGuildOccupyInfo>());
-					do
-					{
-						ServerNet.Protocol.Tcp.SGuildOccupyInfo item = default(ServerNet.Protocol.Tcp.SGuildOccupyInfo);
-						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SGuildOccupyInfo item2 = DataSerializer3.Read(item, reader);
-						ProtoReader.EndSubItem(token, reader);
-						guildOccupyInfo.Add(item2);
-					}
-					while (reader.TryReadFieldHeader(2));
-					replaced = ((replaced == guildOccupyInfo) ? null : guildOccupyInfo);
-					if (replaced != null)
-					{
-						obj.GuildOccupyInfo = replaced;
-					}
-				}
-			}
-			else
-			{
-				int type = reader.ReadInt32();
-				obj.Type = type;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_START_REQ Read(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_START_REQ obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					reader.SkipField();
-				}
-				else
-				{
-					byte check = reader.ReadByte();
-					obj.Check = check;
-				}
-			}
-			else
-			{
-				int point = reader.ReadInt32();
-				obj.Point = point;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_START_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_START_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					if (num != 3)
-					{
-						if (num != 4)
-						{
-							reader.SkipField();
-						}
-						else
-						{
-							byte check = reader.ReadByte();
-							obj.Check = check;
-						}
-					}
-					else
-					{
-						sbyte fightcount_max = reader.ReadSByte();
-						obj.fightcount_max = fightcount_max;
-					}
-				}
-				else
-				{
-					sbyte fightcount = reader.ReadSByte();
-					obj.fightcount = fightcount;
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_USER_DATA_REWARD_ATTENDANCE_ACK Read(ServerNet.Protocol.Tcp.C2G_USER_DATA_REWARD_ATTENDANCE_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					reader.SkipField();
-				}
-				else
-				{
-					DateTime comeback_RewardDate = BclHelpers.ReadDateTime(reader);
-					obj.Comeback_RewardDate = comeback_RewardDate;
-				}
-			}
-			else
-			{
-				byte comeback_RewardNum = reader.ReadByte();
-				obj.Comeback_RewardNum = comeback_RewardNum;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_USER_DATA_NEW_ATTENDANCE_ACK Read(ServerNet.Protocol.Tcp.C2G_USER_DATA_NEW_ATTENDANCE_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					reader.SkipField();
-				}
-				else
-				{
-					DateTime newUser_RewardDate = BclHelpers.ReadDateTime(reader);
-					obj.NewUser_RewardDate = newUser_RewardDate;
-				}
-			}
-			else
-			{
-				byte newUser_RewardNum = reader.ReadByte();
-				obj.NewUser_RewardNum = newUser_RewardNum;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_COMEBACKUSER_REWARD_REQ Read(ServerNet.Protocol.Tcp.C2G_COMEBACKUSER_REWARD_REQ obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					reader.SkipField();
-				}
-				else
-				{
-					byte check = reader.ReadByte();
-					obj.Check = check;
-				}
-			}
-			else
-			{
-				byte reward_Num = reader.ReadByte();
-				obj.Reward_Num = reward_Num;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_COMEBACKUSER_REWARD_ACK Read(ServerNet.Protocol.Tcp.C2G_COMEBACKUSER_REWARD_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					if (num != 3)
-					{
-						reader.SkipField();
-					}
-					else
-					{
-						DateTime reward_Date = BclHelpers.ReadDateTime(reader);
-						obj.Reward_Date = reward_Date;
-					}
-				}
-				else
-				{
-					byte reward_Num = reader.ReadByte();
-					obj.Reward_Num = reward_Num;
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_NEWUSER_REWARD_REQ Read(ServerNet.Protocol.Tcp.C2G_NEWUSER_REWARD_REQ obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					reader.SkipField();
-				}
-				else
-				{
-					byte check = reader.ReadByte();
-					obj.Check = check;
-				}
-			}
-			else
-			{
-				byte reward_Num = reader.ReadByte();
-				obj.Reward_Num = reward_Num;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_NEWUSER_REWARD_ACK Read(ServerNet.Protocol.Tcp.C2G_NEWUSER_REWARD_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					if (num != 3)
-					{
-						reader.SkipField();
-					}
-					else
-					{
-						DateTime reward_Date = BclHelpers.ReadDateTime(reader);
-						obj.Reward_Date = reward_Date;
-					}
-				}
-				else
-				{
-					byte reward_Num = reader.ReadByte();
-					obj.Reward_Num = reward_Num;
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_SIEGEKEY_RESET_REQ Read(ServerNet.Protocol.Tcp.C2G_SIEGEKEY_RESET_REQ obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				reader.SkipField();
-			}
-			else
-			{
-				byte check = reader.ReadByte();
-				obj.Check = check;
+				long search_User_PK = reader.ReadInt64();
+				obj.Search_User_PK = search_User_PK;
 			}
 		}
 		return obj;

@@ -5,111 +5,7 @@ using ProtoBuf.Meta;
 
 public sealed partial class DataSerializer3 : TypeModel
 {
-	private static void Write(ServerNet.Protocol.Tcp.Selena_Rank_3 obj, ProtoWriter writer)
-	{
-		List<long> item_PK = obj.Item_PK;
-		if (item_PK != null)
-		{
-			List<long> list = item_PK;
-			foreach (long current in list)
-			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-				ProtoWriter.WriteInt64(current, writer);
-			}
-		}
-		List<int> item_Code = obj.Item_Code;
-		if (item_Code != null)
-		{
-			List<int> list = item_Code;
-			foreach (int current in list)
-			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(current, writer);
-			}
-		}
-		List<sbyte> item_Equiped_Type = obj.Item_Equiped_Type;
-		if (item_Equiped_Type != null)
-		{
-			List<sbyte> list = item_Equiped_Type;
-			foreach (sbyte current in list)
-			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-				ProtoWriter.WriteSByte(current, writer);
-			}
-		}
-		List<int> item_Mainoption = obj.Item_Mainoption;
-		if (item_Mainoption != null)
-		{
-			List<int> list = item_Mainoption;
-			foreach (int current in list)
-			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(current, writer);
-			}
-		}
-		List<int> item_Mainvalue = obj.Item_Mainvalue;
-		if (item_Mainvalue != null)
-		{
-			List<int> list = item_Mainvalue;
-			foreach (int current in list)
-			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(current, writer);
-			}
-		}
-		List<int> item_Suboption1 = obj.Item_Suboption1;
-		if (item_Suboption1 != null)
-		{
-			List<int> list = item_Suboption1;
-			foreach (int current in list)
-			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(current, writer);
-			}
-		}
-		List<int> item_Suboption1value = obj.Item_Suboption1value;
-		if (item_Suboption1value != null)
-		{
-			List<int> list = item_Suboption1value;
-			foreach (int current in list)
-			{
-				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(current, writer);
-			}
-		}
-		List<int> item_Suboption2 = obj.Item_Suboption2;
-		if (item_Suboption2 != null)
-		{
-			List<int> list = item_Suboption2;
-			foreach (int current in list)
-			{
-				ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(current, writer);
-			}
-		}
-		List<int> item_Suboption2value = obj.Item_Suboption2value;
-		if (item_Suboption2value != null)
-		{
-			List<int> list = item_Suboption2value;
-			foreach (int current in list)
-			{
-				ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(current, writer);
-			}
-		}
-		List<sbyte> item_Enchant = obj.Item_Enchant;
-		if (item_Enchant != null)
-		{
-			List<sbyte> list = item_Enchant;
-			foreach (sbyte current in list)
-			{
-				ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-				ProtoWriter.WriteSByte(current, writer);
-			}
-		}
-	}
-
-	private static ServerNet.Protocol.Tcp.Selena_Rank_3 Read(ServerNet.Protocol.Tcp.Selena_Rank_3 obj, ProtoReader reader)
+	private static ServerNet.Protocol.Tcp.C2G_GROW_PACKAGE_LOAD_ACK Read(ServerNet.Protocol.Tcp.C2G_GROW_PACKAGE_LOAD_ACK obj, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -128,308 +24,264 @@ public sealed partial class DataSerializer3 : TypeModel
 								{
 									if (num != 7)
 									{
-										if (num != 8)
-										{
-											if (num != 9)
-											{
-												if (num != 10)
-												{
-													reader.SkipField();
-												}
-												else
-												{
-													List<sbyte> item_Enchant = obj.Item_Enchant;
-													List<sbyte> replaced = item_Enchant;
-													item_Enchant = (item_Enchant ?? new List<sbyte>());
-													if (reader.WireType == WireType.String)
-													{
-														SubItemToken token = ProtoReader.StartSubItem(reader);
-														while (ProtoReader.HasSubValue(WireType.Variant, reader))
-														{
-															item_Enchant.Add(reader.ReadSByte());
-														}
-														ProtoReader.EndSubItem(token, reader);
-													}
-													else
-													{
-														do
-														{
-															item_Enchant.Add(reader.ReadSByte());
-														}
-														while (reader.TryReadFieldHeader(10));
-													}
-													replaced = ((replaced == item_Enchant) ? null : item_Enchant);
-													if (replaced != null)
-													{
-														obj.Item_Enchant = replaced;
-													}
-												}
-											}
-											else
-											{
-												List<int> item_Suboption2value = obj.Item_Suboption2value;
-												List<int> replaced = item_Suboption2value;
-												item_Suboption2value = (item_Suboption2value ?? new List<int>());
-												if (reader.WireType == WireType.String)
-												{
-													SubItemToken token = ProtoReader.StartSubItem(reader);
-													while (ProtoReader.HasSubValue(WireType.Variant, reader))
-													{
-														item_Suboption2value.Add(reader.ReadInt32());
-													}
-													ProtoReader.EndSubItem(token, reader);
-												}
-												else
-												{
-													do
-													{
-														item_Suboption2value.Add(reader.ReadInt32());
-													}
-													while (reader.TryReadFieldHeader(9));
-												}
-												replaced = ((replaced == item_Suboption2value) ? null : item_Suboption2value);
-												if (replaced != null)
-												{
-													obj.Item_Suboption2value = replaced;
-												}
-											}
-										}
-										else
-										{
-											List<int> item_Suboption2 = obj.Item_Suboption2;
-											List<int> replaced = item_Suboption2;
-											item_Suboption2 = (item_Suboption2 ?? new List<int>());
-											if (reader.WireType == WireType.String)
-											{
-												SubItemToken token = ProtoReader.StartSubItem(reader);
-												while (ProtoReader.HasSubValue(WireType.Variant, reader))
-												{
-													item_Suboption2.Add(reader.ReadInt32());
-												}
-												ProtoReader.EndSubItem(token, reader);
-											}
-											else
-											{
-												do
-												{
-													item_Suboption2.Add(reader.ReadInt32());
-												}
-												while (reader.TryReadFieldHeader(8));
-											}
-											replaced = ((replaced == item_Suboption2) ? null : item_Suboption2);
-											if (replaced != null)
-											{
-												obj.Item_Suboption2 = replaced;
-											}
-										}
+										reader.SkipField();
 									}
 									else
 									{
-										List<int> item_Suboption1value = obj.Item_Suboption1value;
-										List<int> replaced = item_Suboption1value;
-										item_Suboption1value = (item_Suboption1value ?? new List<int>());
-										if (reader.WireType == WireType.String)
-										{
-											SubItemToken token = ProtoReader.StartSubItem(reader);
-											while (ProtoReader.HasSubValue(WireType.Variant, reader))
-											{
-												item_Suboption1value.Add(reader.ReadInt32());
-											}
-											ProtoReader.EndSubItem(token, reader);
-										}
-										else
-										{
-											do
-											{
-												item_Suboption1value.Add(reader.ReadInt32());
-											}
-											while (reader.TryReadFieldHeader(7));
-										}
-										replaced = ((replaced == item_Suboption1value) ? null : item_Suboption1value);
-										if (replaced != null)
-										{
-											obj.Item_Suboption1value = replaced;
-										}
+										byte check = reader.ReadByte();
+										obj.Check = check;
 									}
 								}
 								else
 								{
-									List<int> item_Suboption1 = obj.Item_Suboption1;
-									List<int> replaced = item_Suboption1;
-									item_Suboption1 = (item_Suboption1 ?? new List<int>());
-									if (reader.WireType == WireType.String)
-									{
-										SubItemToken token = ProtoReader.StartSubItem(reader);
-										while (ProtoReader.HasSubValue(WireType.Variant, reader))
-										{
-											item_Suboption1.Add(reader.ReadInt32());
-										}
-										ProtoReader.EndSubItem(token, reader);
-									}
-									else
-									{
-										do
-										{
-											item_Suboption1.Add(reader.ReadInt32());
-										}
-										while (reader.TryReadFieldHeader(6));
-									}
-									replaced = ((replaced == item_Suboption1) ? null : item_Suboption1);
-									if (replaced != null)
-									{
-										obj.Item_Suboption1 = replaced;
-									}
+									byte level40_state = reader.ReadByte();
+									obj.level40_state = level40_state;
 								}
 							}
 							else
 							{
-								List<int> item_Mainvalue = obj.Item_Mainvalue;
-								List<int> replaced = item_Mainvalue;
-								item_Mainvalue = (item_Mainvalue ?? new List<int>());
-								if (reader.WireType == WireType.String)
-								{
-									SubItemToken token = ProtoReader.StartSubItem(reader);
-									while (ProtoReader.HasSubValue(WireType.Variant, reader))
-									{
-										item_Mainvalue.Add(reader.ReadInt32());
-									}
-									ProtoReader.EndSubItem(token, reader);
-								}
-								else
-								{
-									do
-									{
-										item_Mainvalue.Add(reader.ReadInt32());
-									}
-									while (reader.TryReadFieldHeader(5));
-								}
-								replaced = ((replaced == item_Mainvalue) ? null : item_Mainvalue);
-								if (replaced != null)
-								{
-									obj.Item_Mainvalue = replaced;
-								}
+								byte level30_state = reader.ReadByte();
+								obj.level30_state = level30_state;
 							}
 						}
 						else
 						{
-							List<int> item_Mainoption = obj.Item_Mainoption;
-							List<int> replaced = item_Mainoption;
-							item_Mainoption = (item_Mainoption ?? new List<int>());
-							if (reader.WireType == WireType.String)
-							{
-								SubItemToken token = ProtoReader.StartSubItem(reader);
-								while (ProtoReader.HasSubValue(WireType.Variant, reader))
-								{
-									item_Mainoption.Add(reader.ReadInt32());
-								}
-								ProtoReader.EndSubItem(token, reader);
-							}
-							else
-							{
-								do
-								{
-									item_Mainoption.Add(reader.ReadInt32());
-								}
-								while (reader.TryReadFieldHeader(4));
-							}
-							replaced = ((replaced == item_Mainoption) ? null : item_Mainoption);
-							if (replaced != null)
-							{
-								obj.Item_Mainoption = replaced;
-							}
+							byte level20_state = reader.ReadByte();
+							obj.level20_state = level20_state;
 						}
 					}
 					else
 					{
-						List<sbyte> item_Equiped_Type = obj.Item_Equiped_Type;
-						List<sbyte> replaced = item_Equiped_Type;
-						item_Equiped_Type = (item_Equiped_Type ?? new List<sbyte>());
-						if (reader.WireType == WireType.String)
-						{
-							SubItemToken token = ProtoReader.StartSubItem(reader);
-							while (ProtoReader.HasSubValue(WireType.Variant, reader))
-							{
-								item_Equiped_Type.Add(reader.ReadSByte());
-							}
-							ProtoReader.EndSubItem(token, reader);
-						}
-						else
-						{
-							do
-							{
-								item_Equiped_Type.Add(reader.ReadSByte());
-							}
-							while (reader.TryReadFieldHeader(3));
-						}
-						replaced = ((replaced == item_Equiped_Type) ? null : item_Equiped_Type);
-						if (replaced != null)
-						{
-							obj.Item_Equiped_Type = replaced;
-						}
+						byte level10_state = reader.ReadByte();
+						obj.level10_state = level10_state;
 					}
 				}
 				else
 				{
-					List<int> item_Code = obj.Item_Code;
-					List<int> replaced = item_Code;
-					item_Code = (item_Code ?? new List<int>());
-					if (reader.WireType == WireType.String)
-					{
-						SubItemToken token = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Variant, reader))
-						{
-							item_Code.Add(reader.ReadInt32());
-						}
-						ProtoReader.EndSubItem(token, reader);
-					}
-					else
-					{
-						do
-						{
-							item_Code.Add(reader.ReadInt32());
-						}
-						while (reader.TryReadFieldHeader(2));
-					}
-					replaced = ((replaced == item_Code) ? null : item_Code);
-					if (replaced != null)
-					{
-						obj.Item_Code = replaced;
-					}
+					byte level5_state = reader.ReadByte();
+					obj.level5_state = level5_state;
 				}
 			}
 			else
 			{
-				List<long> item_PK = obj.Item_PK;
-				List<long> replaced = item_PK;
-				item_PK = (item_PK ?? new List<long>());
-				if (reader.WireType == WireType.String)
-				{
-					SubItemToken token = ProtoReader.StartSubItem(reader);
-					while (ProtoReader.HasSubValue(WireType.Variant, reader))
-					{
-						item_PK.Add(reader.ReadInt64());
-					}
-					ProtoReader.EndSubItem(token, reader);
-				}
-				else
-				{
-					do
-					{
-						item_PK.Add(reader.ReadInt64());
-					}
-					while (reader.TryReadFieldHeader(1));
-				}
-				replaced = ((replaced == item_PK) ? null : item_PK);
-				if (replaced != null)
-				{
-					obj.Item_PK = replaced;
-				}
+				ushort result = reader.ReadUInt16();
+				obj.Result = result;
 			}
 		}
 		return obj;
 	}
 
-	private static ServerNet.Protocol.Tcp.SGuildBattleSoldier Read(ServerNet.Protocol.Tcp.SGuildBattleSoldier obj, ProtoReader reader)
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GROW_PACKAGE_REWARD_REQ obj, ProtoWriter writer)
+	{
+		byte level = obj.Level;
+		if (level != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteByte(level, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GROW_PACKAGE_REWARD_REQ Read(ServerNet.Protocol.Tcp.C2G_GROW_PACKAGE_REWARD_REQ obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				reader.SkipField();
+			}
+			else
+			{
+				byte level = reader.ReadByte();
+				obj.Level = level;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GROW_PACKAGE_REWARD_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		int level = obj.Level;
+		if (level != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(level, writer);
+		}
+		int state = obj.State;
+		if (state != 0)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(state, writer);
+		}
+		byte check = obj.Check;
+		if (check != 0)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+			ProtoWriter.WriteByte(check, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GROW_PACKAGE_REWARD_ACK Read(ServerNet.Protocol.Tcp.C2G_GROW_PACKAGE_REWARD_ACK obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (num != 3)
+					{
+						if (num != 4)
+						{
+							reader.SkipField();
+						}
+						else
+						{
+							byte check = reader.ReadByte();
+							obj.Check = check;
+						}
+					}
+					else
+					{
+						int state = reader.ReadInt32();
+						obj.State = state;
+					}
+				}
+				else
+				{
+					int level = reader.ReadInt32();
+					obj.Level = level;
+				}
+			}
+			else
+			{
+				ushort result = reader.ReadUInt16();
+				obj.Result = result;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_CLIENT_PLAY_INFO_REQ obj, ProtoWriter writer)
+	{
+		byte type = obj.Type;
+		if (type != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteByte(type, writer);
+		}
+		int valueValue = obj.Value;
+		if (valueValue != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(valueValue, writer);
+		}
+		byte kill = obj.Kill;
+		if (kill != 0)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteByte(kill, writer);
+		}
+		int charDamage1 = obj.CharDamage1;
+		if (charDamage1 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(charDamage1, writer);
+		}
+		int charDamage2 = obj.CharDamage2;
+		if (charDamage2 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(charDamage2, writer);
+		}
+		int charDamage3 = obj.CharDamage3;
+		if (charDamage3 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(charDamage3, writer);
+		}
+		int charDamage4 = obj.CharDamage4;
+		if (charDamage4 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(charDamage4, writer);
+		}
+		int charDamage5 = obj.CharDamage5;
+		if (charDamage5 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(charDamage5, writer);
+		}
+		int charAttack1 = obj.CharAttack1;
+		if (charAttack1 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(charAttack1, writer);
+		}
+		int charAttack2 = obj.CharAttack2;
+		if (charAttack2 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(charAttack2, writer);
+		}
+		int charAttack3 = obj.CharAttack3;
+		if (charAttack3 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(charAttack3, writer);
+		}
+		int charAttack4 = obj.CharAttack4;
+		if (charAttack4 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(charAttack4, writer);
+		}
+		int charAttack5 = obj.CharAttack5;
+		if (charAttack5 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(charAttack5, writer);
+		}
+		List<int> charAHp = obj.CharAHp;
+		if (charAHp != null)
+		{
+			List<int> list = charAHp;
+			foreach (int current in list)
+			{
+				ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
+				ProtoWriter.WriteInt32(current, writer);
+			}
+		}
+		List<int> charAAtk = obj.CharAAtk;
+		if (charAAtk != null)
+		{
+			List<int> list = charAAtk;
+			foreach (int current in list)
+			{
+				ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
+				ProtoWriter.WriteInt32(current, writer);
+			}
+		}
+		List<int> charADamage = obj.CharADamage;
+		if (charADamage != null)
+		{
+			List<int> list = charADamage;
+			foreach (int current in list)
+			{
+				ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
+				ProtoWriter.WriteInt32(current, writer);
+			}
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_CLIENT_PLAY_INFO_REQ Read(ServerNet.Protocol.Tcp.C2G_CLIENT_PLAY_INFO_REQ obj, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -464,19 +316,50 @@ public sealed partial class DataSerializer3 : TypeModel
 																{
 																	if (num != 15)
 																	{
-																		reader.SkipField();
+																		if (num != 16)
+																		{
+																			reader.SkipField();
+																		}
+																		else
+																		{
+																			List<int> charADamage = obj.CharADamage;
+																			List<int> replaced = charADamage;
+																			charADamage = (charADamage ?? new List<int>());
+																			if (reader.WireType == WireType.String)
+																			{
+																				SubItemToken token = ProtoReader.StartSubItem(reader);
+																				while (ProtoReader.HasSubValue(WireType.Variant, reader))
+																				{
+																					charADamage.Add(reader.ReadInt32());
+																				}
+																				ProtoReader.EndSubItem(token, reader);
+																			}
+																			else
+																			{
+																				do
+																				{
+																					charADamage.Add(reader.ReadInt32());
+																				}
+																				while (reader.TryReadFieldHeader(16));
+																			}
+																			replaced = ((replaced == charADamage) ? null : charADamage);
+																			if (replaced != null)
+																			{
+																				obj.CharADamage = replaced;
+																			}
+																		}
 																	}
 																	else
 																	{
-																		List<sbyte> item_Enchant = obj.Item_Enchant;
-																		List<sbyte> replaced = item_Enchant;
-																		item_Enchant = (item_Enchant ?? new List<sbyte>());
+																		List<int> charAAtk = obj.CharAAtk;
+																		List<int> replaced = charAAtk;
+																		charAAtk = (charAAtk ?? new List<int>());
 																		if (reader.WireType == WireType.String)
 																		{
 																			SubItemToken token = ProtoReader.StartSubItem(reader);
 																			while (ProtoReader.HasSubValue(WireType.Variant, reader))
 																			{
-																				item_Enchant.Add(reader.ReadSByte());
+																				charAAtk.Add(reader.ReadInt32());
 																			}
 																			ProtoReader.EndSubItem(token, reader);
 																		}
@@ -484,28 +367,28 @@ public sealed partial class DataSerializer3 : TypeModel
 																		{
 																			do
 																			{
-																				item_Enchant.Add(reader.ReadSByte());
+																				charAAtk.Add(reader.ReadInt32());
 																			}
 																			while (reader.TryReadFieldHeader(15));
 																		}
-																		replaced = ((replaced == item_Enchant) ? null : item_Enchant);
+																		replaced = ((replaced == charAAtk) ? null : charAAtk);
 																		if (replaced != null)
 																		{
-																			obj.Item_Enchant = replaced;
+																			obj.CharAAtk = replaced;
 																		}
 																	}
 																}
 																else
 																{
-																	List<int> item_Suboption2value = obj.Item_Suboption2value;
-																	List<int> replaced = item_Suboption2value;
-																	item_Suboption2value = (item_Suboption2value ?? new List<int>());
+																	List<int> charAHp = obj.CharAHp;
+																	List<int> replaced = charAHp;
+																	charAHp = (charAHp ?? new List<int>());
 																	if (reader.WireType == WireType.String)
 																	{
 																		SubItemToken token = ProtoReader.StartSubItem(reader);
 																		while (ProtoReader.HasSubValue(WireType.Variant, reader))
 																		{
-																			item_Suboption2value.Add(reader.ReadInt32());
+																			charAHp.Add(reader.ReadInt32());
 																		}
 																		ProtoReader.EndSubItem(token, reader);
 																	}
@@ -513,305 +396,121 @@ public sealed partial class DataSerializer3 : TypeModel
 																	{
 																		do
 																		{
-																			item_Suboption2value.Add(reader.ReadInt32());
+																			charAHp.Add(reader.ReadInt32());
 																		}
 																		while (reader.TryReadFieldHeader(14));
 																	}
-																	replaced = ((replaced == item_Suboption2value) ? null : item_Suboption2value);
+																	replaced = ((replaced == charAHp) ? null : charAHp);
 																	if (replaced != null)
 																	{
-																		obj.Item_Suboption2value = replaced;
+																		obj.CharAHp = replaced;
 																	}
 																}
 															}
 															else
 															{
-																List<int> item_Suboption2 = obj.Item_Suboption2;
-																List<int> replaced = item_Suboption2;
-																item_Suboption2 = (item_Suboption2 ?? new List<int>());
-																if (reader.WireType == WireType.String)
-																{
-																	SubItemToken token = ProtoReader.StartSubItem(reader);
-																	while (ProtoReader.HasSubValue(WireType.Variant, reader))
-																	{
-																		item_Suboption2.Add(reader.ReadInt32());
-																	}
-																	ProtoReader.EndSubItem(token, reader);
-																}
-																else
-																{
-																	do
-																	{
-																		item_Suboption2.Add(reader.ReadInt32());
-																	}
-																	while (reader.TryReadFieldHeader(13));
-																}
-																replaced = ((replaced == item_Suboption2) ? null : item_Suboption2);
-																if (replaced != null)
-																{
-																	obj.Item_Suboption2 = replaced;
-																}
+																int charAttack5 = reader.ReadInt32();
+																obj.CharAttack5 = charAttack5;
 															}
 														}
 														else
 														{
-															List<int> item_Suboption1value = obj.Item_Suboption1value;
-															List<int> replaced = item_Suboption1value;
-															item_Suboption1value = (item_Suboption1value ?? new List<int>());
-															if (reader.WireType == WireType.String)
-															{
-																SubItemToken token = ProtoReader.StartSubItem(reader);
-																while (ProtoReader.HasSubValue(WireType.Variant, reader))
-																{
-																	item_Suboption1value.Add(reader.ReadInt32());
-																}
-																ProtoReader.EndSubItem(token, reader);
-															}
-															else
-															{
-																do
-																{
-																	item_Suboption1value.Add(reader.ReadInt32());
-																}
-																while (reader.TryReadFieldHeader(12));
-															}
-															replaced = ((replaced == item_Suboption1value) ? null : item_Suboption1value);
-															if (replaced != null)
-															{
-																obj.Item_Suboption1value = replaced;
-															}
+															int charAttack4 = reader.ReadInt32();
+															obj.CharAttack4 = charAttack4;
 														}
 													}
 													else
 													{
-														List<int> item_Suboption1 = obj.Item_Suboption1;
-														List<int> replaced = item_Suboption1;
-														item_Suboption1 = (item_Suboption1 ?? new List<int>());
-														if (reader.WireType == WireType.String)
-														{
-															SubItemToken token = ProtoReader.StartSubItem(reader);
-															while (ProtoReader.HasSubValue(WireType.Variant, reader))
-															{
-																item_Suboption1.Add(reader.ReadInt32());
-															}
-															ProtoReader.EndSubItem(token, reader);
-														}
-														else
-														{
-															do
-															{
-																item_Suboption1.Add(reader.ReadInt32());
-															}
-															while (reader.TryReadFieldHeader(11));
-														}
-														replaced = ((replaced == item_Suboption1) ? null : item_Suboption1);
-														if (replaced != null)
-														{
-															obj.Item_Suboption1 = replaced;
-														}
+														int charAttack3 = reader.ReadInt32();
+														obj.CharAttack3 = charAttack3;
 													}
 												}
 												else
 												{
-													List<int> item_Mainvalue = obj.Item_Mainvalue;
-													List<int> replaced = item_Mainvalue;
-													item_Mainvalue = (item_Mainvalue ?? new List<int>());
-													if (reader.WireType == WireType.String)
-													{
-														SubItemToken token = ProtoReader.StartSubItem(reader);
-														while (ProtoReader.HasSubValue(WireType.Variant, reader))
-														{
-															item_Mainvalue.Add(reader.ReadInt32());
-														}
-														ProtoReader.EndSubItem(token, reader);
-													}
-													else
-													{
-														do
-														{
-															item_Mainvalue.Add(reader.ReadInt32());
-														}
-														while (reader.TryReadFieldHeader(10));
-													}
-													replaced = ((replaced == item_Mainvalue) ? null : item_Mainvalue);
-													if (replaced != null)
-													{
-														obj.Item_Mainvalue = replaced;
-													}
+													int charAttack2 = reader.ReadInt32();
+													obj.CharAttack2 = charAttack2;
 												}
 											}
 											else
 											{
-												List<int> item_Mainoption = obj.Item_Mainoption;
-												List<int> replaced = item_Mainoption;
-												item_Mainoption = (item_Mainoption ?? new List<int>());
-												if (reader.WireType == WireType.String)
-												{
-													SubItemToken token = ProtoReader.StartSubItem(reader);
-													while (ProtoReader.HasSubValue(WireType.Variant, reader))
-													{
-														item_Mainoption.Add(reader.ReadInt32());
-													}
-													ProtoReader.EndSubItem(token, reader);
-												}
-												else
-												{
-													do
-													{
-														item_Mainoption.Add(reader.ReadInt32());
-													}
-													while (reader.TryReadFieldHeader(9));
-												}
-												replaced = ((replaced == item_Mainoption) ? null : item_Mainoption);
-												if (replaced != null)
-												{
-													obj.Item_Mainoption = replaced;
-												}
+												int charAttack1 = reader.ReadInt32();
+												obj.CharAttack1 = charAttack1;
 											}
 										}
 										else
 										{
-											List<sbyte> item_Equiped_Type = obj.Item_Equiped_Type;
-											List<sbyte> replaced = item_Equiped_Type;
-											item_Equiped_Type = (item_Equiped_Type ?? new List<sbyte>());
-											if (reader.WireType == WireType.String)
-											{
-												SubItemToken token = ProtoReader.StartSubItem(reader);
-												while (ProtoReader.HasSubValue(WireType.Variant, reader))
-												{
-													item_Equiped_Type.Add(reader.ReadSByte());
-												}
-												ProtoReader.EndSubItem(token, reader);
-											}
-											else
-											{
-												do
-												{
-													item_Equiped_Type.Add(reader.ReadSByte());
-												}
-												while (reader.TryReadFieldHeader(8));
-											}
-											replaced = ((replaced == item_Equiped_Type) ? null : item_Equiped_Type);
-											if (replaced != null)
-											{
-												obj.Item_Equiped_Type = replaced;
-											}
+											int charDamage5 = reader.ReadInt32();
+											obj.CharDamage5 = charDamage5;
 										}
 									}
 									else
 									{
-										List<int> item_Code = obj.Item_Code;
-										List<int> replaced = item_Code;
-										item_Code = (item_Code ?? new List<int>());
-										if (reader.WireType == WireType.String)
-										{
-											SubItemToken token = ProtoReader.StartSubItem(reader);
-											while (ProtoReader.HasSubValue(WireType.Variant, reader))
-											{
-												item_Code.Add(reader.ReadInt32());
-											}
-											ProtoReader.EndSubItem(token, reader);
-										}
-										else
-										{
-											do
-											{
-												item_Code.Add(reader.ReadInt32());
-											}
-											while (reader.TryReadFieldHeader(7));
-										}
-										replaced = ((replaced == item_Code) ? null : item_Code);
-										if (replaced != null)
-										{
-											obj.Item_Code = replaced;
-										}
+										int charDamage4 = reader.ReadInt32();
+										obj.CharDamage4 = charDamage4;
 									}
 								}
 								else
 								{
-									List<long> item_PK = obj.Item_PK;
-									List<long> replaced = item_PK;
-									item_PK = (item_PK ?? new List<long>());
-									if (reader.WireType == WireType.String)
-									{
-										SubItemToken token = ProtoReader.StartSubItem(reader);
-										while (ProtoReader.HasSubValue(WireType.Variant, reader))
-										{
-											item_PK.Add(reader.ReadInt64());
-										}
-										ProtoReader.EndSubItem(token, reader);
-									}
-									else
-									{
-										do
-										{
-											item_PK.Add(reader.ReadInt64());
-										}
-										while (reader.TryReadFieldHeader(6));
-									}
-									replaced = ((replaced == item_PK) ? null : item_PK);
-									if (replaced != null)
-									{
-										obj.Item_PK = replaced;
-									}
+									int charDamage3 = reader.ReadInt32();
+									obj.CharDamage3 = charDamage3;
 								}
 							}
 							else
 							{
-								int hp = reader.ReadInt32();
-								obj.Hp = hp;
+								int charDamage2 = reader.ReadInt32();
+								obj.CharDamage2 = charDamage2;
 							}
 						}
 						else
 						{
-							sbyte place = reader.ReadSByte();
-							obj.Place = place;
+							int charDamage1 = reader.ReadInt32();
+							obj.CharDamage1 = charDamage1;
 						}
 					}
 					else
 					{
-						int level = reader.ReadInt32();
-						obj.Level = level;
+						byte kill = reader.ReadByte();
+						obj.Kill = kill;
 					}
 				}
 				else
 				{
-					int code = reader.ReadInt32();
-					obj.Code = code;
+					int valueValue = reader.ReadInt32();
+					obj.Value = valueValue;
 				}
 			}
 			else
 			{
-				long pK = reader.ReadInt64();
-				obj.PK = pK;
+				byte type = reader.ReadByte();
+				obj.Type = type;
 			}
 		}
 		return obj;
 	}
 
-	private static void Write(ServerNet.Protocol.Tcp.DROP_GOLD_INFO obj, ProtoWriter writer)
+	private static void Write(ServerNet.Protocol.Tcp.C2G_REQUEST_SOLDIER_VISITORBOOK_REQ obj, ProtoWriter writer)
 	{
-		int wave = obj.wave;
-		if (wave != 0)
+		int code = obj.Code;
+		if (code != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(wave, writer);
+			ProtoWriter.WriteInt32(code, writer);
 		}
-		int monsterPos = obj.MonsterPos;
-		if (monsterPos != 0)
+		byte searchType = obj.SearchType;
+		if (searchType != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(monsterPos, writer);
+			ProtoWriter.WriteByte(searchType, writer);
 		}
-		int gold = obj.Gold;
-		if (gold != 0)
+		sbyte check = obj.Check;
+		if (check != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(gold, writer);
+			ProtoWriter.WriteSByte(check, writer);
 		}
 	}
 
-	private static ServerNet.Protocol.Tcp.DROP_GOLD_INFO Read(ServerNet.Protocol.Tcp.DROP_GOLD_INFO obj, ProtoReader reader)
+	private static ServerNet.Protocol.Tcp.C2G_REQUEST_SOLDIER_VISITORBOOK_REQ Read(ServerNet.Protocol.Tcp.C2G_REQUEST_SOLDIER_VISITORBOOK_REQ obj, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -826,54 +525,252 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					else
 					{
-						int gold = reader.ReadInt32();
-						obj.Gold = gold;
+						sbyte check = reader.ReadSByte();
+						obj.Check = check;
 					}
 				}
 				else
 				{
-					int monsterPos = reader.ReadInt32();
-					obj.MonsterPos = monsterPos;
+					byte searchType = reader.ReadByte();
+					obj.SearchType = searchType;
 				}
 			}
 			else
 			{
-				int wave = reader.ReadInt32();
-				obj.wave = wave;
+				int code = reader.ReadInt32();
+				obj.Code = code;
 			}
 		}
 		return obj;
 	}
 
-	private static void Write(ServerNet.Protocol.Tcp.SSiegeWeapon obj, ProtoWriter writer)
+	private static void Write(ServerNet.Protocol.Tcp.C2G_REQUEST_SOLDIER_VISITORBOOK_ACK obj, ProtoWriter writer)
 	{
-		sbyte code = obj.Code;
-		if (code != 0)
+		ushort result = obj.Result;
+		if (result != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteSByte(code, writer);
+			ProtoWriter.WriteUInt16(result, writer);
 		}
-		sbyte enchant = obj.Enchant;
-		if (enchant != 0)
+		byte searchType = obj.SearchType;
+		if (searchType != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteSByte(enchant, writer);
+			ProtoWriter.WriteByte(searchType, writer);
 		}
-		sbyte advance = obj.Advance;
-		if (advance != 0)
+		List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> selectTop10List = obj.SelectTop10List;
+		if (selectTop10List != null)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteSByte(advance, writer);
+			List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> list = selectTop10List;
+			foreach (ServerNet.Protocol.Tcp.SSoldierVisitorBook current in list)
+			{
+				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
+				DataSerializer3.Write(current, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
 		}
-		sbyte place = obj.Place;
-		if (place != 0)
+		ServerNet.Protocol.Tcp.SSoldierVisitorBook myMessage = obj.MyMessage;
+		ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+		SubItemToken token2 = ProtoWriter.StartSubItem(null, writer);
+		DataSerializer3.Write(myMessage, writer);
+		ProtoWriter.EndSubItem(token2, writer);
+		List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> selectLikeTop3List = obj.SelectLikeTop3List;
+		if (selectLikeTop3List != null)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteSByte(place, writer);
+			List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> list = selectLikeTop3List;
+			foreach (ServerNet.Protocol.Tcp.SSoldierVisitorBook current in list)
+			{
+				ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+				SubItemToken token3 = ProtoWriter.StartSubItem(null, writer);
+				DataSerializer3.Write(current, writer);
+				ProtoWriter.EndSubItem(token3, writer);
+			}
+		}
+		float markCount = obj.MarkCount;
+		if (markCount != 0f)
+		{
+			ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, writer);
+			ProtoWriter.WriteSingle(markCount, writer);
 		}
 	}
 
-	private static ServerNet.Protocol.Tcp.SSiegeWeapon Read(ServerNet.Protocol.Tcp.SSiegeWeapon obj, ProtoReader reader)
+	private static ServerNet.Protocol.Tcp.C2G_REQUEST_SOLDIER_VISITORBOOK_ACK Read(ServerNet.Protocol.Tcp.C2G_REQUEST_SOLDIER_VISITORBOOK_ACK obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (num != 3)
+					{
+						if (num != 4)
+						{
+							if (num != 5)
+							{
+								if (num != 6)
+								{
+									reader.SkipField();
+								}
+								else
+								{
+									float markCount = reader.ReadSingle();
+									obj.MarkCount = markCount;
+								}
+							}
+							else
+							{
+								List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> selectLikeTop3List = obj.SelectLikeTop3List;
+								List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> replaced = selectLikeTop3List;
+								selectLikeTop3List = (selectLikeTop3List ?? new List<ServerNet.Protocol.Tcp.SSoldierVisitorBook>());
+								do
+								{
+									ServerNet.Protocol.Tcp.SSoldierVisitorBook item = default(ServerNet.Protocol.Tcp.SSoldierVisitorBook);
+									SubItemToken token = ProtoReader.StartSubItem(reader);
+									ServerNet.Protocol.Tcp.SSoldierVisitorBook item2 = DataSerializer3.Read(item, reader);
+									ProtoReader.EndSubItem(token, reader);
+									selectLikeTop3List.Add(item2);
+								}
+								while (reader.TryReadFieldHeader(5));
+								replaced = ((replaced == selectLikeTop3List) ? null : selectLikeTop3List);
+								if (replaced != null)
+								{
+									obj.SelectLikeTop3List = replaced;
+								}
+							}
+						}
+						else
+						{
+							ServerNet.Protocol.Tcp.SSoldierVisitorBook myMessage = obj.MyMessage;
+							SubItemToken token = ProtoReader.StartSubItem(reader);
+							ServerNet.Protocol.Tcp.SSoldierVisitorBook myMessage2 = DataSerializer3.Read(myMessage, reader);
+							ProtoReader.EndSubItem(token, reader);
+							obj.MyMessage = myMessage2;
+						}
+					}
+					else
+					{
+						List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> selectTop10List = obj.SelectTop10List;
+						List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> replaced = selectTop10List;
+						selectTop10List = (selectTop10List ?? new List<ServerNet.Protocol.Tcp.SSoldierVisitorBook>());
+						do
+						{
+							ServerNet.Protocol.Tcp.SSoldierVisitorBook item = default(ServerNet.Protocol.Tcp.SSoldierVisitorBook);
+							SubItemToken token = ProtoReader.StartSubItem(reader);
+							ServerNet.Protocol.Tcp.SSoldierVisitorBook item2 = DataSerializer3.Read(item, reader);
+							ProtoReader.EndSubItem(token, reader);
+							selectTop10List.Add(item2);
+						}
+						while (reader.TryReadFieldHeader(3));
+						replaced = ((replaced == selectTop10List) ? null : selectTop10List);
+						if (replaced != null)
+						{
+							obj.SelectTop10List = replaced;
+						}
+					}
+				}
+				else
+				{
+					byte searchType = reader.ReadByte();
+					obj.SearchType = searchType;
+				}
+			}
+			else
+			{
+				ushort result = reader.ReadUInt16();
+				obj.Result = result;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_WRITE_SOLDIER_VISITORBOOK_REQ obj, ProtoWriter writer)
+	{
+		int code = obj.Code;
+		if (code != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(code, writer);
+		}
+		string message = obj.Message;
+		if (message != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			ProtoWriter.WriteString(message, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_WRITE_SOLDIER_VISITORBOOK_REQ Read(ServerNet.Protocol.Tcp.C2G_WRITE_SOLDIER_VISITORBOOK_REQ obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					reader.SkipField();
+				}
+				else
+				{
+					string message = reader.ReadString();
+					if (message != null)
+					{
+						obj.Message = message;
+					}
+				}
+			}
+			else
+			{
+				int code = reader.ReadInt32();
+				obj.Code = code;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_WRITE_SOLDIER_VISITORBOOK_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> selectTop10List = obj.SelectTop10List;
+		if (selectTop10List != null)
+		{
+			List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> list = selectTop10List;
+			foreach (ServerNet.Protocol.Tcp.SSoldierVisitorBook current in list)
+			{
+				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
+				DataSerializer3.Write(current, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		ServerNet.Protocol.Tcp.SSoldierVisitorBook myMessage = obj.MyMessage;
+		ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+		SubItemToken token2 = ProtoWriter.StartSubItem(null, writer);
+		DataSerializer3.Write(myMessage, writer);
+		ProtoWriter.EndSubItem(token2, writer);
+		List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> selectLikeTop3List = obj.SelectLikeTop3List;
+		if (selectLikeTop3List != null)
+		{
+			List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> list = selectLikeTop3List;
+			foreach (ServerNet.Protocol.Tcp.SSoldierVisitorBook current in list)
+			{
+				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+				SubItemToken token3 = ProtoWriter.StartSubItem(null, writer);
+				DataSerializer3.Write(current, writer);
+				ProtoWriter.EndSubItem(token3, writer);
+			}
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_WRITE_SOLDIER_VISITORBOOK_ACK Read(ServerNet.Protocol.Tcp.C2G_WRITE_SOLDIER_VISITORBOOK_ACK obj, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -890,28 +787,678 @@ public sealed partial class DataSerializer3 : TypeModel
 						}
 						else
 						{
-							sbyte place = reader.ReadSByte();
-							obj.Place = place;
+							List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> selectLikeTop3List = obj.SelectLikeTop3List;
+							List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> replaced = selectLikeTop3List;
+							selectLikeTop3List = (selectLikeTop3List ?? new List<ServerNet.Protocol.Tcp.SSoldierVisitorBook>());
+							do
+							{
+								ServerNet.Protocol.Tcp.SSoldierVisitorBook item = default(ServerNet.Protocol.Tcp.SSoldierVisitorBook);
+								SubItemToken token = ProtoReader.StartSubItem(reader);
+								ServerNet.Protocol.Tcp.SSoldierVisitorBook item2 = DataSerializer3.Read(item, reader);
+								ProtoReader.EndSubItem(token, reader);
+								selectLikeTop3List.Add(item2);
+							}
+							while (reader.TryReadFieldHeader(4));
+							replaced = ((replaced == selectLikeTop3List) ? null : selectLikeTop3List);
+							if (replaced != null)
+							{
+								obj.SelectLikeTop3List = replaced;
+							}
 						}
 					}
 					else
 					{
-						sbyte advance = reader.ReadSByte();
-						obj.Advance = advance;
+						ServerNet.Protocol.Tcp.SSoldierVisitorBook myMessage = obj.MyMessage;
+						SubItemToken token = ProtoReader.StartSubItem(reader);
+						ServerNet.Protocol.Tcp.SSoldierVisitorBook myMessage2 = DataSerializer3.Read(myMessage, reader);
+						ProtoReader.EndSubItem(token, reader);
+						obj.MyMessage = myMessage2;
 					}
 				}
 				else
 				{
-					sbyte enchant = reader.ReadSByte();
-					obj.Enchant = enchant;
+					List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> selectTop10List = obj.SelectTop10List;
+					List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> replaced = selectTop10List;
+					selectTop10List = (selectTop10List ?? new List<ServerNet.Protocol.Tcp.SSoldierVisitorBook>());
+					do
+					{
+						ServerNet.Protocol.Tcp.SSoldierVisitorBook item = default(ServerNet.Protocol.Tcp.SSoldierVisitorBook);
+						SubItemToken token = ProtoReader.StartSubItem(reader);
+						ServerNet.Protocol.Tcp.SSoldierVisitorBook item2 = DataSerializer3.Read(item, reader);
+						ProtoReader.EndSubItem(token, reader);
+						selectTop10List.Add(item2);
+					}
+					while (reader.TryReadFieldHeader(2));
+					replaced = ((replaced == selectTop10List) ? null : selectTop10List);
+					if (replaced != null)
+					{
+						obj.SelectTop10List = replaced;
+					}
 				}
 			}
 			else
 			{
-				sbyte code = reader.ReadSByte();
+				ushort result = reader.ReadUInt16();
+				obj.Result = result;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_LIKE_SOLDIER_VISITORBOOK_REQ obj, ProtoWriter writer)
+	{
+		int code = obj.Code;
+		if (code != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(code, writer);
+		}
+		string nickname = obj.Nickname;
+		if (nickname != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			ProtoWriter.WriteString(nickname, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_LIKE_SOLDIER_VISITORBOOK_REQ Read(ServerNet.Protocol.Tcp.C2G_LIKE_SOLDIER_VISITORBOOK_REQ obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					reader.SkipField();
+				}
+				else
+				{
+					string nickname = reader.ReadString();
+					if (nickname != null)
+					{
+						obj.Nickname = nickname;
+					}
+				}
+			}
+			else
+			{
+				int code = reader.ReadInt32();
 				obj.Code = code;
 			}
 		}
 		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_LIKE_SOLDIER_VISITORBOOK_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		string nickname = obj.Nickname;
+		if (nickname != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			ProtoWriter.WriteString(nickname, writer);
+		}
+		int likeCount = obj.LikeCount;
+		if (likeCount != 0)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(likeCount, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_LIKE_SOLDIER_VISITORBOOK_ACK Read(ServerNet.Protocol.Tcp.C2G_LIKE_SOLDIER_VISITORBOOK_ACK obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (num != 3)
+					{
+						reader.SkipField();
+					}
+					else
+					{
+						int likeCount = reader.ReadInt32();
+						obj.LikeCount = likeCount;
+					}
+				}
+				else
+				{
+					string nickname = reader.ReadString();
+					if (nickname != null)
+					{
+						obj.Nickname = nickname;
+					}
+				}
+			}
+			else
+			{
+				ushort result = reader.ReadUInt16();
+				obj.Result = result;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_REPORT_SOLDIER_VISITORBOOK_REQ obj, ProtoWriter writer)
+	{
+		int code = obj.Code;
+		if (code != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(code, writer);
+		}
+		string nickname = obj.Nickname;
+		if (nickname != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			ProtoWriter.WriteString(nickname, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_REPORT_SOLDIER_VISITORBOOK_REQ Read(ServerNet.Protocol.Tcp.C2G_REPORT_SOLDIER_VISITORBOOK_REQ obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					reader.SkipField();
+				}
+				else
+				{
+					string nickname = reader.ReadString();
+					if (nickname != null)
+					{
+						obj.Nickname = nickname;
+					}
+				}
+			}
+			else
+			{
+				int code = reader.ReadInt32();
+				obj.Code = code;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_REPORT_SOLDIER_VISITORBOOK_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		string nickname = obj.Nickname;
+		if (nickname != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			ProtoWriter.WriteString(nickname, writer);
+		}
+		int reportCount = obj.ReportCount;
+		if (reportCount != 0)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(reportCount, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_REPORT_SOLDIER_VISITORBOOK_ACK Read(ServerNet.Protocol.Tcp.C2G_REPORT_SOLDIER_VISITORBOOK_ACK obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (num != 3)
+					{
+						reader.SkipField();
+					}
+					else
+					{
+						int reportCount = reader.ReadInt32();
+						obj.ReportCount = reportCount;
+					}
+				}
+				else
+				{
+					string nickname = reader.ReadString();
+					if (nickname != null)
+					{
+						obj.Nickname = nickname;
+					}
+				}
+			}
+			else
+			{
+				ushort result = reader.ReadUInt16();
+				obj.Result = result;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_DELETE_SOLDIER_VISITORBOOK_REQ obj, ProtoWriter writer)
+	{
+		int code = obj.Code;
+		if (code != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(code, writer);
+		}
+		byte check = obj.Check;
+		if (check != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteByte(check, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_DELETE_SOLDIER_VISITORBOOK_REQ Read(ServerNet.Protocol.Tcp.C2G_DELETE_SOLDIER_VISITORBOOK_REQ obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					reader.SkipField();
+				}
+				else
+				{
+					byte check = reader.ReadByte();
+					obj.Check = check;
+				}
+			}
+			else
+			{
+				int code = reader.ReadInt32();
+				obj.Code = code;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_DELETE_SOLDIER_VISITORBOOK_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> selectTop10List = obj.SelectTop10List;
+		if (selectTop10List != null)
+		{
+			List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> list = selectTop10List;
+			foreach (ServerNet.Protocol.Tcp.SSoldierVisitorBook current in list)
+			{
+				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
+				DataSerializer3.Write(current, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		ServerNet.Protocol.Tcp.SSoldierVisitorBook myMessage = obj.MyMessage;
+		ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+		SubItemToken token2 = ProtoWriter.StartSubItem(null, writer);
+		DataSerializer3.Write(myMessage, writer);
+		ProtoWriter.EndSubItem(token2, writer);
+		List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> selectLikeTop3List = obj.SelectLikeTop3List;
+		if (selectLikeTop3List != null)
+		{
+			List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> list = selectLikeTop3List;
+			foreach (ServerNet.Protocol.Tcp.SSoldierVisitorBook current in list)
+			{
+				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+				SubItemToken token3 = ProtoWriter.StartSubItem(null, writer);
+				DataSerializer3.Write(current, writer);
+				ProtoWriter.EndSubItem(token3, writer);
+			}
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_DELETE_SOLDIER_VISITORBOOK_ACK Read(ServerNet.Protocol.Tcp.C2G_DELETE_SOLDIER_VISITORBOOK_ACK obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (num != 3)
+					{
+						if (num != 4)
+						{
+							reader.SkipField();
+						}
+						else
+						{
+							List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> selectLikeTop3List = obj.SelectLikeTop3List;
+							List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> replaced = selectLikeTop3List;
+							selectLikeTop3List = (selectLikeTop3List ?? new List<ServerNet.Protocol.Tcp.SSoldierVisitorBook>());
+							do
+							{
+								ServerNet.Protocol.Tcp.SSoldierVisitorBook item = default(ServerNet.Protocol.Tcp.SSoldierVisitorBook);
+								SubItemToken token = ProtoReader.StartSubItem(reader);
+								ServerNet.Protocol.Tcp.SSoldierVisitorBook item2 = DataSerializer3.Read(item, reader);
+								ProtoReader.EndSubItem(token, reader);
+								selectLikeTop3List.Add(item2);
+							}
+							while (reader.TryReadFieldHeader(4));
+							replaced = ((replaced == selectLikeTop3List) ? null : selectLikeTop3List);
+							if (replaced != null)
+							{
+								obj.SelectLikeTop3List = replaced;
+							}
+						}
+					}
+					else
+					{
+						ServerNet.Protocol.Tcp.SSoldierVisitorBook myMessage = obj.MyMessage;
+						SubItemToken token = ProtoReader.StartSubItem(reader);
+						ServerNet.Protocol.Tcp.SSoldierVisitorBook myMessage2 = DataSerializer3.Read(myMessage, reader);
+						ProtoReader.EndSubItem(token, reader);
+						obj.MyMessage = myMessage2;
+					}
+				}
+				else
+				{
+					List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> selectTop10List = obj.SelectTop10List;
+					List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> replaced = selectTop10List;
+					selectTop10List = (selectTop10List ?? new List<ServerNet.Protocol.Tcp.SSoldierVisitorBook>());
+					do
+					{
+						ServerNet.Protocol.Tcp.SSoldierVisitorBook item = default(ServerNet.Protocol.Tcp.SSoldierVisitorBook);
+						SubItemToken token = ProtoReader.StartSubItem(reader);
+						ServerNet.Protocol.Tcp.SSoldierVisitorBook item2 = DataSerializer3.Read(item, reader);
+						ProtoReader.EndSubItem(token, reader);
+						selectTop10List.Add(item2);
+					}
+					while (reader.TryReadFieldHeader(2));
+					replaced = ((replaced == selectTop10List) ? null : selectTop10List);
+					if (replaced != null)
+					{
+						obj.SelectTop10List = replaced;
+					}
+				}
+			}
+			else
+			{
+				ushort result = reader.ReadUInt16();
+				obj.Result = result;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_TIME_NTF obj, ProtoWriter writer)
+	{
+		DateTime battleTime = obj.BattleTime;
+		ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+		BclHelpers.WriteDateTime(battleTime, writer);
+		DateTime battleEndTime = obj.BattleEndTime;
+		ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+		BclHelpers.WriteDateTime(battleEndTime, writer);
+		byte check = obj.Check;
+		if (check != 0)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteByte(check, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_TIME_NTF Read(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_TIME_NTF obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (num != 3)
+					{
+						reader.SkipField();
+					}
+					else
+					{
+						byte check = reader.ReadByte();
+						obj.Check = check;
+					}
+				}
+				else
+				{
+					DateTime battleEndTime = BclHelpers.ReadDateTime(reader);
+					obj.BattleEndTime = battleEndTime;
+				}
+			}
+			else
+			{
+				DateTime battleTime = BclHelpers.ReadDateTime(reader);
+				obj.BattleTime = battleTime;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_DEFENCE_SETTING_REQ obj, ProtoWriter writer)
+	{
+		sbyte boardType = obj.BoardType;
+		if (boardType != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteSByte(boardType, writer);
+		}
+		List<long> soldier_PKList = obj.Soldier_PKList;
+		if (soldier_PKList != null)
+		{
+			List<long> list = soldier_PKList;
+			foreach (long current in list)
+			{
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+				ProtoWriter.WriteInt64(current, writer);
+			}
+		}
+		List<sbyte> soldier_PlaceList = obj.Soldier_PlaceList;
+		if (soldier_PlaceList != null)
+		{
+			List<sbyte> list = soldier_PlaceList;
+			foreach (sbyte current in list)
+			{
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+				ProtoWriter.WriteSByte(current, writer);
+			}
+		}
+		List<int> hp_List = obj.Hp_List;
+		if (hp_List != null)
+		{
+			List<int> list = hp_List;
+			foreach (int current in list)
+			{
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+				ProtoWriter.WriteInt32(current, writer);
+			}
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_DEFENCE_SETTING_REQ Read(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_DEFENCE_SETTING_REQ obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (num != 3)
+					{
+						if (num != 4)
+						{
+							reader.SkipField();
+						}
+						else
+						{
+							List<int> hp_List = obj.Hp_List;
+							List<int> replaced = hp_List;
+							hp_List = (hp_List ?? new List<int>());
+							if (reader.WireType == WireType.String)
+							{
+								SubItemToken token = ProtoReader.StartSubItem(reader);
+								while (ProtoReader.HasSubValue(WireType.Variant, reader))
+								{
+									hp_List.Add(reader.ReadInt32());
+								}
+								ProtoReader.EndSubItem(token, reader);
+							}
+							else
+							{
+								do
+								{
+									hp_List.Add(reader.ReadInt32());
+								}
+								while (reader.TryReadFieldHeader(4));
+							}
+							replaced = ((replaced == hp_List) ? null : hp_List);
+							if (replaced != null)
+							{
+								obj.Hp_List = replaced;
+							}
+						}
+					}
+					else
+					{
+						List<sbyte> soldier_PlaceList = obj.Soldier_PlaceList;
+						List<sbyte> replaced = soldier_PlaceList;
+						soldier_PlaceList = (soldier_PlaceList ?? new List<sbyte>());
+						if (reader.WireType == WireType.String)
+						{
+							SubItemToken token = ProtoReader.StartSubItem(reader);
+							while (ProtoReader.HasSubValue(WireType.Variant, reader))
+							{
+								soldier_PlaceList.Add(reader.ReadSByte());
+							}
+							ProtoReader.EndSubItem(token, reader);
+						}
+						else
+						{
+							do
+							{
+								soldier_PlaceList.Add(reader.ReadSByte());
+							}
+							while (reader.TryReadFieldHeader(3));
+						}
+						replaced = ((replaced == soldier_PlaceList) ? null : soldier_PlaceList);
+						if (replaced != null)
+						{
+							obj.Soldier_PlaceList = replaced;
+						}
+					}
+				}
+				else
+				{
+					List<long> soldier_PKList = obj.Soldier_PKList;
+					List<long> replaced = soldier_PKList;
+					soldier_PKList = (soldier_PKList ?? new List<long>());
+					if (reader.WireType == WireType.String)
+					{
+						SubItemToken token = ProtoReader.StartSubItem(reader);
+						while (ProtoReader.HasSubValue(WireType.Variant, reader))
+						{
+							soldier_PKList.Add(reader.ReadInt64());
+						}
+						ProtoReader.EndSubItem(token, reader);
+					}
+					else
+					{
+						do
+						{
+							soldier_PKList.Add(reader.ReadInt64());
+						}
+						while (reader.TryReadFieldHeader(2));
+					}
+					replaced = ((replaced == soldier_PKList) ? null : soldier_PKList);
+					if (replaced != null)
+					{
+						obj.Soldier_PKList = replaced;
+					}
+				}
+			}
+			else
+			{
+				sbyte boardType = reader.ReadSByte();
+				obj.BoardType = boardType;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_DEFENCE_SETTING_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		byte check = obj.Check;
+		if (check != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteByte(check, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_DEFENCE_SETTING_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_DEFENCE_SETTING_ACK obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					reader.SkipField();
+				}
+				else
+				{
+					byte check = reader.ReadByte();
+					obj.Check = check;
+				}
+			}
+			else
+			{
+				ushort result = reader.ReadUInt16();
+				obj.Result = result;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_INFO_REQ obj, ProtoWriter writer)
+	{
+		byte check = obj.Check;
+		if (check != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteByte(check, writer);
+		}
 	}
 }

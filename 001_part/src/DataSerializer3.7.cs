@@ -10,6 +10,310 @@ public sealed partial class DataSerializer3 : TypeModel
     /// not null, the cast must match the exact message type, and a mismatch throws
     /// InvalidCastException before anything is read.
     /// </summary>
+    internal static object _0(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_JOIN_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_JOIN_REQ), reader);
+    }
+    internal static object _1(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_JOIN_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_JOIN_ACK), reader);
+    }
+    internal static object _2(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_OUT_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_OUT_REQ), reader);
+    }
+    internal static object _3(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_OUT_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_OUT_ACK), reader);
+    }
+    internal static object _4(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_REQ), reader);
+    }
+    internal static object _5(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_ACK), reader);
+    }
+    internal static object _6(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_INFO_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_INFO_REQ), reader);
+    }
+    internal static object _7(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_INFO_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_INFO_ACK), reader);
+    }
+    internal static object _8(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_FIND_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_FIND_REQ), reader);
+    }
+    internal static object _9(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_FIND_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_FIND_ACK), reader);
+    }
+    internal static object _10(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_CANCEL_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_CANCEL_REQ), reader);
+    }
+    internal static object _11(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_CANCEL_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_CANCEL_ACK), reader);
+    }
+    internal static object _12(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_LIST_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_LIST_REQ), reader);
+    }
+    internal static object _13(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_LIST_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_LIST_ACK), reader);
+    }
+    internal static object _14(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_TEXT_UPDATE_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_TEXT_UPDATE_REQ), reader);
+    }
+    internal static object _15(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_TEXT_UPDATE_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_TEXT_UPDATE_ACK), reader);
+    }
+    internal static object _16(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_WITHDRAWAL_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_WITHDRAWAL_REQ), reader);
+    }
+    internal static object _17(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_WITHDRAWAL_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_WITHDRAWAL_ACK), reader);
+    }
+    internal static object _18(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_RESULT_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_RESULT_ACK), reader);
+    }
+    internal static object _19(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_OUT_RESULT_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_OUT_RESULT_ACK), reader);
+    }
+    internal static object _20(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_GOLD_DONATE_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_GOLD_DONATE_REQ), reader);
+    }
+    internal static object _21(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_GOLD_DONATE_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_GOLD_DONATE_ACK), reader);
+    }
+    internal static object _22(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_AGIT_UPGRADE_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_AGIT_UPGRADE_REQ), reader);
+    }
+    internal static object _23(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_AGIT_UPGRADE_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_AGIT_UPGRADE_ACK), reader);
+    }
+    internal static object _24(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_HELL_DUNGEON_INIT_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_HELL_DUNGEON_INIT_REQ), reader);
+    }
+    internal static object _25(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_HELL_DUNGEON_INIT_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_HELL_DUNGEON_INIT_ACK), reader);
+    }
+    internal static object _26(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_MEMBERINFO_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_MEMBERINFO_REQ), reader);
+    }
+    internal static object _27(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_MEMBERINFO_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_MEMBERINFO_ACK), reader);
+    }
+    internal static object _28(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_JOIN_TYPE_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_JOIN_TYPE_REQ), reader);
+    }
+    internal static object _29(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_JOIN_TYPE_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_JOIN_TYPE_ACK), reader);
+    }
+    internal static object _30(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_POSITION_CHANGE_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_POSITION_CHANGE_ACK), reader);
+    }
+    internal static object _31(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_AGIT_ATTENDANCE_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_AGIT_ATTENDANCE_REQ), reader);
+    }
+    internal static object _32(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_AGIT_ATTENDANCE_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_AGIT_ATTENDANCE_ACK), reader);
+    }
+    internal static object _33(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_COIN_MAKE_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_COIN_MAKE_REQ), reader);
+    }
+    internal static object _34(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_COIN_MAKE_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_COIN_MAKE_ACK), reader);
+    }
+    internal static object _35(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_SKILL_EQUIP_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_SKILL_EQUIP_REQ), reader);
+    }
+    internal static object _36(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_SKILL_EQUIP_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_SKILL_EQUIP_ACK), reader);
+    }
+    internal static object _37(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GUILD_MARKET_BUY_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILD_MARKET_BUY_REQ), reader);
+    }
     internal static object _38(object value, ProtoReader reader)
     {
         // A non-null value is passed on so the typed Read fills the existing instance rather than
@@ -778,8 +1082,7 @@ public sealed partial class DataSerializer3 : TypeModel
         return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GUILDCHAT_MESSAGE_ACK), reader);
     }
     /// <summary>
-    /// Same dispatch as _38. This is the last method in this stretch, and its number continues the
-    /// sequence used by the methods above.
+    /// Same dispatch as _38. Its number continues the sequence used by the methods above.
     /// </summary>
     internal static object _127(object value, ProtoReader reader)
     {
@@ -788,6 +1091,54 @@ public sealed partial class DataSerializer3 : TypeModel
             return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_REQUEST_GUILDMESSAGE_REQ)value, reader);
         }
         return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_REQUEST_GUILDMESSAGE_REQ), reader);
+    }
+    internal static object _128(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_REQUEST_GUILDMESSAGE_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_REQUEST_GUILDMESSAGE_ACK), reader);
+    }
+    internal static object _129(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_USER_DATA_GUILDMESSAGE_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_USER_DATA_GUILDMESSAGE_ACK), reader);
+    }
+    internal static object _130(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_USER_SOLDIERINVEN_UPGRADE_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_USER_SOLDIERINVEN_UPGRADE_REQ), reader);
+    }
+    internal static object _131(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_USER_SOLDIERINVEN_UPGRADE_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_USER_SOLDIERINVEN_UPGRADE_ACK), reader);
+    }
+    internal static object _132(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_USER_ITEMINVEN_UPGRADE_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_USER_ITEMINVEN_UPGRADE_REQ), reader);
+    }
+    internal static object _133(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_USER_ITEMINVEN_UPGRADE_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_USER_ITEMINVEN_UPGRADE_ACK), reader);
     }
     internal static object _134(object value, ProtoReader reader)
     {
@@ -1277,6 +1628,190 @@ public sealed partial class DataSerializer3 : TypeModel
         }
         return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_ACCOUNT_LEAVE_ACK), reader);
     }
+    internal static object _195(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_CHEAT_SIEGE_BATTLESTART_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_CHEAT_SIEGE_BATTLESTART_REQ), reader);
+    }
+    internal static object _196(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_CHEAT_SIEGE_BATTLESTART_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_CHEAT_SIEGE_BATTLESTART_ACK), reader);
+    }
+    internal static object _197(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_MILEAGE_BUY_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_MILEAGE_BUY_REQ), reader);
+    }
+    internal static object _198(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_MILEAGE_BUY_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_MILEAGE_BUY_ACK), reader);
+    }
+    internal static object _199(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_ABCDEFGH_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_ABCDEFGH_REQ), reader);
+    }
+    internal static object _200(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_IGHKMLOP_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_IGHKMLOP_REQ), reader);
+    }
+    internal static object _201(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_QRSTUVWX_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_QRSTUVWX_REQ), reader);
+    }
+    internal static object _202(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_YZABCDEF_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_YZABCDEF_REQ), reader);
+    }
+    internal static object _203(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_GHIJKLMN_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_GHIJKLMN_REQ), reader);
+    }
+    internal static object _204(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_OPQRSTUV_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_OPQRSTUV_REQ), reader);
+    }
+    internal static object _205(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_WXYZABCD_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_WXYZABCD_REQ), reader);
+    }
+    internal static object _206(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_USER_NICKNAME_CHANGE_REQ)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_USER_NICKNAME_CHANGE_REQ), reader);
+    }
+    internal static object _207(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_USER_NICKNAME_CHANGE_ACK)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_USER_NICKNAME_CHANGE_ACK), reader);
+    }
+    internal static object _208(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.C2G_EC_NTF)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.C2G_EC_NTF), reader);
+    }
+    internal static object _209(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SGuildMember)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SGuildMember), reader);
+    }
+    internal static object _210(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SGuildRequest)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SGuildRequest), reader);
+    }
+    internal static object _211(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SGuild)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SGuild), reader);
+    }
+    internal static object _212(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SGuildCastle)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SGuildCastle), reader);
+    }
+    internal static object _213(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SGuildMarket)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SGuildMarket), reader);
+    }
+    internal static object _214(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SGuildTemple)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SGuildTemple), reader);
+    }
+    internal static object _215(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SGuildCoinMake)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SGuildCoinMake), reader);
+    }
+    internal static object _216(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SGuildPuzzle)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SGuildPuzzle), reader);
+    }
+    internal static object _217(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SGuildMasterRequestlist)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SGuildMasterRequestlist), reader);
+    }
     internal static object _218(object value, ProtoReader reader)
     {
         if (value != null)
@@ -1285,6 +1820,14 @@ public sealed partial class DataSerializer3 : TypeModel
         }
         return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SSoldierData), reader);
     }
+    internal static object _219(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SItemData)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SItemData), reader);
+    }
     internal static object _220(object value, ProtoReader reader)
     {
         if (value != null)
@@ -1292,6 +1835,126 @@ public sealed partial class DataSerializer3 : TypeModel
             return DataSerializer3.Read((ServerNet.Protocol.Tcp.SMaterialItemData)value, reader);
         }
         return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SMaterialItemData), reader);
+    }
+    internal static object _221(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SPlayEventLunaPiece)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SPlayEventLunaPiece), reader);
+    }
+    internal static object _222(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SPlayEventRoulette)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SPlayEventRoulette), reader);
+    }
+    internal static object _223(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SPlayEventLevelUp)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SPlayEventLevelUp), reader);
+    }
+    internal static object _224(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SPlayEventDungeon)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SPlayEventDungeon), reader);
+    }
+    internal static object _225(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SiegeData)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SiegeData), reader);
+    }
+    internal static object _226(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SKeyData)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SKeyData), reader);
+    }
+    internal static object _227(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SRaidRoomInfo)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SRaidRoomInfo), reader);
+    }
+    internal static object _228(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SRaidUser)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SRaidUser), reader);
+    }
+    internal static object _229(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SSoldierVisitorBook)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SSoldierVisitorBook), reader);
+    }
+    internal static object _230(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SGuildBattleInfo)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SGuildBattleInfo), reader);
+    }
+    internal static object _231(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SGuildBattleJoinMember)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SGuildBattleJoinMember), reader);
+    }
+    internal static object _232(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SGuildBattleRank)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SGuildBattleRank), reader);
+    }
+    internal static object _233(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SGuildOccupyInfo)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SGuildOccupyInfo), reader);
+    }
+    internal static object _234(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SGuildBattleDefence)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SGuildBattleDefence), reader);
+    }
+    internal static object _235(object value, ProtoReader reader)
+    {
+        if (value != null)
+        {
+            return DataSerializer3.Read((ServerNet.Protocol.Tcp.SGuildChat)value, reader);
+        }
+        return DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SGuildChat), reader);
     }
     internal static object _236(object value, ProtoReader reader)
     {

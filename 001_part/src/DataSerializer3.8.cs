@@ -329,6 +329,408 @@ public sealed partial class DataSerializer3 : TypeModel
 	{
 		switch (key)
 		{
+		case 0:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_JOIN_REQ)value, dest);
+			return;
+		case 1:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_JOIN_ACK)value, dest);
+			return;
+		case 2:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_OUT_REQ)value, dest);
+			return;
+		case 3:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_OUT_ACK)value, dest);
+			return;
+		case 4:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_REQ)value, dest);
+			return;
+		case 5:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_ACK)value, dest);
+			return;
+		case 6:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_INFO_REQ)value, dest);
+			return;
+		case 7:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_INFO_ACK)value, dest);
+			return;
+		case 8:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_FIND_REQ)value, dest);
+			return;
+		case 9:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_FIND_ACK)value, dest);
+			return;
+		case 10:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_CANCEL_REQ)value, dest);
+			return;
+		case 11:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_CANCEL_ACK)value, dest);
+			return;
+		case 12:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_LIST_REQ)value, dest);
+			return;
+		case 13:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_LIST_ACK)value, dest);
+			return;
+		case 14:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_TEXT_UPDATE_REQ)value, dest);
+			return;
+		case 15:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_TEXT_UPDATE_ACK)value, dest);
+			return;
+		case 16:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_WITHDRAWAL_REQ)value, dest);
+			return;
+		case 17:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_WITHDRAWAL_ACK)value, dest);
+			return;
+		case 18:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_RESULT_ACK)value, dest);
+			return;
+		case 19:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_OUT_RESULT_ACK)value, dest);
+			return;
+		case 20:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_GOLD_DONATE_REQ)value, dest);
+			return;
+		case 21:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_GOLD_DONATE_ACK)value, dest);
+			return;
+		case 22:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_AGIT_UPGRADE_REQ)value, dest);
+			return;
+		case 23:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_AGIT_UPGRADE_ACK)value, dest);
+			return;
+		case 24:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_HELL_DUNGEON_INIT_REQ)value, dest);
+			return;
+		case 25:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_HELL_DUNGEON_INIT_ACK)value, dest);
+			return;
+		case 26:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_MEMBERINFO_REQ)value, dest);
+			return;
+		case 27:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_MEMBERINFO_ACK)value, dest);
+			return;
+		case 28:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_JOIN_TYPE_REQ)value, dest);
+			return;
+		case 29:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_JOIN_TYPE_ACK)value, dest);
+			return;
+		case 30:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_POSITION_CHANGE_ACK)value, dest);
+			return;
+		case 31:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_AGIT_ATTENDANCE_REQ)value, dest);
+			return;
+		case 32:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_AGIT_ATTENDANCE_ACK)value, dest);
+			return;
+		case 33:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_COIN_MAKE_REQ)value, dest);
+			return;
+		case 34:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_COIN_MAKE_ACK)value, dest);
+			return;
+		case 35:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_SKILL_EQUIP_REQ)value, dest);
+			return;
+		case 36:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_SKILL_EQUIP_ACK)value, dest);
+			return;
+		case 37:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_MARKET_BUY_REQ)value, dest);
+			return;
+		case 38:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_MARKET_BUY_ACK)value, dest);
+			return;
+		case 39:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_PUZZLE_DRAW_REQ)value, dest);
+			return;
+		case 40:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_PUZZLE_DRAW_ACK)value, dest);
+			return;
+		case 41:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_INIT_ACK)value, dest);
+			return;
+		case 42:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LOAD_ACK)value, dest);
+			return;
+		case 43:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_UPDATE_ACK)value, dest);
+			return;
+		case 44:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_SPIN_ROLLETE_REQ)value, dest);
+			return;
+		case 45:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_SPIN_ROLLETE_ACK)value, dest);
+			return;
+		case 46:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LEVEL_UP_REWARD_REQ)value, dest);
+			return;
+		case 47:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LEVEL_UP_REWARD_ACK)value, dest);
+			return;
+		case 48:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LUNA_PIECE_REWARD_REQ)value, dest);
+			return;
+		case 49:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LUNA_PIECE_REWARD_ACK)value, dest);
+			return;
+		case 50:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_CHEAT_PLAY_EVENT_REQ)value, dest);
+			return;
+		case 51:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_CHEAT_PLAY_EVENT_ACK)value, dest);
+			return;
+		case 52:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_SIEGE_RANKING_REQ)value, dest);
+			return;
+		case 53:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_SIEGE_RANKING_ACK)value, dest);
+			return;
+		case 54:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_SIEGE_SEARCH_DETAIL_REQ)value, dest);
+			return;
+		case 55:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_SIEGE_SEARCH_DETAIL_ACK)value, dest);
+			return;
+		case 56:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_CARAT_ACCRUE_REWARD_REQ)value, dest);
+			return;
+		case 57:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_CARAT_ACCRUE_REWARD_ACK)value, dest);
+			return;
+		case 58:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_CARAT_ACCRUE_INIT_ACK)value, dest);
+			return;
+		case 59:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_CARAT_PACK_BUY_REQ)value, dest);
+			return;
+		case 60:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_CARAT_PACK_BUY_ACK)value, dest);
+			return;
+		case 61:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_CARAT_ACCRUE_CHANGE_ACK)value, dest);
+			return;
+		case 62:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_CHEAT_CARAT_ACCRUE_REQ)value, dest);
+			return;
+		case 63:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_CHEAT_DAILY_DUNGEON_ACK)value, dest);
+			return;
+		case 64:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_CHEAT_SIEGEKEY_RESET_REQ)value, dest);
+			return;
+		case 65:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_CHEAT_SIEGEKEY_RESET_ACK)value, dest);
+			return;
+		case 66:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_RAID_FIND_NTF)value, dest);
+			return;
+		case 67:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_RAID_BATTLESTART_REQ)value, dest);
+			return;
+		case 68:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_RAID_BATTLESTART_ACK)value, dest);
+			return;
+		case 69:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_RAID_BATTLEEND_REQ)value, dest);
+			return;
+		case 70:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_RAID_BATTLEEND_ACK)value, dest);
+			return;
+		case 71:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_RAID_BATTLEEND_NTF)value, dest);
+			return;
+		case 72:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_RAID_REWARD_REQ)value, dest);
+			return;
+		case 73:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_RAID_REWARD_ACK)value, dest);
+			return;
+		case 74:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_RAID_SEARCH_REQ)value, dest);
+			return;
+		case 75:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_RAID_SEARCH_ACK)value, dest);
+			return;
+		case 76:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_RAID_SEARCH_DETAIL_REQ)value, dest);
+			return;
+		case 77:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_RAID_SEARCH_DETAIL_ACK)value, dest);
+			return;
+		case 78:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_CLIENT_OPEN_FLAGS)value, dest);
+			return;
+		case 79:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_UPDATE_DUNGEON_ACK)value, dest);
+			return;
+		case 80:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_DUNGEON_REWARD_REQ)value, dest);
+			return;
+		case 81:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_DUNGEON_REWARD_ACK)value, dest);
+			return;
+		case 82:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_CHEAT_GUILD_UPDATE_REQ)value, dest);
+			return;
+		case 83:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_CHEAT_GUILD_UPDATE_ACK)value, dest);
+			return;
+		case 84:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GOOGLE_QUEST_REWARD_REQ)value, dest);
+			return;
+		case 85:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GOOGLE_QUEST_REWARD_ACK)value, dest);
+			return;
+		case 86:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_USER_DATA_RAID_ACK)value, dest);
+			return;
+		case 87:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GROW_PACKAGE_LOAD_ACK)value, dest);
+			return;
+		case 88:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GROW_PACKAGE_REWARD_REQ)value, dest);
+			return;
+		case 89:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GROW_PACKAGE_REWARD_ACK)value, dest);
+			return;
+		case 90:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_CLIENT_PLAY_INFO_REQ)value, dest);
+			return;
+		case 91:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_REQUEST_SOLDIER_VISITORBOOK_REQ)value, dest);
+			return;
+		case 92:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_REQUEST_SOLDIER_VISITORBOOK_ACK)value, dest);
+			return;
+		case 93:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_WRITE_SOLDIER_VISITORBOOK_REQ)value, dest);
+			return;
+		case 94:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_WRITE_SOLDIER_VISITORBOOK_ACK)value, dest);
+			return;
+		case 95:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_LIKE_SOLDIER_VISITORBOOK_REQ)value, dest);
+			return;
+		case 96:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_LIKE_SOLDIER_VISITORBOOK_ACK)value, dest);
+			return;
+		case 97:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_REPORT_SOLDIER_VISITORBOOK_REQ)value, dest);
+			return;
+		case 98:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_REPORT_SOLDIER_VISITORBOOK_ACK)value, dest);
+			return;
+		case 99:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_DELETE_SOLDIER_VISITORBOOK_REQ)value, dest);
+			return;
+		case 100:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_DELETE_SOLDIER_VISITORBOOK_ACK)value, dest);
+			return;
+		case 101:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_TIME_NTF)value, dest);
+			return;
+		case 102:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_DEFENCE_SETTING_REQ)value, dest);
+			return;
+		case 103:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_DEFENCE_SETTING_ACK)value, dest);
+			return;
+		case 104:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_INFO_REQ)value, dest);
+			return;
+		case 105:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_INFO_ACK)value, dest);
+			return;
+		case 106:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_RANK_REQ)value, dest);
+			return;
+		case 107:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_RANK_ACK)value, dest);
+			return;
+		case 108:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_INFO_REQ)value, dest);
+			return;
+		case 109:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_INFO_ACK)value, dest);
+			return;
+		case 110:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_DETAIL_INFO_REQ)value, dest);
+			return;
+		case 111:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_DETAIL_INFO_ACK)value, dest);
+			return;
+		case 112:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_REQ)value, dest);
+			return;
+		case 113:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_ACK)value, dest);
+			return;
+		case 114:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_OCCUPY_NTF)value, dest);
+			return;
+		case 115:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_START_REQ)value, dest);
+			return;
+		case 116:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILD_BATTLE_START_ACK)value, dest);
+			return;
+		case 117:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_USER_DATA_REWARD_ATTENDANCE_ACK)value, dest);
+			return;
+		case 118:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_USER_DATA_NEW_ATTENDANCE_ACK)value, dest);
+			return;
+		case 119:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_COMEBACKUSER_REWARD_REQ)value, dest);
+			return;
+		case 120:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_COMEBACKUSER_REWARD_ACK)value, dest);
+			return;
+		case 121:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_NEWUSER_REWARD_REQ)value, dest);
+			return;
+		case 122:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_NEWUSER_REWARD_ACK)value, dest);
+			return;
+		case 123:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_SIEGEKEY_RESET_REQ)value, dest);
+			return;
+		case 124:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_SIEGEKEY_RESET_ACK)value, dest);
+			return;
+		case 125:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILDCHAT_MESSAGE_REQ)value, dest);
+			return;
+		case 126:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GUILDCHAT_MESSAGE_ACK)value, dest);
+			return;
+		case 127:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_REQUEST_GUILDMESSAGE_REQ)value, dest);
+			return;
+		case 128:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_REQUEST_GUILDMESSAGE_ACK)value, dest);
+			return;
+		case 129:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_USER_DATA_GUILDMESSAGE_ACK)value, dest);
+			return;
+		case 130:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_USER_SOLDIERINVEN_UPGRADE_REQ)value, dest);
+			return;
+		case 131:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_USER_SOLDIERINVEN_UPGRADE_ACK)value, dest);
+			return;
+		case 132:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_USER_ITEMINVEN_UPGRADE_REQ)value, dest);
+			return;
+		case 133:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_USER_ITEMINVEN_UPGRADE_ACK)value, dest);
+			return;
 		case 134:
 			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_FRIEND_HONOR_TYPE2_REQ)value, dest);
 			return;
@@ -512,11 +914,128 @@ public sealed partial class DataSerializer3 : TypeModel
 		case 194:
 			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_ACCOUNT_LEAVE_ACK)value, dest);
 			return;
+		case 195:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_CHEAT_SIEGE_BATTLESTART_REQ)value, dest);
+			return;
+		case 196:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_CHEAT_SIEGE_BATTLESTART_ACK)value, dest);
+			return;
+		case 197:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_MILEAGE_BUY_REQ)value, dest);
+			return;
+		case 198:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_MILEAGE_BUY_ACK)value, dest);
+			return;
+		case 199:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_ABCDEFGH_REQ)value, dest);
+			return;
+		case 200:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_IGHKMLOP_REQ)value, dest);
+			return;
+		case 201:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_QRSTUVWX_REQ)value, dest);
+			return;
+		case 202:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_YZABCDEF_REQ)value, dest);
+			return;
+		case 203:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_GHIJKLMN_REQ)value, dest);
+			return;
+		case 204:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_OPQRSTUV_REQ)value, dest);
+			return;
+		case 205:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_WXYZABCD_REQ)value, dest);
+			return;
+		case 206:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_USER_NICKNAME_CHANGE_REQ)value, dest);
+			return;
+		case 207:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_USER_NICKNAME_CHANGE_ACK)value, dest);
+			return;
+		case 208:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.C2G_EC_NTF)value, dest);
+			return;
+		case 209:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SGuildMember)value, dest);
+			return;
+		case 210:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SGuildRequest)value, dest);
+			return;
+		case 211:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SGuild)value, dest);
+			return;
+		case 212:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SGuildCastle)value, dest);
+			return;
+		case 213:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SGuildMarket)value, dest);
+			return;
+		case 214:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SGuildTemple)value, dest);
+			return;
+		case 215:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SGuildCoinMake)value, dest);
+			return;
+		case 216:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SGuildPuzzle)value, dest);
+			return;
+		case 217:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SGuildMasterRequestlist)value, dest);
+			return;
 		case 218:
 			DataSerializer3.Write((ServerNet.Protocol.Tcp.SSoldierData)value, dest);
 			return;
+		case 219:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SItemData)value, dest);
+			return;
 		case 220:
 			DataSerializer3.Write((ServerNet.Protocol.Tcp.SMaterialItemData)value, dest);
+			return;
+		case 221:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SPlayEventLunaPiece)value, dest);
+			return;
+		case 222:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SPlayEventRoulette)value, dest);
+			return;
+		case 223:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SPlayEventLevelUp)value, dest);
+			return;
+		case 224:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SPlayEventDungeon)value, dest);
+			return;
+		case 225:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SiegeData)value, dest);
+			return;
+		case 226:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SKeyData)value, dest);
+			return;
+		case 227:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SRaidRoomInfo)value, dest);
+			return;
+		case 228:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SRaidUser)value, dest);
+			return;
+		case 229:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SSoldierVisitorBook)value, dest);
+			return;
+		case 230:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SGuildBattleInfo)value, dest);
+			return;
+		case 231:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SGuildBattleJoinMember)value, dest);
+			return;
+		case 232:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SGuildBattleRank)value, dest);
+			return;
+		case 233:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SGuildOccupyInfo)value, dest);
+			return;
+		case 234:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SGuildBattleDefence)value, dest);
+			return;
+		case 235:
+			DataSerializer3.Write((ServerNet.Protocol.Tcp.SGuildChat)value, dest);
 			return;
 		case 236:
 			DataSerializer3.Write((ServerNet.Protocol.Tcp.SSelenaTower)value, dest);
@@ -598,6 +1117,274 @@ public sealed partial class DataSerializer3 : TypeModel
 	{
 		switch (key)
 		{
+		case 0:
+			return DataSerializer3._0(value, source);
+		case 1:
+			return DataSerializer3._1(value, source);
+		case 2:
+			return DataSerializer3._2(value, source);
+		case 3:
+			return DataSerializer3._3(value, source);
+		case 4:
+			return DataSerializer3._4(value, source);
+		case 5:
+			return DataSerializer3._5(value, source);
+		case 6:
+			return DataSerializer3._6(value, source);
+		case 7:
+			return DataSerializer3._7(value, source);
+		case 8:
+			return DataSerializer3._8(value, source);
+		case 9:
+			return DataSerializer3._9(value, source);
+		case 10:
+			return DataSerializer3._10(value, source);
+		case 11:
+			return DataSerializer3._11(value, source);
+		case 12:
+			return DataSerializer3._12(value, source);
+		case 13:
+			return DataSerializer3._13(value, source);
+		case 14:
+			return DataSerializer3._14(value, source);
+		case 15:
+			return DataSerializer3._15(value, source);
+		case 16:
+			return DataSerializer3._16(value, source);
+		case 17:
+			return DataSerializer3._17(value, source);
+		case 18:
+			return DataSerializer3._18(value, source);
+		case 19:
+			return DataSerializer3._19(value, source);
+		case 20:
+			return DataSerializer3._20(value, source);
+		case 21:
+			return DataSerializer3._21(value, source);
+		case 22:
+			return DataSerializer3._22(value, source);
+		case 23:
+			return DataSerializer3._23(value, source);
+		case 24:
+			return DataSerializer3._24(value, source);
+		case 25:
+			return DataSerializer3._25(value, source);
+		case 26:
+			return DataSerializer3._26(value, source);
+		case 27:
+			return DataSerializer3._27(value, source);
+		case 28:
+			return DataSerializer3._28(value, source);
+		case 29:
+			return DataSerializer3._29(value, source);
+		case 30:
+			return DataSerializer3._30(value, source);
+		case 31:
+			return DataSerializer3._31(value, source);
+		case 32:
+			return DataSerializer3._32(value, source);
+		case 33:
+			return DataSerializer3._33(value, source);
+		case 34:
+			return DataSerializer3._34(value, source);
+		case 35:
+			return DataSerializer3._35(value, source);
+		case 36:
+			return DataSerializer3._36(value, source);
+		case 37:
+			return DataSerializer3._37(value, source);
+		case 38:
+			return DataSerializer3._38(value, source);
+		case 39:
+			return DataSerializer3._39(value, source);
+		case 40:
+			return DataSerializer3._40(value, source);
+		case 41:
+			return DataSerializer3._41(value, source);
+		case 42:
+			return DataSerializer3._42(value, source);
+		case 43:
+			return DataSerializer3._43(value, source);
+		case 44:
+			return DataSerializer3._44(value, source);
+		case 45:
+			return DataSerializer3._45(value, source);
+		case 46:
+			return DataSerializer3._46(value, source);
+		case 47:
+			return DataSerializer3._47(value, source);
+		case 48:
+			return DataSerializer3._48(value, source);
+		case 49:
+			return DataSerializer3._49(value, source);
+		case 50:
+			return DataSerializer3._50(value, source);
+		case 51:
+			return DataSerializer3._51(value, source);
+		case 52:
+			return DataSerializer3._52(value, source);
+		case 53:
+			return DataSerializer3._53(value, source);
+		case 54:
+			return DataSerializer3._54(value, source);
+		case 55:
+			return DataSerializer3._55(value, source);
+		case 56:
+			return DataSerializer3._56(value, source);
+		case 57:
+			return DataSerializer3._57(value, source);
+		case 58:
+			return DataSerializer3._58(value, source);
+		case 59:
+			return DataSerializer3._59(value, source);
+		case 60:
+			return DataSerializer3._60(value, source);
+		case 61:
+			return DataSerializer3._61(value, source);
+		case 62:
+			return DataSerializer3._62(value, source);
+		case 63:
+			return DataSerializer3._63(value, source);
+		case 64:
+			return DataSerializer3._64(value, source);
+		case 65:
+			return DataSerializer3._65(value, source);
+		case 66:
+			return DataSerializer3._66(value, source);
+		case 67:
+			return DataSerializer3._67(value, source);
+		case 68:
+			return DataSerializer3._68(value, source);
+		case 69:
+			return DataSerializer3._69(value, source);
+		case 70:
+			return DataSerializer3._70(value, source);
+		case 71:
+			return DataSerializer3._71(value, source);
+		case 72:
+			return DataSerializer3._72(value, source);
+		case 73:
+			return DataSerializer3._73(value, source);
+		case 74:
+			return DataSerializer3._74(value, source);
+		case 75:
+			return DataSerializer3._75(value, source);
+		case 76:
+			return DataSerializer3._76(value, source);
+		case 77:
+			return DataSerializer3._77(value, source);
+		case 78:
+			return DataSerializer3._78(value, source);
+		case 79:
+			return DataSerializer3._79(value, source);
+		case 80:
+			return DataSerializer3._80(value, source);
+		case 81:
+			return DataSerializer3._81(value, source);
+		case 82:
+			return DataSerializer3._82(value, source);
+		case 83:
+			return DataSerializer3._83(value, source);
+		case 84:
+			return DataSerializer3._84(value, source);
+		case 85:
+			return DataSerializer3._85(value, source);
+		case 86:
+			return DataSerializer3._86(value, source);
+		case 87:
+			return DataSerializer3._87(value, source);
+		case 88:
+			return DataSerializer3._88(value, source);
+		case 89:
+			return DataSerializer3._89(value, source);
+		case 90:
+			return DataSerializer3._90(value, source);
+		case 91:
+			return DataSerializer3._91(value, source);
+		case 92:
+			return DataSerializer3._92(value, source);
+		case 93:
+			return DataSerializer3._93(value, source);
+		case 94:
+			return DataSerializer3._94(value, source);
+		case 95:
+			return DataSerializer3._95(value, source);
+		case 96:
+			return DataSerializer3._96(value, source);
+		case 97:
+			return DataSerializer3._97(value, source);
+		case 98:
+			return DataSerializer3._98(value, source);
+		case 99:
+			return DataSerializer3._99(value, source);
+		case 100:
+			return DataSerializer3._100(value, source);
+		case 101:
+			return DataSerializer3._101(value, source);
+		case 102:
+			return DataSerializer3._102(value, source);
+		case 103:
+			return DataSerializer3._103(value, source);
+		case 104:
+			return DataSerializer3._104(value, source);
+		case 105:
+			return DataSerializer3._105(value, source);
+		case 106:
+			return DataSerializer3._106(value, source);
+		case 107:
+			return DataSerializer3._107(value, source);
+		case 108:
+			return DataSerializer3._108(value, source);
+		case 109:
+			return DataSerializer3._109(value, source);
+		case 110:
+			return DataSerializer3._110(value, source);
+		case 111:
+			return DataSerializer3._111(value, source);
+		case 112:
+			return DataSerializer3._112(value, source);
+		case 113:
+			return DataSerializer3._113(value, source);
+		case 114:
+			return DataSerializer3._114(value, source);
+		case 115:
+			return DataSerializer3._115(value, source);
+		case 116:
+			return DataSerializer3._116(value, source);
+		case 117:
+			return DataSerializer3._117(value, source);
+		case 118:
+			return DataSerializer3._118(value, source);
+		case 119:
+			return DataSerializer3._119(value, source);
+		case 120:
+			return DataSerializer3._120(value, source);
+		case 121:
+			return DataSerializer3._121(value, source);
+		case 122:
+			return DataSerializer3._122(value, source);
+		case 123:
+			return DataSerializer3._123(value, source);
+		case 124:
+			return DataSerializer3._124(value, source);
+		case 125:
+			return DataSerializer3._125(value, source);
+		case 126:
+			return DataSerializer3._126(value, source);
+		case 127:
+			return DataSerializer3._127(value, source);
+		case 128:
+			return DataSerializer3._128(value, source);
+		case 129:
+			return DataSerializer3._129(value, source);
+		case 130:
+			return DataSerializer3._130(value, source);
+		case 131:
+			return DataSerializer3._131(value, source);
+		case 132:
+			return DataSerializer3._132(value, source);
+		case 133:
+			return DataSerializer3._133(value, source);
 		case 134:
 			return DataSerializer3._134(value, source);
 		case 135:
@@ -720,10 +1507,88 @@ public sealed partial class DataSerializer3 : TypeModel
 			return DataSerializer3._193(value, source);
 		case 194:
 			return DataSerializer3._194(value, source);
+		case 195:
+			return DataSerializer3._195(value, source);
+		case 196:
+			return DataSerializer3._196(value, source);
+		case 197:
+			return DataSerializer3._197(value, source);
+		case 198:
+			return DataSerializer3._198(value, source);
+		case 199:
+			return DataSerializer3._199(value, source);
+		case 200:
+			return DataSerializer3._200(value, source);
+		case 201:
+			return DataSerializer3._201(value, source);
+		case 202:
+			return DataSerializer3._202(value, source);
+		case 203:
+			return DataSerializer3._203(value, source);
+		case 204:
+			return DataSerializer3._204(value, source);
+		case 205:
+			return DataSerializer3._205(value, source);
+		case 206:
+			return DataSerializer3._206(value, source);
+		case 207:
+			return DataSerializer3._207(value, source);
+		case 208:
+			return DataSerializer3._208(value, source);
+		case 209:
+			return DataSerializer3._209(value, source);
+		case 210:
+			return DataSerializer3._210(value, source);
+		case 211:
+			return DataSerializer3._211(value, source);
+		case 212:
+			return DataSerializer3._212(value, source);
+		case 213:
+			return DataSerializer3._213(value, source);
+		case 214:
+			return DataSerializer3._214(value, source);
+		case 215:
+			return DataSerializer3._215(value, source);
+		case 216:
+			return DataSerializer3._216(value, source);
+		case 217:
+			return DataSerializer3._217(value, source);
 		case 218:
 			return DataSerializer3._218(value, source);
+		case 219:
+			return DataSerializer3._219(value, source);
 		case 220:
 			return DataSerializer3._220(value, source);
+		case 221:
+			return DataSerializer3._221(value, source);
+		case 222:
+			return DataSerializer3._222(value, source);
+		case 223:
+			return DataSerializer3._223(value, source);
+		case 224:
+			return DataSerializer3._224(value, source);
+		case 225:
+			return DataSerializer3._225(value, source);
+		case 226:
+			return DataSerializer3._226(value, source);
+		case 227:
+			return DataSerializer3._227(value, source);
+		case 228:
+			return DataSerializer3._228(value, source);
+		case 229:
+			return DataSerializer3._229(value, source);
+		case 230:
+			return DataSerializer3._230(value, source);
+		case 231:
+			return DataSerializer3._231(value, source);
+		case 232:
+			return DataSerializer3._232(value, source);
+		case 233:
+			return DataSerializer3._233(value, source);
+		case 234:
+			return DataSerializer3._234(value, source);
+		case 235:
+			return DataSerializer3._235(value, source);
 		case 236:
 			return DataSerializer3._236(value, source);
 		case 237:

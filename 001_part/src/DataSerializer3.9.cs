@@ -5,7 +5,398 @@ using ProtoBuf.Meta;
 
 public sealed partial class DataSerializer3 : TypeModel
 {
-	private static ServerNet.Protocol.Tcp.C2G_GUILD_MARKET_BUY_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_MARKET_BUY_ACK obj, ProtoReader reader)
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_JOIN_REQ obj, ProtoWriter writer)
+	{
+		sbyte answer = obj.Answer;
+		if (answer != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteSByte(answer, writer);
+		}
+		long user_pk = obj.user_pk;
+		if (user_pk != 0L)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt64(user_pk, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_JOIN_REQ Read(ServerNet.Protocol.Tcp.C2G_GUILD_JOIN_REQ obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					reader.SkipField();
+				}
+				else
+				{
+					long user_pk = reader.ReadInt64();
+					obj.user_pk = user_pk;
+				}
+			}
+			else
+			{
+				sbyte answer = reader.ReadSByte();
+				obj.Answer = answer;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_JOIN_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		ServerNet.Protocol.Tcp.SGuildMember guildMemberInfo = obj.GuildMemberInfo;
+		ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+		SubItemToken token = ProtoWriter.StartSubItem(null, writer);
+		DataSerializer3.Write(guildMemberInfo, writer);
+		ProtoWriter.EndSubItem(token, writer);
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_JOIN_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_JOIN_ACK obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					reader.SkipField();
+				}
+				else
+				{
+					ServerNet.Protocol.Tcp.SGuildMember guildMemberInfo = obj.GuildMemberInfo;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					ServerNet.Protocol.Tcp.SGuildMember guildMemberInfo2 = DataSerializer3.Read(guildMemberInfo, reader);
+					ProtoReader.EndSubItem(token, reader);
+					obj.GuildMemberInfo = guildMemberInfo2;
+				}
+			}
+			else
+			{
+				ushort result = reader.ReadUInt16();
+				obj.Result = result;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_OUT_REQ obj, ProtoWriter writer)
+	{
+		long user_pk = obj.user_pk;
+		if (user_pk != 0L)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt64(user_pk, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_OUT_REQ Read(ServerNet.Protocol.Tcp.C2G_GUILD_OUT_REQ obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				reader.SkipField();
+			}
+			else
+			{
+				long user_pk = reader.ReadInt64();
+				obj.user_pk = user_pk;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_OUT_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		long user_PK = obj.User_PK;
+		if (user_PK != 0L)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt64(user_PK, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_OUT_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_OUT_ACK obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					reader.SkipField();
+				}
+				else
+				{
+					long user_PK = reader.ReadInt64();
+					obj.User_PK = user_PK;
+				}
+			}
+			else
+			{
+				ushort result = reader.ReadUInt16();
+				obj.Result = result;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_REQ obj, ProtoWriter writer)
+	{
+		long guild_pk = obj.Guild_pk;
+		if (guild_pk != 0L)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt64(guild_pk, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_REQ Read(ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_REQ obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				reader.SkipField();
+			}
+			else
+			{
+				long guild_pk = reader.ReadInt64();
+				obj.Guild_pk = guild_pk;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		ServerNet.Protocol.Tcp.SGuildRequest guildRequest = obj.GuildRequest;
+		ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+		SubItemToken token = ProtoWriter.StartSubItem(null, writer);
+		DataSerializer3.Write(guildRequest, writer);
+		ProtoWriter.EndSubItem(token, writer);
+		ServerNet.Protocol.Tcp.SGuild guildInfo = obj.GuildInfo;
+		ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+		SubItemToken token2 = ProtoWriter.StartSubItem(null, writer);
+		DataSerializer3.Write(guildInfo, writer);
+		ProtoWriter.EndSubItem(token2, writer);
+		List<ServerNet.Protocol.Tcp.SGuildMember> guildMemberList = obj.GuildMemberList;
+		if (guildMemberList != null)
+		{
+			List<ServerNet.Protocol.Tcp.SGuildMember> list = guildMemberList;
+			foreach (ServerNet.Protocol.Tcp.SGuildMember current in list)
+			{
+				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+				SubItemToken token3 = ProtoWriter.StartSubItem(null, writer);
+				DataSerializer3.Write(current, writer);
+				ProtoWriter.EndSubItem(token3, writer);
+			}
+		}
+		sbyte check = obj.Check;
+		if (check != 0)
+		{
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+			ProtoWriter.WriteSByte(check, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_ACK obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (num != 3)
+					{
+						if (num != 4)
+						{
+							if (num != 5)
+							{
+								reader.SkipField();
+							}
+							else
+							{
+								sbyte check = reader.ReadSByte();
+								obj.Check = check;
+							}
+						}
+						else
+						{
+							List<ServerNet.Protocol.Tcp.SGuildMember> guildMemberList = obj.GuildMemberList;
+							List<ServerNet.Protocol.Tcp.SGuildMember> replaced = guildMemberList;
+							guildMemberList = (guildMemberList ?? new List<ServerNet.Protocol.Tcp.SGuildMember>());
+							do
+							{
+								ServerNet.Protocol.Tcp.SGuildMember item = default(ServerNet.Protocol.Tcp.SGuildMember);
+								SubItemToken token = ProtoReader.StartSubItem(reader);
+								ServerNet.Protocol.Tcp.SGuildMember item2 = DataSerializer3.Read(item, reader);
+								ProtoReader.EndSubItem(token, reader);
+								guildMemberList.Add(item2);
+							}
+							while (reader.TryReadFieldHeader(4));
+							replaced = ((replaced == guildMemberList) ? null : guildMemberList);
+							if (replaced != null)
+							{
+								obj.GuildMemberList = replaced;
+							}
+						}
+					}
+					else
+					{
+						ServerNet.Protocol.Tcp.SGuild guildInfo = obj.GuildInfo;
+						SubItemToken token = ProtoReader.StartSubItem(reader);
+						ServerNet.Protocol.Tcp.SGuild guildInfo2 = DataSerializer3.Read(guildInfo, reader);
+						ProtoReader.EndSubItem(token, reader);
+						obj.GuildInfo = guildInfo2;
+					}
+				}
+				else
+				{
+					ServerNet.Protocol.Tcp.SGuildRequest guildRequest = obj.GuildRequest;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					ServerNet.Protocol.Tcp.SGuildRequest guildRequest2 = DataSerializer3.Read(guildRequest, reader);
+					ProtoReader.EndSubItem(token, reader);
+					obj.GuildRequest = guildRequest2;
+				}
+			}
+			else
+			{
+				ushort result = reader.ReadUInt16();
+				obj.Result = result;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_INFO_REQ obj, ProtoWriter writer)
+	{
+		sbyte check = obj.Check;
+		if (check != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteSByte(check, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_INFO_REQ Read(ServerNet.Protocol.Tcp.C2G_GUILD_INFO_REQ obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				reader.SkipField();
+			}
+			else
+			{
+				sbyte check = reader.ReadSByte();
+				obj.Check = check;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_INFO_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		sbyte joinCheck = obj.JoinCheck;
+		if (joinCheck != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteSByte(joinCheck, writer);
+		}
+		ServerNet.Protocol.Tcp.SGuild guildInfo = obj.GuildInfo;
+		ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+		SubItemToken token = ProtoWriter.StartSubItem(null, writer);
+		DataSerializer3.Write(guildInfo, writer);
+		ProtoWriter.EndSubItem(token, writer);
+		List<ServerNet.Protocol.Tcp.SGuildMember> guildMemberList = obj.GuildMemberList;
+		if (guildMemberList != null)
+		{
+			List<ServerNet.Protocol.Tcp.SGuildMember> list = guildMemberList;
+			foreach (ServerNet.Protocol.Tcp.SGuildMember current in list)
+			{
+				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+				SubItemToken token2 = ProtoWriter.StartSubItem(null, writer);
+				DataSerializer3.Write(current, writer);
+				ProtoWriter.EndSubItem(token2, writer);
+			}
+		}
+		List<ServerNet.Protocol.Tcp.SGuildRequest> requestList = obj.RequestList;
+		if (requestList != null)
+		{
+			List<ServerNet.Protocol.Tcp.SGuildRequest> list = requestList;
+			foreach (ServerNet.Protocol.Tcp.SGuildRequest current in list)
+			{
+				ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+				SubItemToken token3 = ProtoWriter.StartSubItem(null, writer);
+				DataSerializer3.Write(current, writer);
+				ProtoWriter.EndSubItem(token3, writer);
+			}
+		}
+		ServerNet.Protocol.Tcp.SGuildCastle castleInfo = obj.CastleInfo;
+		ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+		SubItemToken token4 = ProtoWriter.StartSubItem(null, writer);
+		DataSerializer3.Write(castleInfo, writer);
+		ProtoWriter.EndSubItem(token4, writer);
+		ServerNet.Protocol.Tcp.SGuildMarket marketInfo = obj.MarketInfo;
+		ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+		SubItemToken token5 = ProtoWriter.StartSubItem(null, writer);
+		DataSerializer3.Write(marketInfo, writer);
+		ProtoWriter.EndSubItem(token5, writer);
+		ServerNet.Protocol.Tcp.SGuildTemple templeInfo = obj.TempleInfo;
+		ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
+		SubItemToken token6 = ProtoWriter.StartSubItem(null, writer);
+		DataSerializer3.Write(templeInfo, writer);
+		ProtoWriter.EndSubItem(token6, writer);
+		ServerNet.Protocol.Tcp.SGuildCoinMake coinMakeInfo = obj.CoinMakeInfo;
+		ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
+		SubItemToken token7 = ProtoWriter.StartSubItem(null, writer);
+		DataSerializer3.Write(coinMakeInfo, writer);
+		ProtoWriter.EndSubItem(token7, writer);
+		ServerNet.Protocol.Tcp.SGuildPuzzle puzzleInfo = obj.PuzzleInfo;
+		ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
+		SubItemToken token8 = ProtoWriter.StartSubItem(null, writer);
+		DataSerializer3.Write(puzzleInfo, writer);
+		ProtoWriter.EndSubItem(token8, writer);
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_INFO_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_INFO_ACK obj, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -34,65 +425,104 @@ public sealed partial class DataSerializer3 : TypeModel
 												}
 												else
 												{
-													int keyCount = reader.ReadInt32();
-													obj.KeyCount = keyCount;
+													ServerNet.Protocol.Tcp.SGuildPuzzle puzzleInfo = obj.PuzzleInfo;
+													SubItemToken token = ProtoReader.StartSubItem(reader);
+													ServerNet.Protocol.Tcp.SGuildPuzzle puzzleInfo2 = DataSerializer3.Read(puzzleInfo, reader);
+													ProtoReader.EndSubItem(token, reader);
+													obj.PuzzleInfo = puzzleInfo2;
 												}
 											}
 											else
 											{
-												DateTime keyMaxTime = BclHelpers.ReadDateTime(reader);
-												obj.KeyMaxTime = keyMaxTime;
+												ServerNet.Protocol.Tcp.SGuildCoinMake coinMakeInfo = obj.CoinMakeInfo;
+												SubItemToken token = ProtoReader.StartSubItem(reader);
+												ServerNet.Protocol.Tcp.SGuildCoinMake coinMakeInfo2 = DataSerializer3.Read(coinMakeInfo, reader);
+												ProtoReader.EndSubItem(token, reader);
+												obj.CoinMakeInfo = coinMakeInfo2;
 											}
 										}
 										else
 										{
-											ServerNet.Protocol.Tcp.SMaterialItemData materialItemData = obj.MaterialItemData;
+											ServerNet.Protocol.Tcp.SGuildTemple templeInfo = obj.TempleInfo;
 											SubItemToken token = ProtoReader.StartSubItem(reader);
-											ServerNet.Protocol.Tcp.SMaterialItemData materialItemData2 = DataSerializer3.Read(materialItemData, reader);
+											ServerNet.Protocol.Tcp.SGuildTemple templeInfo2 = DataSerializer3.Read(templeInfo, reader);
 											ProtoReader.EndSubItem(token, reader);
-											obj.MaterialItemData = materialItemData2;
+											obj.TempleInfo = templeInfo2;
 										}
 									}
 									else
 									{
-										ServerNet.Protocol.Tcp.SItemData itemData = obj.ItemData;
+										ServerNet.Protocol.Tcp.SGuildMarket marketInfo = obj.MarketInfo;
 										SubItemToken token = ProtoReader.StartSubItem(reader);
-										ServerNet.Protocol.Tcp.SItemData itemData2 = DataSerializer3.Read(itemData, reader);
+										ServerNet.Protocol.Tcp.SGuildMarket marketInfo2 = DataSerializer3.Read(marketInfo, reader);
 										ProtoReader.EndSubItem(token, reader);
-										obj.ItemData = itemData2;
+										obj.MarketInfo = marketInfo2;
 									}
 								}
 								else
 								{
-									ServerNet.Protocol.Tcp.SSoldierData soldierData = obj.SoldierData;
+									ServerNet.Protocol.Tcp.SGuildCastle castleInfo = obj.CastleInfo;
 									SubItemToken token = ProtoReader.StartSubItem(reader);
-									ServerNet.Protocol.Tcp.SSoldierData soldierData2 = DataSerializer3.Read(soldierData, reader);
+									ServerNet.Protocol.Tcp.SGuildCastle castleInfo2 = DataSerializer3.Read(castleInfo, reader);
 									ProtoReader.EndSubItem(token, reader);
-									obj.SoldierData = soldierData2;
+									obj.CastleInfo = castleInfo2;
 								}
 							}
 							else
 							{
-								int reward_Value = reader.ReadInt32();
-								obj.Reward_Value = reward_Value;
+								List<ServerNet.Protocol.Tcp.SGuildRequest> requestList = obj.RequestList;
+								List<ServerNet.Protocol.Tcp.SGuildRequest> replaced = requestList;
+								requestList = (requestList ?? new List<ServerNet.Protocol.Tcp.SGuildRequest>());
+								do
+								{
+									ServerNet.Protocol.Tcp.SGuildRequest item = default(ServerNet.Protocol.Tcp.SGuildRequest);
+									SubItemToken token = ProtoReader.StartSubItem(reader);
+									ServerNet.Protocol.Tcp.SGuildRequest item2 = DataSerializer3.Read(item, reader);
+									ProtoReader.EndSubItem(token, reader);
+									requestList.Add(item2);
+								}
+								while (reader.TryReadFieldHeader(5));
+								replaced = ((replaced == requestList) ? null : requestList);
+								if (replaced != null)
+								{
+									obj.RequestList = replaced;
+								}
 							}
 						}
 						else
 						{
-							sbyte reward_Type = reader.ReadSByte();
-							obj.Reward_Type = reward_Type;
+							List<ServerNet.Protocol.Tcp.SGuildMember> guildMemberList = obj.GuildMemberList;
+							List<ServerNet.Protocol.Tcp.SGuildMember> replaced = guildMemberList;
+							guildMemberList = (guildMemberList ?? new List<ServerNet.Protocol.Tcp.SGuildMember>());
+							do
+							{
+								ServerNet.Protocol.Tcp.SGuildMember item = default(ServerNet.Protocol.Tcp.SGuildMember);
+								SubItemToken token = ProtoReader.StartSubItem(reader);
+								ServerNet.Protocol.Tcp.SGuildMember item2 = DataSerializer3.Read(item, reader);
+								ProtoReader.EndSubItem(token, reader);
+								guildMemberList.Add(item2);
+							}
+							while (reader.TryReadFieldHeader(4));
+							replaced = ((replaced == guildMemberList) ? null : guildMemberList);
+							if (replaced != null)
+							{
+								obj.GuildMemberList = replaced;
+							}
 						}
 					}
 					else
 					{
-						int cost_Value = reader.ReadInt32();
-						obj.Cost_Value = cost_Value;
+						ServerNet.Protocol.Tcp.SGuild guildInfo = obj.GuildInfo;
+						SubItemToken token = ProtoReader.StartSubItem(reader);
+						ServerNet.Protocol.Tcp.SGuild guildInfo2 = DataSerializer3.Read(guildInfo, reader);
+						ProtoReader.EndSubItem(token, reader);
+						obj.GuildInfo = guildInfo2;
 					}
 				}
 				else
 				{
-					sbyte cost_Type = reader.ReadSByte();
-					obj.Cost_Type = cost_Type;
+					sbyte joinCheck = reader.ReadSByte();
+					obj.JoinCheck = joinCheck;
 				}
 			}
 			else
@@ -104,7 +534,17 @@ public sealed partial class DataSerializer3 : TypeModel
 		return obj;
 	}
 
-	private static ServerNet.Protocol.Tcp.C2G_GUILD_PUZZLE_DRAW_REQ Read(ServerNet.Protocol.Tcp.C2G_GUILD_PUZZLE_DRAW_REQ obj, ProtoReader reader)
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_FIND_REQ obj, ProtoWriter writer)
+	{
+		string name = obj.Name;
+		if (name != null)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			ProtoWriter.WriteString(name, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_FIND_REQ Read(ServerNet.Protocol.Tcp.C2G_GUILD_FIND_REQ obj, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -115,67 +555,39 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				sbyte check = reader.ReadSByte();
-				obj.Check = check;
+				string name = reader.ReadString();
+				if (name != null)
+				{
+					obj.Name = name;
+				}
 			}
 		}
 		return obj;
 	}
 
-	private static ServerNet.Protocol.Tcp.C2G_GUILD_PUZZLE_DRAW_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_PUZZLE_DRAW_ACK obj, ProtoReader reader)
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_FIND_ACK obj, ProtoWriter writer)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		ushort result = obj.Result;
+		if (result != 0)
 		{
-			if (num != 1)
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		List<ServerNet.Protocol.Tcp.SGuildRequest> guildInfoList = obj.GuildInfoList;
+		if (guildInfoList != null)
+		{
+			List<ServerNet.Protocol.Tcp.SGuildRequest> list = guildInfoList;
+			foreach (ServerNet.Protocol.Tcp.SGuildRequest current in list)
 			{
-				if (num != 2)
-				{
-					if (num != 3)
-					{
-						if (num != 4)
-						{
-							if (num != 5)
-							{
-								reader.SkipField();
-							}
-							else
-							{
-								short userDraw_Count = reader.ReadInt16();
-								obj.UserDraw_Count = userDraw_Count;
-							}
-						}
-						else
-						{
-							int coin = reader.ReadInt32();
-							obj.Coin = coin;
-						}
-					}
-					else
-					{
-						ServerNet.Protocol.Tcp.SGuildPuzzle puzzleInfo = obj.PuzzleInfo;
-						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SGuildPuzzle puzzleInfo2 = DataSerializer3.Read(puzzleInfo, reader);
-						ProtoReader.EndSubItem(token, reader);
-						obj.PuzzleInfo = puzzleInfo2;
-					}
-				}
-				else
-				{
-					sbyte draw_Num = reader.ReadSByte();
-					obj.Draw_Num = draw_Num;
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
+				DataSerializer3.Write(current, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		return obj;
 	}
 
-	private static ServerNet.Protocol.Tcp.C2G_GUILD_INIT_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_INIT_ACK obj, ProtoReader reader)
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_FIND_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_FIND_ACK obj, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -188,416 +600,22 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					sbyte check = reader.ReadSByte();
-					obj.Check = check;
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LOAD_ACK Read(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LOAD_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					if (num != 3)
-					{
-						if (num != 4)
-						{
-							if (num != 5)
-							{
-								reader.SkipField();
-							}
-							else
-							{
-								byte check = reader.ReadByte();
-								obj.Check = check;
-							}
-						}
-						else
-						{
-							ServerNet.Protocol.Tcp.SPlayEventDungeon dungeon = obj.Dungeon;
-							SubItemToken token = ProtoReader.StartSubItem(reader);
-							ServerNet.Protocol.Tcp.SPlayEventDungeon dungeon2 = DataSerializer3.Read(dungeon, reader);
-							ProtoReader.EndSubItem(token, reader);
-							obj.Dungeon = dungeon2;
-						}
-					}
-					else
-					{
-						ServerNet.Protocol.Tcp.SPlayEventLevelUp levelUp = obj.LevelUp;
-						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SPlayEventLevelUp levelUp2 = DataSerializer3.Read(levelUp, reader);
-						ProtoReader.EndSubItem(token, reader);
-						obj.LevelUp = levelUp2;
-					}
-				}
-				else
-				{
-					ServerNet.Protocol.Tcp.SPlayEventRoulette roulette = obj.Roulette;
-					SubItemToken token = ProtoReader.StartSubItem(reader);
-					ServerNet.Protocol.Tcp.SPlayEventRoulette roulette2 = DataSerializer3.Read(roulette, reader);
-					ProtoReader.EndSubItem(token, reader);
-					obj.Roulette = roulette2;
-				}
-			}
-			else
-			{
-				ServerNet.Protocol.Tcp.SPlayEventLunaPiece lunaPiece = obj.LunaPiece;
-				SubItemToken token = ProtoReader.StartSubItem(reader);
-				ServerNet.Protocol.Tcp.SPlayEventLunaPiece lunaPiece2 = DataSerializer3.Read(lunaPiece, reader);
-				ProtoReader.EndSubItem(token, reader);
-				obj.LunaPiece = lunaPiece2;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_UPDATE_ACK Read(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_UPDATE_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					if (num != 3)
-					{
-						if (num != 4)
-						{
-							reader.SkipField();
-						}
-						else
-						{
-							byte level_event_state = reader.ReadByte();
-							obj.level_event_state = level_event_state;
-						}
-					}
-					else
-					{
-						int level_event_type = reader.ReadInt32();
-						obj.level_event_type = level_event_type;
-					}
-				}
-				else
-				{
-					int valueValue = reader.ReadInt32();
-					obj.value = valueValue;
-				}
-			}
-			else
-			{
-				long type = reader.ReadInt64();
-				obj.type = type;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_SPIN_ROLLETE_REQ Read(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_SPIN_ROLLETE_REQ obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				reader.SkipField();
-			}
-			else
-			{
-				byte spin = reader.ReadByte();
-				obj.Spin = spin;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_SPIN_ROLLETE_ACK Read(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_SPIN_ROLLETE_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					if (num != 3)
-					{
-						reader.SkipField();
-					}
-					else
-					{
-						int buy_count = reader.ReadInt32();
-						obj.Buy_count = buy_count;
-					}
-				}
-				else
-				{
-					int index = reader.ReadInt32();
-					obj.Index = index;
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LEVEL_UP_REWARD_REQ Read(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LEVEL_UP_REWARD_REQ obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				reader.SkipField();
-			}
-			else
-			{
-				int level = reader.ReadInt32();
-				obj.Level = level;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LEVEL_UP_REWARD_ACK Read(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LEVEL_UP_REWARD_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					reader.SkipField();
-				}
-				else
-				{
-					byte check = reader.ReadByte();
-					obj.Check = check;
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LUNA_PIECE_REWARD_REQ Read(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LUNA_PIECE_REWARD_REQ obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				reader.SkipField();
-			}
-			else
-			{
-				int index = reader.ReadInt32();
-				obj.Index = index;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LUNA_PIECE_REWARD_ACK Read(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_LUNA_PIECE_REWARD_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					if (num != 3)
-					{
-						if (num != 4)
-						{
-							reader.SkipField();
-						}
-						else
-						{
-							byte check = reader.ReadByte();
-							obj.Check = check;
-						}
-					}
-					else
-					{
-						int state = reader.ReadInt32();
-						obj.State = state;
-					}
-				}
-				else
-				{
-					int index = reader.ReadInt32();
-					obj.Index = index;
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_CHEAT_PLAY_EVENT_REQ Read(ServerNet.Protocol.Tcp.C2G_CHEAT_PLAY_EVENT_REQ obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					reader.SkipField();
-				}
-				else
-				{
-					int valueValue = reader.ReadInt32();
-					obj.value = valueValue;
-				}
-			}
-			else
-			{
-				int type = reader.ReadInt32();
-				obj.type = type;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_CHEAT_PLAY_EVENT_ACK Read(ServerNet.Protocol.Tcp.C2G_CHEAT_PLAY_EVENT_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					if (num != 3)
-					{
-						reader.SkipField();
-					}
-					else
-					{
-						ServerNet.Protocol.Tcp.SPlayEventLunaPiece piece = obj.Piece;
-						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SPlayEventLunaPiece piece2 = DataSerializer3.Read(piece, reader);
-						ProtoReader.EndSubItem(token, reader);
-						obj.Piece = piece2;
-					}
-				}
-				else
-				{
-					ServerNet.Protocol.Tcp.SPlayEventRoulette roulette = obj.Roulette;
-					SubItemToken token = ProtoReader.StartSubItem(reader);
-					ServerNet.Protocol.Tcp.SPlayEventRoulette roulette2 = DataSerializer3.Read(roulette, reader);
-					ProtoReader.EndSubItem(token, reader);
-					obj.Roulette = roulette2;
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_SIEGE_RANKING_REQ Read(ServerNet.Protocol.Tcp.C2G_SIEGE_RANKING_REQ obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					if (num != 3)
-					{
-						reader.SkipField();
-					}
-					else
-					{
-						sbyte check = reader.ReadSByte();
-						obj.Check = check;
-					}
-				}
-				else
-				{
-					int pageNum = reader.ReadInt32();
-					obj.PageNum = pageNum;
-				}
-			}
-			else
-			{
-				int tapNum = reader.ReadInt32();
-				obj.TapNum = tapNum;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_SIEGE_RANKING_ACK Read(ServerNet.Protocol.Tcp.C2G_SIEGE_RANKING_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					if (num != 3)
-					{
-						reader.SkipField();
-					}
-					else
-					{
-						int maxCount = reader.ReadInt32();
-						obj.MaxCount = maxCount;
-					}
-				}
-				else
-				{
-					List<ServerNet.Protocol.Tcp.SiegeData> topRankList = obj.TopRankList;
-					List<ServerNet.Protocol.Tcp.SiegeData> replaced = topRankList;
-					topRankList = (topRankList ?? new List<ServerNet.Protocol.Tcp.SiegeData>());
+					List<ServerNet.Protocol.Tcp.SGuildRequest> guildInfoList = obj.GuildInfoList;
+					List<ServerNet.Protocol.Tcp.SGuildRequest> replaced = guildInfoList;
+					guildInfoList = (guildInfoList ?? new List<ServerNet.Protocol.Tcp.SGuildRequest>());
 					do
 					{
-						ServerNet.Protocol.Tcp.SiegeData item = default(ServerNet.Protocol.Tcp.SiegeData);
+						ServerNet.Protocol.Tcp.SGuildRequest item = default(ServerNet.Protocol.Tcp.SGuildRequest);
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SiegeData item2 = DataSerializer3.Read(item, reader);
+						ServerNet.Protocol.Tcp.SGuildRequest item2 = DataSerializer3.Read(item, reader);
 						ProtoReader.EndSubItem(token, reader);
-						topRankList.Add(item2);
+						guildInfoList.Add(item2);
 					}
 					while (reader.TryReadFieldHeader(2));
-					replaced = ((replaced == topRankList) ? null : topRankList);
+					replaced = ((replaced == guildInfoList) ? null : guildInfoList);
 					if (replaced != null)
 					{
-						obj.TopRankList = replaced;
+						obj.GuildInfoList = replaced;
 					}
 				}
 			}
@@ -610,7 +628,51 @@ public sealed partial class DataSerializer3 : TypeModel
 		return obj;
 	}
 
-	private static ServerNet.Protocol.Tcp.C2G_SIEGE_SEARCH_DETAIL_REQ Read(ServerNet.Protocol.Tcp.C2G_SIEGE_SEARCH_DETAIL_REQ obj, ProtoReader reader)
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_CANCEL_REQ obj, ProtoWriter writer)
+	{
+		long guild_pk = obj.Guild_pk;
+		if (guild_pk != 0L)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt64(guild_pk, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_CANCEL_REQ Read(ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_CANCEL_REQ obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				reader.SkipField();
+			}
+			else
+			{
+				long guild_pk = reader.ReadInt64();
+				obj.Guild_pk = guild_pk;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_CANCEL_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		long guild_pk = obj.Guild_pk;
+		if (guild_pk != 0L)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt64(guild_pk, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_CANCEL_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_CANCEL_ACK obj, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -623,20 +685,70 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					sbyte check = reader.ReadSByte();
-					obj.Check = check;
+					long guild_pk = reader.ReadInt64();
+					obj.Guild_pk = guild_pk;
 				}
 			}
 			else
 			{
-				long search_User_PK = reader.ReadInt64();
-				obj.Search_User_PK = search_User_PK;
+				ushort result = reader.ReadUInt16();
+				obj.Result = result;
 			}
 		}
 		return obj;
 	}
 
-	private static ServerNet.Protocol.Tcp.C2G_SIEGE_SEARCH_DETAIL_ACK Read(ServerNet.Protocol.Tcp.C2G_SIEGE_SEARCH_DETAIL_ACK obj, ProtoReader reader)
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_LIST_REQ obj, ProtoWriter writer)
+	{
+		long guild_PK = obj.Guild_PK;
+		if (guild_PK != 0L)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt64(guild_PK, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_LIST_REQ Read(ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_LIST_REQ obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				reader.SkipField();
+			}
+			else
+			{
+				long guild_PK = reader.ReadInt64();
+				obj.Guild_PK = guild_PK;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_LIST_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		List<ServerNet.Protocol.Tcp.SGuildMasterRequestlist> requestList = obj.RequestList;
+		if (requestList != null)
+		{
+			List<ServerNet.Protocol.Tcp.SGuildMasterRequestlist> list = requestList;
+			foreach (ServerNet.Protocol.Tcp.SGuildMasterRequestlist current in list)
+			{
+				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
+				DataSerializer3.Write(current, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_LIST_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_LIST_ACK obj, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -645,49 +757,26 @@ public sealed partial class DataSerializer3 : TypeModel
 			{
 				if (num != 2)
 				{
-					if (num != 3)
-					{
-						reader.SkipField();
-					}
-					else
-					{
-						List<ServerNet.Protocol.Tcp.SItemData> itemdataList = obj.ItemdataList;
-						List<ServerNet.Protocol.Tcp.SItemData> replaced = itemdataList;
-						itemdataList = (itemdataList ?? new List<ServerNet.Protocol.Tcp.SItemData>());
-						do
-						{
-							ServerNet.Protocol.Tcp.SItemData item = default(ServerNet.Protocol.Tcp.SItemData);
-							SubItemToken token = ProtoReader.StartSubItem(reader);
-							ServerNet.Protocol.Tcp.SItemData item2 = DataSerializer3.Read(item, reader);
-							ProtoReader.EndSubItem(token, reader);
-							itemdataList.Add(item2);
-						}
-						while (reader.TryReadFieldHeader(3));
-						replaced = ((replaced == itemdataList) ? null : itemdataList);
-						if (replaced != null)
-						{
-							obj.ItemdataList = replaced;
-						}
-					}
+					reader.SkipField();
 				}
 				else
 				{
-					List<ServerNet.Protocol.Tcp.SSoldierData> soldierdataList = obj.SoldierdataList;
-					List<ServerNet.Protocol.Tcp.SSoldierData> replaced = soldierdataList;
-					soldierdataList = (soldierdataList ?? new List<ServerNet.Protocol.Tcp.SSoldierData>());
+					List<ServerNet.Protocol.Tcp.SGuildMasterRequestlist> requestList = obj.RequestList;
+					List<ServerNet.Protocol.Tcp.SGuildMasterRequestlist> replaced = requestList;
+					requestList = (requestList ?? new List<ServerNet.Protocol.Tcp.SGuildMasterRequestlist>());
 					do
 					{
-						ServerNet.Protocol.Tcp.SSoldierData item = default(ServerNet.Protocol.Tcp.SSoldierData);
+						ServerNet.Protocol.Tcp.SGuildMasterRequestlist item = default(ServerNet.Protocol.Tcp.SGuildMasterRequestlist);
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SSoldierData item2 = DataSerializer3.Read(item, reader);
+						ServerNet.Protocol.Tcp.SGuildMasterRequestlist item2 = DataSerializer3.Read(item, reader);
 						ProtoReader.EndSubItem(token, reader);
-						soldierdataList.Add(item2);
+						requestList.Add(item2);
 					}
 					while (reader.TryReadFieldHeader(2));
-					replaced = ((replaced == soldierdataList) ? null : soldierdataList);
+					replaced = ((replaced == requestList) ? null : requestList);
 					if (replaced != null)
 					{
-						obj.SoldierdataList = replaced;
+						obj.RequestList = replaced;
 					}
 				}
 			}
@@ -700,25 +789,23 @@ public sealed partial class DataSerializer3 : TypeModel
 		return obj;
 	}
 
-	private static ServerNet.Protocol.Tcp.C2G_CARAT_ACCRUE_REWARD_REQ Read(ServerNet.Protocol.Tcp.C2G_CARAT_ACCRUE_REWARD_REQ obj, ProtoReader reader)
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_TEXT_UPDATE_REQ obj, ProtoWriter writer)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		sbyte type = obj.Type;
+		if (type != 0)
 		{
-			if (num != 1)
-			{
-				reader.SkipField();
-			}
-			else
-			{
-				long index = reader.ReadInt64();
-				obj.Index = index;
-			}
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteSByte(type, writer);
 		}
-		return obj;
+		string text = obj.Text;
+		if (text != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			ProtoWriter.WriteString(text, writer);
+		}
 	}
 
-	private static ServerNet.Protocol.Tcp.C2G_CARAT_ACCRUE_REWARD_ACK Read(ServerNet.Protocol.Tcp.C2G_CARAT_ACCRUE_REWARD_ACK obj, ProtoReader reader)
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_TEXT_UPDATE_REQ Read(ServerNet.Protocol.Tcp.C2G_GUILD_TEXT_UPDATE_REQ obj, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -731,747 +818,11 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					long index = reader.ReadInt64();
-					obj.Index = index;
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_CARAT_ACCRUE_INIT_ACK Read(ServerNet.Protocol.Tcp.C2G_CARAT_ACCRUE_INIT_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					if (num != 3)
+					string text = reader.ReadString();
+					if (text != null)
 					{
-						reader.SkipField();
+						obj.Text = text;
 					}
-					else
-					{
-						int accrue = reader.ReadInt32();
-						obj.Accrue = accrue;
-					}
-				}
-				else
-				{
-					long type = reader.ReadInt64();
-					obj.Type = type;
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_CARAT_PACK_BUY_REQ Read(ServerNet.Protocol.Tcp.C2G_CARAT_PACK_BUY_REQ obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				reader.SkipField();
-			}
-			else
-			{
-				int index = reader.ReadInt32();
-				obj.index = index;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_CARAT_PACK_BUY_ACK Read(ServerNet.Protocol.Tcp.C2G_CARAT_PACK_BUY_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					if (num != 3)
-					{
-						reader.SkipField();
-					}
-					else
-					{
-						int buyCarat = reader.ReadInt32();
-						obj.BuyCarat = buyCarat;
-					}
-				}
-				else
-				{
-					int carat = reader.ReadInt32();
-					obj.Carat = carat;
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_CARAT_ACCRUE_CHANGE_ACK Read(ServerNet.Protocol.Tcp.C2G_CARAT_ACCRUE_CHANGE_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					reader.SkipField();
-				}
-				else
-				{
-					int accrueCarat = reader.ReadInt32();
-					obj.AccrueCarat = accrueCarat;
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_CHEAT_CARAT_ACCRUE_REQ Read(ServerNet.Protocol.Tcp.C2G_CHEAT_CARAT_ACCRUE_REQ obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				reader.SkipField();
-			}
-			else
-			{
-				int accrueCarat = reader.ReadInt32();
-				obj.AccrueCarat = accrueCarat;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_CHEAT_DAILY_DUNGEON_ACK Read(ServerNet.Protocol.Tcp.C2G_CHEAT_DAILY_DUNGEON_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					reader.SkipField();
-				}
-				else
-				{
-					byte cheat = reader.ReadByte();
-					obj.Cheat = cheat;
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_CHEAT_SIEGEKEY_RESET_REQ Read(ServerNet.Protocol.Tcp.C2G_CHEAT_SIEGEKEY_RESET_REQ obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				reader.SkipField();
-			}
-			else
-			{
-				byte check = reader.ReadByte();
-				obj.Check = check;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_CHEAT_SIEGEKEY_RESET_ACK Read(ServerNet.Protocol.Tcp.C2G_CHEAT_SIEGEKEY_RESET_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					reader.SkipField();
-				}
-				else
-				{
-					ServerNet.Protocol.Tcp.SKeyData keyData = obj.KeyData;
-					SubItemToken token = ProtoReader.StartSubItem(reader);
-					ServerNet.Protocol.Tcp.SKeyData keyData2 = DataSerializer3.Read(keyData, reader);
-					ProtoReader.EndSubItem(token, reader);
-					obj.KeyData = keyData2;
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_RAID_FIND_NTF Read(ServerNet.Protocol.Tcp.C2G_RAID_FIND_NTF obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				reader.SkipField();
-			}
-			else
-			{
-				ServerNet.Protocol.Tcp.SRaidRoomInfo raidRoomInfo = obj.RaidRoomInfo;
-				SubItemToken token = ProtoReader.StartSubItem(reader);
-				ServerNet.Protocol.Tcp.SRaidRoomInfo raidRoomInfo2 = DataSerializer3.Read(raidRoomInfo, reader);
-				ProtoReader.EndSubItem(token, reader);
-				obj.RaidRoomInfo = raidRoomInfo2;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_RAID_BATTLESTART_REQ Read(ServerNet.Protocol.Tcp.C2G_RAID_BATTLESTART_REQ obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					reader.SkipField();
-				}
-				else
-				{
-					List<long> enterSoldierPKList = obj.EnterSoldierPKList;
-					List<long> replaced = enterSoldierPKList;
-					enterSoldierPKList = (enterSoldierPKList ?? new List<long>());
-					if (reader.WireType == WireType.String)
-					{
-						SubItemToken token = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Variant, reader))
-						{
-							enterSoldierPKList.Add(reader.ReadInt64());
-						}
-						ProtoReader.EndSubItem(token, reader);
-					}
-					else
-					{
-						do
-						{
-							enterSoldierPKList.Add(reader.ReadInt64());
-						}
-						while (reader.TryReadFieldHeader(2));
-					}
-					replaced = ((replaced == enterSoldierPKList) ? null : enterSoldierPKList);
-					if (replaced != null)
-					{
-						obj.EnterSoldierPKList = replaced;
-					}
-				}
-			}
-			else
-			{
-				long roomNum = reader.ReadInt64();
-				obj.RoomNum = roomNum;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_RAID_BATTLESTART_ACK Read(ServerNet.Protocol.Tcp.C2G_RAID_BATTLESTART_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					reader.SkipField();
-				}
-				else
-				{
-					byte check = reader.ReadByte();
-					obj.Check = check;
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_RAID_BATTLEEND_REQ Read(ServerNet.Protocol.Tcp.C2G_RAID_BATTLEEND_REQ obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					if (num != 3)
-					{
-						reader.SkipField();
-					}
-					else
-					{
-						byte check = reader.ReadByte();
-						obj.Check = check;
-					}
-				}
-				else
-				{
-					int damage = reader.ReadInt32();
-					obj.Damage = damage;
-				}
-			}
-			else
-			{
-				long roomNum = reader.ReadInt64();
-				obj.RoomNum = roomNum;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_RAID_BATTLEEND_ACK Read(ServerNet.Protocol.Tcp.C2G_RAID_BATTLEEND_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					reader.SkipField();
-				}
-				else
-				{
-					byte check = reader.ReadByte();
-					obj.Check = check;
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_RAID_BATTLEEND_NTF Read(ServerNet.Protocol.Tcp.C2G_RAID_BATTLEEND_NTF obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					reader.SkipField();
-				}
-				else
-				{
-					DateTime endTime = BclHelpers.ReadDateTime(reader);
-					obj.EndTime = endTime;
-				}
-			}
-			else
-			{
-				long roomNum = reader.ReadInt64();
-				obj.RoomNum = roomNum;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_RAID_REWARD_REQ Read(ServerNet.Protocol.Tcp.C2G_RAID_REWARD_REQ obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					reader.SkipField();
-				}
-				else
-				{
-					byte check = reader.ReadByte();
-					obj.Check = check;
-				}
-			}
-			else
-			{
-				long roomNum = reader.ReadInt64();
-				obj.RoomNum = roomNum;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_RAID_REWARD_ACK Read(ServerNet.Protocol.Tcp.C2G_RAID_REWARD_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					if (num != 3)
-					{
-						if (num != 4)
-						{
-							if (num != 5)
-							{
-								reader.SkipField();
-							}
-							else
-							{
-								byte check = reader.ReadByte();
-								obj.Check = check;
-							}
-						}
-						else
-						{
-							int rewardCode_Join = reader.ReadInt32();
-							obj.RewardCode_Join = rewardCode_Join;
-						}
-					}
-					else
-					{
-						int rewardCode_Search = reader.ReadInt32();
-						obj.RewardCode_Search = rewardCode_Search;
-					}
-				}
-				else
-				{
-					int rewardCode_Damage = reader.ReadInt32();
-					obj.RewardCode_Damage = rewardCode_Damage;
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_RAID_SEARCH_REQ Read(ServerNet.Protocol.Tcp.C2G_RAID_SEARCH_REQ obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				reader.SkipField();
-			}
-			else
-			{
-				byte check = reader.ReadByte();
-				obj.Check = check;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_RAID_SEARCH_ACK Read(ServerNet.Protocol.Tcp.C2G_RAID_SEARCH_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					reader.SkipField();
-				}
-				else
-				{
-					List<ServerNet.Protocol.Tcp.SRaidRoomInfo> roomInfoList = obj.RoomInfoList;
-					List<ServerNet.Protocol.Tcp.SRaidRoomInfo> replaced = roomInfoList;
-					roomInfoList = (roomInfoList ?? new List<ServerNet.Protocol.Tcp.SRaidRoomInfo>());
-					do
-					{
-						ServerNet.Protocol.Tcp.SRaidRoomInfo item = default(ServerNet.Protocol.Tcp.SRaidRoomInfo);
-						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SRaidRoomInfo item2 = DataSerializer3.Read(item, reader);
-						ProtoReader.EndSubItem(token, reader);
-						roomInfoList.Add(item2);
-					}
-					while (reader.TryReadFieldHeader(2));
-					replaced = ((replaced == roomInfoList) ? null : roomInfoList);
-					if (replaced != null)
-					{
-						obj.RoomInfoList = replaced;
-					}
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_RAID_SEARCH_DETAIL_REQ Read(ServerNet.Protocol.Tcp.C2G_RAID_SEARCH_DETAIL_REQ obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					reader.SkipField();
-				}
-				else
-				{
-					byte check = reader.ReadByte();
-					obj.Check = check;
-				}
-			}
-			else
-			{
-				long roomNum = reader.ReadInt64();
-				obj.RoomNum = roomNum;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_RAID_SEARCH_DETAIL_ACK Read(ServerNet.Protocol.Tcp.C2G_RAID_SEARCH_DETAIL_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					if (num != 3)
-					{
-						reader.SkipField();
-					}
-					else
-					{
-						List<ServerNet.Protocol.Tcp.SRaidUser> roomUserList = obj.RoomUserList;
-						List<ServerNet.Protocol.Tcp.SRaidUser> replaced = roomUserList;
-						roomUserList = (roomUserList ?? new List<ServerNet.Protocol.Tcp.SRaidUser>());
-						do
-						{
-							ServerNet.Protocol.Tcp.SRaidUser item = default(ServerNet.Protocol.Tcp.SRaidUser);
-							SubItemToken token = ProtoReader.StartSubItem(reader);
-							ServerNet.Protocol.Tcp.SRaidUser item2 = DataSerializer3.Read(item, reader);
-							ProtoReader.EndSubItem(token, reader);
-							roomUserList.Add(item2);
-						}
-						while (reader.TryReadFieldHeader(3));
-						replaced = ((replaced == roomUserList) ? null : roomUserList);
-						if (replaced != null)
-						{
-							obj.RoomUserList = replaced;
-						}
-					}
-				}
-				else
-				{
-					ServerNet.Protocol.Tcp.SRaidRoomInfo roomInfo = obj.RoomInfo;
-					SubItemToken token = ProtoReader.StartSubItem(reader);
-					ServerNet.Protocol.Tcp.SRaidRoomInfo roomInfo2 = DataSerializer3.Read(roomInfo, reader);
-					ProtoReader.EndSubItem(token, reader);
-					obj.RoomInfo = roomInfo2;
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_CLIENT_OPEN_FLAGS Read(ServerNet.Protocol.Tcp.C2G_CLIENT_OPEN_FLAGS obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					if (num != 3)
-					{
-						reader.SkipField();
-					}
-					else
-					{
-						byte check = reader.ReadByte();
-						obj.Check = check;
-					}
-				}
-				else
-				{
-					long contentsFlags = reader.ReadInt64();
-					obj.ContentsFlags = contentsFlags;
-				}
-			}
-			else
-			{
-				long playEventFlags = reader.ReadInt64();
-				obj.PlayEventFlags = playEventFlags;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_UPDATE_DUNGEON_ACK Read(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_UPDATE_DUNGEON_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					reader.SkipField();
-				}
-				else
-				{
-					byte check = reader.ReadByte();
-					obj.Check = check;
-				}
-			}
-			else
-			{
-				ServerNet.Protocol.Tcp.SPlayEventDungeon dungeon = obj.Dungeon;
-				SubItemToken token = ProtoReader.StartSubItem(reader);
-				ServerNet.Protocol.Tcp.SPlayEventDungeon dungeon2 = DataSerializer3.Read(dungeon, reader);
-				ProtoReader.EndSubItem(token, reader);
-				obj.Dungeon = dungeon2;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_DUNGEON_REWARD_REQ Read(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_DUNGEON_REWARD_REQ obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				reader.SkipField();
-			}
-			else
-			{
-				byte index = reader.ReadByte();
-				obj.Index = index;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_DUNGEON_REWARD_ACK Read(ServerNet.Protocol.Tcp.C2G_PLAY_EVENT_DUNGEON_REWARD_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					reader.SkipField();
-				}
-				else
-				{
-					byte check = reader.ReadByte();
-					obj.Check = check;
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_CHEAT_GUILD_UPDATE_REQ Read(ServerNet.Protocol.Tcp.C2G_CHEAT_GUILD_UPDATE_REQ obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					if (num != 3)
-					{
-						reader.SkipField();
-					}
-					else
-					{
-						int check = reader.ReadInt32();
-						obj.Check = check;
-					}
-				}
-				else
-				{
-					int valueValue = reader.ReadInt32();
-					obj.Value = valueValue;
 				}
 			}
 			else
@@ -1483,7 +834,369 @@ public sealed partial class DataSerializer3 : TypeModel
 		return obj;
 	}
 
-	private static ServerNet.Protocol.Tcp.C2G_CHEAT_GUILD_UPDATE_ACK Read(ServerNet.Protocol.Tcp.C2G_CHEAT_GUILD_UPDATE_ACK obj, ProtoReader reader)
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_TEXT_UPDATE_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		sbyte check = obj.Check;
+		if (check != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteSByte(check, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_TEXT_UPDATE_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_TEXT_UPDATE_ACK obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					reader.SkipField();
+				}
+				else
+				{
+					sbyte check = reader.ReadSByte();
+					obj.Check = check;
+				}
+			}
+			else
+			{
+				ushort result = reader.ReadUInt16();
+				obj.Result = result;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_WITHDRAWAL_REQ obj, ProtoWriter writer)
+	{
+		long guild_pk = obj.Guild_pk;
+		if (guild_pk != 0L)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt64(guild_pk, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_WITHDRAWAL_REQ Read(ServerNet.Protocol.Tcp.C2G_GUILD_WITHDRAWAL_REQ obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				reader.SkipField();
+			}
+			else
+			{
+				long guild_pk = reader.ReadInt64();
+				obj.Guild_pk = guild_pk;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_WITHDRAWAL_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		sbyte check = obj.Check;
+		if (check != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteSByte(check, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_WITHDRAWAL_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_WITHDRAWAL_ACK obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					reader.SkipField();
+				}
+				else
+				{
+					sbyte check = reader.ReadSByte();
+					obj.Check = check;
+				}
+			}
+			else
+			{
+				ushort result = reader.ReadUInt16();
+				obj.Result = result;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_RESULT_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		sbyte answer = obj.Answer;
+		if (answer != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteSByte(answer, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_RESULT_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_REQUEST_RESULT_ACK obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					reader.SkipField();
+				}
+				else
+				{
+					sbyte answer = reader.ReadSByte();
+					obj.Answer = answer;
+				}
+			}
+			else
+			{
+				ushort result = reader.ReadUInt16();
+				obj.Result = result;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_OUT_RESULT_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		sbyte check = obj.Check;
+		if (check != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteSByte(check, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_OUT_RESULT_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_OUT_RESULT_ACK obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					reader.SkipField();
+				}
+				else
+				{
+					sbyte check = reader.ReadSByte();
+					obj.Check = check;
+				}
+			}
+			else
+			{
+				ushort result = reader.ReadUInt16();
+				obj.Result = result;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_GOLD_DONATE_REQ obj, ProtoWriter writer)
+	{
+		int gold = obj.Gold;
+		if (gold != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(gold, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_GOLD_DONATE_REQ Read(ServerNet.Protocol.Tcp.C2G_GUILD_GOLD_DONATE_REQ obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				reader.SkipField();
+			}
+			else
+			{
+				int gold = reader.ReadInt32();
+				obj.Gold = gold;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_GOLD_DONATE_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		int user_DonateGold = obj.User_DonateGold;
+		if (user_DonateGold != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(user_DonateGold, writer);
+		}
+		int guild_DonateGold = obj.Guild_DonateGold;
+		if (guild_DonateGold != 0)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(guild_DonateGold, writer);
+		}
+		int gold = obj.Gold;
+		if (gold != 0)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(gold, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_GOLD_DONATE_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_GOLD_DONATE_ACK obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (num != 3)
+					{
+						if (num != 4)
+						{
+							reader.SkipField();
+						}
+						else
+						{
+							int gold = reader.ReadInt32();
+							obj.Gold = gold;
+						}
+					}
+					else
+					{
+						int guild_DonateGold = reader.ReadInt32();
+						obj.Guild_DonateGold = guild_DonateGold;
+					}
+				}
+				else
+				{
+					int user_DonateGold = reader.ReadInt32();
+					obj.User_DonateGold = user_DonateGold;
+				}
+			}
+			else
+			{
+				ushort result = reader.ReadUInt16();
+				obj.Result = result;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_AGIT_UPGRADE_REQ obj, ProtoWriter writer)
+	{
+		sbyte type = obj.Type;
+		if (type != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteSByte(type, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_AGIT_UPGRADE_REQ Read(ServerNet.Protocol.Tcp.C2G_GUILD_AGIT_UPGRADE_REQ obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				reader.SkipField();
+			}
+			else
+			{
+				sbyte type = reader.ReadSByte();
+				obj.Type = type;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_AGIT_UPGRADE_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		int gold = obj.Gold;
+		if (gold != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(gold, writer);
+		}
+		int use_Gold = obj.Use_Gold;
+		if (use_Gold != 0)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(use_Gold, writer);
+		}
+		sbyte type = obj.Type;
+		if (type != 0)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+			ProtoWriter.WriteSByte(type, writer);
+		}
+		sbyte level = obj.Level;
+		if (level != 0)
+		{
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+			ProtoWriter.WriteSByte(level, writer);
+		}
+		short maxMember = obj.MaxMember;
+		if (maxMember != 0)
+		{
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+			ProtoWriter.WriteInt16(maxMember, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_AGIT_UPGRADE_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_AGIT_UPGRADE_ACK obj, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -1504,32 +1217,32 @@ public sealed partial class DataSerializer3 : TypeModel
 								}
 								else
 								{
-									int check = reader.ReadInt32();
-									obj.Check = check;
+									short maxMember = reader.ReadInt16();
+									obj.MaxMember = maxMember;
 								}
 							}
 							else
 							{
-								int coin = reader.ReadInt32();
-								obj.Coin = coin;
+								sbyte level = reader.ReadSByte();
+								obj.Level = level;
 							}
 						}
 						else
 						{
-							int exp = reader.ReadInt32();
-							obj.Exp = exp;
+							sbyte type = reader.ReadSByte();
+							obj.Type = type;
 						}
 					}
 					else
 					{
-						int level = reader.ReadInt32();
-						obj.Level = level;
+						int use_Gold = reader.ReadInt32();
+						obj.Use_Gold = use_Gold;
 					}
 				}
 				else
 				{
-					sbyte type = reader.ReadSByte();
-					obj.Type = type;
+					int gold = reader.ReadInt32();
+					obj.Gold = gold;
 				}
 			}
 			else
@@ -1541,7 +1254,17 @@ public sealed partial class DataSerializer3 : TypeModel
 		return obj;
 	}
 
-	private static ServerNet.Protocol.Tcp.C2G_GOOGLE_QUEST_REWARD_REQ Read(ServerNet.Protocol.Tcp.C2G_GOOGLE_QUEST_REWARD_REQ obj, ProtoReader reader)
+	private static void Write(ServerNet.Protocol.Tcp.C2G_HELL_DUNGEON_INIT_REQ obj, ProtoWriter writer)
+	{
+		sbyte check = obj.Check;
+		if (check != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteSByte(check, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_HELL_DUNGEON_INIT_REQ Read(ServerNet.Protocol.Tcp.C2G_HELL_DUNGEON_INIT_REQ obj, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -1552,165 +1275,42 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				byte index = reader.ReadByte();
-				obj.Index = index;
+				sbyte check = reader.ReadSByte();
+				obj.Check = check;
 			}
 		}
 		return obj;
 	}
 
-	private static ServerNet.Protocol.Tcp.C2G_GOOGLE_QUEST_REWARD_ACK Read(ServerNet.Protocol.Tcp.C2G_GOOGLE_QUEST_REWARD_ACK obj, ProtoReader reader)
+	private static void Write(ServerNet.Protocol.Tcp.C2G_HELL_DUNGEON_INIT_ACK obj, ProtoWriter writer)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		ushort result = obj.Result;
+		if (result != 0)
 		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					reader.SkipField();
-				}
-				else
-				{
-					byte check = reader.ReadByte();
-					obj.Check = check;
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
 		}
-		return obj;
+		int changeCash = obj.ChangeCash;
+		if (changeCash != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(changeCash, writer);
+		}
+		int nextSpendCash = obj.NextSpendCash;
+		if (nextSpendCash != 0)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(nextSpendCash, writer);
+		}
+		int hallInitCount = obj.HallInitCount;
+		if (hallInitCount != 0)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(hallInitCount, writer);
+		}
 	}
 
-	private static ServerNet.Protocol.Tcp.C2G_USER_DATA_RAID_ACK Read(ServerNet.Protocol.Tcp.C2G_USER_DATA_RAID_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					reader.SkipField();
-				}
-				else
-				{
-					byte check = reader.ReadByte();
-					obj.Check = check;
-				}
-			}
-			else
-			{
-				List<ServerNet.Protocol.Tcp.SRaidRoomInfo> roomInfoList = obj.RoomInfoList;
-				List<ServerNet.Protocol.Tcp.SRaidRoomInfo> replaced = roomInfoList;
-				roomInfoList = (roomInfoList ?? new List<ServerNet.Protocol.Tcp.SRaidRoomInfo>());
-				do
-				{
-					ServerNet.Protocol.Tcp.SRaidRoomInfo item = default(ServerNet.Protocol.Tcp.SRaidRoomInfo);
-					SubItemToken token = ProtoReader.StartSubItem(reader);
-					ServerNet.Protocol.Tcp.SRaidRoomInfo item2 = DataSerializer3.Read(item, reader);
-					ProtoReader.EndSubItem(token, reader);
-					roomInfoList.Add(item2);
-				}
-				while (reader.TryReadFieldHeader(1));
-				replaced = ((replaced == roomInfoList) ? null : roomInfoList);
-				if (replaced != null)
-				{
-					obj.RoomInfoList = replaced;
-				}
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_GROW_PACKAGE_LOAD_ACK Read(ServerNet.Protocol.Tcp.C2G_GROW_PACKAGE_LOAD_ACK obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				if (num != 2)
-				{
-					if (num != 3)
-					{
-						if (num != 4)
-						{
-							if (num != 5)
-							{
-								if (num != 6)
-								{
-									if (num != 7)
-									{
-										reader.SkipField();
-									}
-									else
-									{
-										byte check = reader.ReadByte();
-										obj.Check = check;
-									}
-								}
-								else
-								{
-									byte level40_state = reader.ReadByte();
-									obj.level40_state = level40_state;
-								}
-							}
-							else
-							{
-								byte level30_state = reader.ReadByte();
-								obj.level30_state = level30_state;
-							}
-						}
-						else
-						{
-							byte level20_state = reader.ReadByte();
-							obj.level20_state = level20_state;
-						}
-					}
-					else
-					{
-						byte level10_state = reader.ReadByte();
-						obj.level10_state = level10_state;
-					}
-				}
-				else
-				{
-					byte level5_state = reader.ReadByte();
-					obj.level5_state = level5_state;
-				}
-			}
-			else
-			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_GROW_PACKAGE_REWARD_REQ Read(ServerNet.Protocol.Tcp.C2G_GROW_PACKAGE_REWARD_REQ obj, ProtoReader reader)
-	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
-		{
-			if (num != 1)
-			{
-				reader.SkipField();
-			}
-			else
-			{
-				byte level = reader.ReadByte();
-				obj.Level = level;
-			}
-		}
-		return obj;
-	}
-
-	private static ServerNet.Protocol.Tcp.C2G_GROW_PACKAGE_REWARD_ACK Read(ServerNet.Protocol.Tcp.C2G_GROW_PACKAGE_REWARD_ACK obj, ProtoReader reader)
+	private static ServerNet.Protocol.Tcp.C2G_HELL_DUNGEON_INIT_ACK Read(ServerNet.Protocol.Tcp.C2G_HELL_DUNGEON_INIT_ACK obj, ProtoReader reader)
 	{
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -1727,20 +1327,195 @@ public sealed partial class DataSerializer3 : TypeModel
 						}
 						else
 						{
-							byte check = reader.ReadByte();
-							obj.Check = check;
+							int hallInitCount = reader.ReadInt32();
+							obj.HallInitCount = hallInitCount;
 						}
 					}
 					else
 					{
-						int state = reader.ReadInt32();
-						obj.State = state;
+						int nextSpendCash = reader.ReadInt32();
+						obj.NextSpendCash = nextSpendCash;
 					}
 				}
 				else
 				{
-					int level = reader.ReadInt32();
-					obj.Level = level;
+					int changeCash = reader.ReadInt32();
+					obj.ChangeCash = changeCash;
+				}
+			}
+			else
+			{
+				ushort result = reader.ReadUInt16();
+				obj.Result = result;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_MEMBERINFO_REQ obj, ProtoWriter writer)
+	{
+		long guild_PK = obj.Guild_PK;
+		if (guild_PK != 0L)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt64(guild_PK, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_MEMBERINFO_REQ Read(ServerNet.Protocol.Tcp.C2G_GUILD_MEMBERINFO_REQ obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				reader.SkipField();
+			}
+			else
+			{
+				long guild_PK = reader.ReadInt64();
+				obj.Guild_PK = guild_PK;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_MEMBERINFO_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		List<ServerNet.Protocol.Tcp.SGuildMember> guildMemberList = obj.GuildMemberList;
+		if (guildMemberList != null)
+		{
+			List<ServerNet.Protocol.Tcp.SGuildMember> list = guildMemberList;
+			foreach (ServerNet.Protocol.Tcp.SGuildMember current in list)
+			{
+				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
+				DataSerializer3.Write(current, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_MEMBERINFO_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_MEMBERINFO_ACK obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					reader.SkipField();
+				}
+				else
+				{
+					List<ServerNet.Protocol.Tcp.SGuildMember> guildMemberList = obj.GuildMemberList;
+					List<ServerNet.Protocol.Tcp.SGuildMember> replaced = guildMemberList;
+					guildMemberList = (guildMemberList ?? new List<ServerNet.Protocol.Tcp.SGuildMember>());
+					do
+					{
+						ServerNet.Protocol.Tcp.SGuildMember item = default(ServerNet.Protocol.Tcp.SGuildMember);
+						SubItemToken token = ProtoReader.StartSubItem(reader);
+						ServerNet.Protocol.Tcp.SGuildMember item2 = DataSerializer3.Read(item, reader);
+						ProtoReader.EndSubItem(token, reader);
+						guildMemberList.Add(item2);
+					}
+					while (reader.TryReadFieldHeader(2));
+					replaced = ((replaced == guildMemberList) ? null : guildMemberList);
+					if (replaced != null)
+					{
+						obj.GuildMemberList = replaced;
+					}
+				}
+			}
+			else
+			{
+				ushort result = reader.ReadUInt16();
+				obj.Result = result;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_JOIN_TYPE_REQ obj, ProtoWriter writer)
+	{
+		long guild_PK = obj.Guild_PK;
+		if (guild_PK != 0L)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt64(guild_PK, writer);
+		}
+		sbyte type = obj.Type;
+		if (type != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteSByte(type, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_JOIN_TYPE_REQ Read(ServerNet.Protocol.Tcp.C2G_GUILD_JOIN_TYPE_REQ obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					reader.SkipField();
+				}
+				else
+				{
+					sbyte type = reader.ReadSByte();
+					obj.Type = type;
+				}
+			}
+			else
+			{
+				long guild_PK = reader.ReadInt64();
+				obj.Guild_PK = guild_PK;
+			}
+		}
+		return obj;
+	}
+
+	private static void Write(ServerNet.Protocol.Tcp.C2G_GUILD_JOIN_TYPE_ACK obj, ProtoWriter writer)
+	{
+		ushort result = obj.Result;
+		if (result != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteUInt16(result, writer);
+		}
+		sbyte check = obj.Check;
+		if (check != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteSByte(check, writer);
+		}
+	}
+
+	private static ServerNet.Protocol.Tcp.C2G_GUILD_JOIN_TYPE_ACK Read(ServerNet.Protocol.Tcp.C2G_GUILD_JOIN_TYPE_ACK obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					reader.SkipField();
+				}
+				else
+				{
+					sbyte check = reader.ReadSByte();
+					obj.Check = check;
 				}
 			}
 			else
