@@ -62,6 +62,27 @@ public class DataSerializer3Tests
 	}
 
 	[Fact]
+	public void A_tower_record_arrives_with_its_values()
+	{
+		var ack = new C2G_USER_DATA_SELENATOWER_ACK { SelenaTower_AtkCount = 1, TowerInfo = new SSelenaTower(12, 3600, 2, 9, 4, 1) };
+
+		byte[] bytes = Encode(Model, ack);
+		Assert.Equal(Encode(RuntimeTypeModel.Create(), ack), bytes);
+		Assert.Equal(ack.TowerInfo, Decode<C2G_USER_DATA_SELENATOWER_ACK>(bytes).TowerInfo);
+	}
+
+	[Fact]
+	public void A_mail_reward_reply_for_all_rewards_keeps_type_255()
+	{
+		// Field 3 (Type) as the varint 255.
+		byte[] bytes = { 0x18, 0xFF, 0x01 };
+
+		var back = (C2G_MAILBOX_REWARDGET_ACK)RuntimeTypeModel.Create().Deserialize(new MemoryStream(bytes), null, typeof(C2G_MAILBOX_REWARDGET_ACK));
+
+		Assert.Equal(255, back.Type);
+	}
+
+	[Fact]
 	public void Decode_skips_unknown_fields_and_keeps_what_the_bytes_do_not_carry()
 	{
 		// Field 9 (varint 5) and field 10 (string "AB") are not in the message; then Result = 7 and NextState = 3.

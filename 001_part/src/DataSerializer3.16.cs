@@ -1253,6 +1253,42 @@ public sealed partial class DataSerializer3 : TypeModel
 
 	private static void Write(ServerNet.Protocol.Tcp.SSelenaTower obj, ProtoWriter writer)
 	{
+		int best_wave = obj.best_wave;
+		if (best_wave != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(best_wave, writer);
+		}
+		int totaltime = obj.totaltime;
+		if (totaltime != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(totaltime, writer);
+		}
+		int challengecnt = obj.challengecnt;
+		if (challengecnt != 0)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(challengecnt, writer);
+		}
+		int starcnt = obj.starcnt;
+		if (starcnt != 0)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(starcnt, writer);
+		}
+		int starcode_progress = obj.starcode_progress;
+		if (starcode_progress != 0)
+		{
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(starcode_progress, writer);
+		}
+		int starcode_state = obj.starcode_state;
+		if (starcode_state != 0)
+		{
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(starcode_state, writer);
+		}
 	}
 
 	private static ServerNet.Protocol.Tcp.SSelenaTower Read(ServerNet.Protocol.Tcp.SSelenaTower obj, ProtoReader reader)
@@ -1260,7 +1296,55 @@ public sealed partial class DataSerializer3 : TypeModel
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
 		{
-			reader.SkipField();
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (num != 3)
+					{
+						if (num != 4)
+						{
+							if (num != 5)
+							{
+								if (num != 6)
+								{
+									reader.SkipField();
+								}
+								else
+								{
+									int starcode_state = reader.ReadInt32();
+									obj.starcode_state = starcode_state;
+								}
+							}
+							else
+							{
+								int starcode_progress = reader.ReadInt32();
+								obj.starcode_progress = starcode_progress;
+							}
+						}
+						else
+						{
+							int starcnt = reader.ReadInt32();
+							obj.starcnt = starcnt;
+						}
+					}
+					else
+					{
+						int challengecnt = reader.ReadInt32();
+						obj.challengecnt = challengecnt;
+					}
+				}
+				else
+				{
+					int totaltime = reader.ReadInt32();
+					obj.totaltime = totaltime;
+				}
+			}
+			else
+			{
+				int best_wave = reader.ReadInt32();
+				obj.best_wave = best_wave;
+			}
 		}
 		return obj;
 	}

@@ -32,7 +32,7 @@ namespace ServerNet.Protocol.Tcp
         /// 타입 0 : Cash 1 : Gold 2 : PvPPoint 3 : Posse 4 : Item 5 : MaterialItem 6:Honor,7:ExpPortion 8:RaidRanking,9: Year Gift Item,10: Weeked Gift Item,11 OBTWalletPoint,12 NewUserReward .. 255 : All
         /// </summary>
         [ProtoBuf.ProtoMember(3)]
-        public System.SByte Type;
+        public System.Byte Type;
 
         /// <summary>
         /// Cash나 Gold일 경우 사용

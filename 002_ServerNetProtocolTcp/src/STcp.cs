@@ -268,17 +268,22 @@ namespace ServerNet.Protocol.Tcp
 	#endregion
 	#region SelenaTower
 	/// <summary>
-	/// The ProtoMember attributes on the fields are what protobuf-net serializes. The fields in
-	/// this struct carry none.
+	/// The ProtoMember attributes on the fields are what protobuf-net serializes.
 	/// </summary>
 	[ProtoContract]
 	public struct SSelenaTower
 	{
+		[ProtoMember(1)]
 		public int best_wave;
+		[ProtoMember(2)]
 		public int totaltime;
+		[ProtoMember(3)]
 		public int challengecnt;
+		[ProtoMember(4)]
 		public int starcnt;
+		[ProtoMember(5)]
 		public int starcode_progress;
+		[ProtoMember(6)]
 		public int starcode_state;
 
 		public SSelenaTower(int best_wave, int totaltime, int challengecnt, int starcnt, int starcode_progress, int starcode_state)
