@@ -1,3 +1,0 @@
-namespace ServerNet.Protocol.Tcp
-{
-}
