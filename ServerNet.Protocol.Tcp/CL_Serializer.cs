@@ -1,31 +1,30 @@
 using System;
-using System.Text;
 
 
 using ProtoBuf;
 
 public class CL_Serializer
 {
-    #region XOR encode/decord functions
+    #region XOR encode/decode functions
     public static byte[] XORencrypt(byte[] decrypted, string key)
     {
-        byte[] encrtypted = new byte[decrypted.Length];
+        byte[] encrypted = new byte[decrypted.Length];
 
         for (int i = 0; i < decrypted.Length; i++)
         {
-            encrtypted[i] = (byte)(decrypted[i] ^ key[i % key.Length]);
+            encrypted[i] = (byte)(decrypted[i] ^ key[i % key.Length]);
         }
 
-        return encrtypted;
+        return encrypted;
     }
 
-    public static byte[] XORdecrypt(byte[] decoded, string key)
+    public static byte[] XORdecrypt(byte[] encrypted, string key)
     {
-        byte[] decrypted = new byte[decoded.Length];
+        byte[] decrypted = new byte[encrypted.Length];
 
-        for (int i = 0; i < decoded.Length; i++)
+        for (int i = 0; i < encrypted.Length; i++)
         {
-            decrypted[i] = (byte)(decoded[i] ^ key[i % key.Length]);
+            decrypted[i] = (byte)(encrypted[i] ^ key[i % key.Length]);
         }
 
         return decrypted;
@@ -38,8 +37,6 @@ public class CL_Serializer
     {
         // PacketID는 4바이트 고정.
         byte[] packetId = BitConverter.GetBytes(PacketID);
-        StringBuilder packetIdLog = new StringBuilder();
-        foreach (byte b in packetId) { packetIdLog.Append(" " + b.ToString()); }
 
         // 패킷ID 다음 4바이트는 body의 길이.
         byte[] bodyLength = BitConverter.GetBytes(body.Length);
