@@ -109,8 +109,7 @@ public sealed partial class DataSerializer3 : TypeModel
     var changeMyHonor = obj.ChangeMyHonor;
     // A zero ChangeMyHonor is left out, and the reader then keeps the default of 0, so zero still
     // round-trips.
-    if (changeMyHonor == 0) ;
-    else
+    if (changeMyHonor != 0)
     {
       ProtoWriter.WriteFieldHeader (4, WireType.Variant, writer);
       ProtoWriter.WriteInt32 (changeMyHonor, writer);
@@ -200,16 +199,14 @@ public sealed partial class DataSerializer3 : TypeModel
     // A null string is left out entirely, while an empty string is still written as field 2 with
     // length 0. This keeps null and empty apart on the wire.
     var unique_code = obj.unique_code;
-    if (unique_code == null) ;
-    else
+    if (unique_code != null)
     {
       ProtoWriter.WriteFieldHeader (2, WireType.String, writer);
       ProtoWriter.WriteString (unique_code, writer);
     }
 
     var refer_code = obj.refer_code;
-    if (refer_code == null) ;
-    else
+    if (refer_code != null)
     {
       ProtoWriter.WriteFieldHeader (3, WireType.String, writer);
       ProtoWriter.WriteString (refer_code, writer);
@@ -230,8 +227,7 @@ public sealed partial class DataSerializer3 : TypeModel
     }
 
     var check = obj.check;
-    if (check == 0) ;
-    else
+    if (check != 0)
     {
       ProtoWriter.WriteFieldHeader (6, WireType.Variant, writer);
       ProtoWriter.WriteByte (check, writer);
@@ -273,13 +269,13 @@ public sealed partial class DataSerializer3 : TypeModel
 
           // A string is assigned only when the reader returns non-null, so an existing refer_code
           // is never replaced with null.
-          var str = reader.ReadString ();
-          if (str != null) obj.refer_code = str;
+          var referCode = reader.ReadString ();
+          if (referCode != null) obj.refer_code = referCode;
           continue;
         }
 
-        var str1 = reader.ReadString ();
-        if (str1 != null) obj.unique_code = str1;
+        var uniqueCode = reader.ReadString ();
+        if (uniqueCode != null) obj.unique_code = uniqueCode;
         continue;
       }
 
@@ -292,16 +288,14 @@ public sealed partial class DataSerializer3 : TypeModel
   private static void Write (C2G_FRIEND_REFER_CODE_INSERT_REQ obj, ProtoWriter writer)
   {
     var refer_code = obj.refer_code;
-    if (refer_code == null) ;
-    else
+    if (refer_code != null)
     {
       ProtoWriter.WriteFieldHeader (1, WireType.String, writer);
       ProtoWriter.WriteString (refer_code, writer);
     }
 
     var check = obj.check;
-    if (check == 0) ;
-    else
+    if (check != 0)
     {
       ProtoWriter.WriteFieldHeader (2, WireType.Variant, writer);
       ProtoWriter.WriteByte (check, writer);
@@ -342,8 +336,7 @@ public sealed partial class DataSerializer3 : TypeModel
     }
 
     var check = obj.check;
-    if (check == 0) ;
-    else
+    if (check != 0)
     {
       ProtoWriter.WriteFieldHeader (2, WireType.Variant, writer);
       ProtoWriter.WriteByte (check, writer);
@@ -383,8 +376,7 @@ public sealed partial class DataSerializer3 : TypeModel
     }
 
     var check = obj.check;
-    if (check == 0) ;
-    else
+    if (check != 0)
     {
       ProtoWriter.WriteFieldHeader (2, WireType.Variant, writer);
       ProtoWriter.WriteByte (check, writer);
@@ -431,8 +423,7 @@ public sealed partial class DataSerializer3 : TypeModel
     }
 
     var check = obj.check;
-    if (check == 0) ;
-    else
+    if (check != 0)
     {
       ProtoWriter.WriteFieldHeader (3, WireType.Variant, writer);
       ProtoWriter.WriteByte (check, writer);
@@ -482,24 +473,21 @@ public sealed partial class DataSerializer3 : TypeModel
     }
 
     var id = obj.Id;
-    if (id == null) ;
-    else
+    if (id != null)
     {
       ProtoWriter.WriteFieldHeader (2, WireType.String, writer);
       ProtoWriter.WriteString (id, writer);
     }
 
     var email = obj.Email;
-    if (email == null) ;
-    else
+    if (email != null)
     {
       ProtoWriter.WriteFieldHeader (3, WireType.String, writer);
       ProtoWriter.WriteString (email, writer);
     }
 
     var check = obj.Check;
-    if (check == 0) ;
-    else
+    if (check != 0)
     {
       ProtoWriter.WriteFieldHeader (4, WireType.Variant, writer);
       ProtoWriter.WriteByte (check, writer);
@@ -527,13 +515,13 @@ public sealed partial class DataSerializer3 : TypeModel
             continue;
           }
 
-          var str = reader.ReadString ();
-          if (str != null) obj.Email = str;
+          var email = reader.ReadString ();
+          if (email != null) obj.Email = email;
           continue;
         }
 
-        var str1 = reader.ReadString ();
-        if (str1 != null) obj.Id = str1;
+        var id = reader.ReadString ();
+        if (id != null) obj.Id = id;
         continue;
       }
 
@@ -553,8 +541,7 @@ public sealed partial class DataSerializer3 : TypeModel
     }
 
     var check = obj.Check;
-    if (check == 0) ;
-    else
+    if (check != 0)
     {
       ProtoWriter.WriteFieldHeader (2, WireType.Variant, writer);
       ProtoWriter.WriteByte (check, writer);
@@ -635,8 +622,7 @@ public sealed partial class DataSerializer3 : TypeModel
     }
 
     var check = obj.Check;
-    if (check == 0) ;
-    else
+    if (check != 0)
     {
       ProtoWriter.WriteFieldHeader (4, WireType.Variant, writer);
       ProtoWriter.WriteByte (check, writer);
@@ -713,12 +699,10 @@ public sealed partial class DataSerializer3 : TypeModel
         // The nested reader receives the current TowerInfo, and its result is stored back into
         // TowerInfo. The inner fields are read only between StartSubItem and EndSubItem, so the
         // outer loop resumes after the sub-message.
-        var source = obj.TowerInfo;
         var token = ProtoReader.StartSubItem (reader);
-        var tower = Read (source, reader);
+        var tower = Read (obj.TowerInfo, reader);
         ProtoReader.EndSubItem (token, reader);
-        var sselenaTower = tower;
-        obj.TowerInfo = sselenaTower;
+        obj.TowerInfo = tower;
         continue;
       }
 
@@ -733,13 +717,12 @@ public sealed partial class DataSerializer3 : TypeModel
     // Each id is written as its own field 1 varint, unpacked. A null list writes nothing, and an
     // empty list also writes nothing.
     var soldierPklist = obj.Soldier_PKList;
-    if (soldierPklist == null) ;
-    else
+    if (soldierPklist != null)
     {
-      foreach (var num in soldierPklist)
+      foreach (var soldierPk in soldierPklist)
       {
         ProtoWriter.WriteFieldHeader (1, WireType.Variant, writer);
-        ProtoWriter.WriteInt64 (num, writer);
+        ProtoWriter.WriteInt64 (soldierPk, writer);
       }
     }
   }
@@ -800,14 +783,13 @@ public sealed partial class DataSerializer3 : TypeModel
 
     // Each drop entry is written as a separate field 3 sub-message, in list order.
     var dropList = obj.DropList;
-    if (dropList == null) ;
-    else
+    if (dropList != null)
     {
-      foreach (var sselenatowerDropCheck in dropList)
+      foreach (var dropCheck in dropList)
       {
         ProtoWriter.WriteFieldHeader (3, WireType.String, writer);
         var token = ProtoWriter.StartSubItem (null, writer);
-        Write (sselenatowerDropCheck, writer);
+        Write (dropCheck, writer);
         ProtoWriter.EndSubItem (token, writer);
       }
     }
@@ -831,23 +813,19 @@ public sealed partial class DataSerializer3 : TypeModel
           // Consecutive field 3 entries are read in one pass. Each element starts from
           // default(SELENATOWER_DROP_CHECK), so no state from an earlier entry leaks into the
           // next. Entries are appended to any list already present.
-          var list1 = obj.DropList;
-          var list = list1 ?? new List<SELENATOWER_DROP_CHECK>();
+          var original = obj.DropList;
+          var list = original ?? new List<SELENATOWER_DROP_CHECK>();
           var fieldNumber = reader.FieldNumber;
           do
           {
-            var source = list;
-            var sselenatowerDropCheck1 = default(SELENATOWER_DROP_CHECK);
-            var sselenatowerDropCheck2 = sselenatowerDropCheck1;
             var token = ProtoReader.StartSubItem (reader);
-            var item = Read (sselenatowerDropCheck2, reader);
+            var dropCheck = Read (default(SELENATOWER_DROP_CHECK), reader);
             ProtoReader.EndSubItem (token, reader);
-            var sselenatowerDropCheck3 = item;
-            source.Add (sselenatowerDropCheck3);
+            list.Add (dropCheck);
           } while (reader.TryReadFieldHeader (fieldNumber));
 
           // A newly created list is stored only when DropList started as null.
-          if (list1 != list) obj.DropList = list;
+          if (original != list) obj.DropList = list;
           continue;
         }
 
@@ -872,8 +850,7 @@ public sealed partial class DataSerializer3 : TypeModel
     }
 
     var check = obj.Check;
-    if (check == 0) ;
-    else
+    if (check != 0)
     {
       ProtoWriter.WriteFieldHeader (2, WireType.Variant, writer);
       ProtoWriter.WriteByte (check, writer);
@@ -922,8 +899,7 @@ public sealed partial class DataSerializer3 : TypeModel
     }
 
     var nextState = obj.NextState;
-    if (nextState == 0) ;
-    else
+    if (nextState != 0)
     {
       ProtoWriter.WriteFieldHeader (3, WireType.Variant, writer);
       ProtoWriter.WriteInt32 (nextState, writer);
