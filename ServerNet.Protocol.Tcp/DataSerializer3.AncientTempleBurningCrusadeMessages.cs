@@ -31,14 +31,12 @@ public sealed partial class DataSerializer3 : TypeModel
 							}
 							else
 							{
-								sbyte check = reader.ReadSByte();
-								obj.Check = check;
+								obj.Check = reader.ReadSByte();
 							}
 						}
 						else
 						{
-							int change_DGTICKET = reader.ReadInt32();
-							obj.Change_DGTICKET = change_DGTICKET;
+							obj.Change_DGTICKET = reader.ReadInt32();
 						}
 					}
 					else
@@ -46,20 +44,17 @@ public sealed partial class DataSerializer3 : TypeModel
 						// The close time uses protobuf-net's BCL DateTime encoding, which is a
 						// nested message and not a plain integer. The writer on the other side
 						// must use the same helper.
-						DateTime closeTime = BclHelpers.ReadDateTime(reader);
-						obj.CloseTime = closeTime;
+						obj.CloseTime = BclHelpers.ReadDateTime(reader);
 					}
 				}
 				else
 				{
-					int map_Index = reader.ReadInt32();
-					obj.Map_Index = map_Index;
+					obj.Map_Index = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -77,8 +72,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		{
 			return;
 		}
-		List<ServerNet.Protocol.Tcp.SAnCientTemple> list = anCientTempleList;
-		foreach (ServerNet.Protocol.Tcp.SAnCientTemple current in list)
+		foreach (ServerNet.Protocol.Tcp.SAnCientTemple current in anCientTempleList)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -99,26 +93,24 @@ public sealed partial class DataSerializer3 : TypeModel
 			else
 			{
 				List<ServerNet.Protocol.Tcp.SAnCientTemple> list = obj.AnCientTempleList;
-				List<ServerNet.Protocol.Tcp.SAnCientTemple> replaced = list;
-				list = (list ?? new List<ServerNet.Protocol.Tcp.SAnCientTemple>());
+				List<ServerNet.Protocol.Tcp.SAnCientTemple> original = list;
+				list = list ?? new List<ServerNet.Protocol.Tcp.SAnCientTemple>();
 				do
 				{
 					// Each element is read starting from the type's default rather than from an
 					// earlier element, so values from one entry never merge into the next.
-					ServerNet.Protocol.Tcp.SAnCientTemple item = default(ServerNet.Protocol.Tcp.SAnCientTemple);
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					ServerNet.Protocol.Tcp.SAnCientTemple item2 = DataSerializer3.Read(item, reader);
+					ServerNet.Protocol.Tcp.SAnCientTemple item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SAnCientTemple), reader);
 					ProtoReader.EndSubItem(token, reader);
-					list.Add(item2);
+					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(1));
 				// The list is assigned back only when a new one was created above. If the object
 				// already had a list, elements were appended to it in place, so reassigning would
 				// be redundant. The same pattern is used for every repeated field in this class.
-				replaced = ((replaced == list) ? null : list);
-				if (replaced != null)
+				if (original != list)
 				{
-					obj.AnCientTempleList = replaced;
+					obj.AnCientTempleList = list;
 				}
 			}
 		}
@@ -146,8 +138,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				sbyte check = reader.ReadSByte();
-				obj.Check = check;
+				obj.Check = reader.ReadSByte();
 			}
 		}
 		return obj;
@@ -170,10 +161,9 @@ public sealed partial class DataSerializer3 : TypeModel
 		{
 			return;
 		}
-		List<long> list = soldierList;
 		// Each id takes one header plus one varint. Negative ids cost ten bytes each, because
 		// int64 varints are not zigzag-encoded.
-		foreach (long current in list)
+		foreach (long current in soldierList)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(current, writer);
@@ -194,8 +184,8 @@ public sealed partial class DataSerializer3 : TypeModel
 				else
 				{
 					List<long> list = obj.SoldierList;
-					List<long> replaced = list;
-					list = (list ?? new List<long>());
+					List<long> original = list;
+					list = list ?? new List<long>();
 					// A repeated int64 field can arrive packed (one length-prefixed block of
 					// varints) or unpacked (one header per value), so both encodings are accepted
 					// here and give the same list. Write always emits the unpacked form, but a
@@ -217,17 +207,15 @@ public sealed partial class DataSerializer3 : TypeModel
 						}
 						while (reader.TryReadFieldHeader(2));
 					}
-					replaced = ((replaced == list) ? null : list);
-					if (replaced != null)
+					if (original != list)
 					{
-						obj.SoldierList = replaced;
+						obj.SoldierList = list;
 					}
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -270,20 +258,17 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					else
 					{
-						byte check = reader.ReadByte();
-						obj.Check = check;
+						obj.Check = reader.ReadByte();
 					}
 				}
 				else
 				{
-					int point = reader.ReadInt32();
-					obj.Point = point;
+					obj.Point = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				int code = reader.ReadInt32();
-				obj.Code = code;
+				obj.Code = reader.ReadInt32();
 			}
 		}
 		return obj;
@@ -329,22 +314,19 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					else
 					{
-						byte check = reader.ReadByte();
-						obj.Check = check;
+						obj.Check = reader.ReadByte();
 					}
 				}
 				else
 				{
 					// This must stay ReadSingle, because the field is Fixed32 on the wire. Reading
 					// it as a varint would misalign the rest of the message.
-					float markCount = reader.ReadSingle();
-					obj.MarkCount = markCount;
+					obj.MarkCount = reader.ReadSingle();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -374,15 +356,13 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				ServerNet.Protocol.Tcp.SBurningCrusade burningCrusade = obj.BurningCrusade;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				// The existing BurningCrusade is passed in, so a non-null instance is filled in
 				// place rather than rebuilt. Fields absent from the wire keep their previous
 				// values.
-				ServerNet.Protocol.Tcp.SBurningCrusade burningCrusade2 = DataSerializer3.Read(burningCrusade, reader);
+				ServerNet.Protocol.Tcp.SBurningCrusade burningCrusade = DataSerializer3.Read(obj.BurningCrusade, reader);
 				ProtoReader.EndSubItem(token, reader);
-				ServerNet.Protocol.Tcp.SBurningCrusade burningCrusade3 = burningCrusade2;
-				obj.BurningCrusade = burningCrusade3;
+				obj.BurningCrusade = burningCrusade;
 			}
 		}
 		return obj;
@@ -412,12 +392,10 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				ServerNet.Protocol.Tcp.SEventMaterialItemData eventMaterialItem = obj.EventMaterialItem;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				ServerNet.Protocol.Tcp.SEventMaterialItemData eventMaterialItem2 = DataSerializer3.Read(eventMaterialItem, reader);
+				ServerNet.Protocol.Tcp.SEventMaterialItemData eventMaterialItem = DataSerializer3.Read(obj.EventMaterialItem, reader);
 				ProtoReader.EndSubItem(token, reader);
-				ServerNet.Protocol.Tcp.SEventMaterialItemData eventMaterialItemData = eventMaterialItem2;
-				obj.EventMaterialItem = eventMaterialItemData;
+				obj.EventMaterialItem = eventMaterialItem;
 			}
 		}
 		return obj;
@@ -444,8 +422,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				sbyte check = reader.ReadSByte();
-				obj.Check = check;
+				obj.Check = reader.ReadSByte();
 			}
 		}
 		return obj;
@@ -484,14 +461,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					sbyte check = reader.ReadSByte();
-					obj.Check = check;
+					obj.Check = reader.ReadSByte();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -513,8 +488,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SBurningCrusadeChar> myData = obj.MyData;
 		if (myData != null)
 		{
-			List<ServerNet.Protocol.Tcp.SBurningCrusadeChar> list = myData;
-			foreach (ServerNet.Protocol.Tcp.SBurningCrusadeChar current in list)
+			foreach (ServerNet.Protocol.Tcp.SBurningCrusadeChar current in myData)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -525,8 +499,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SBurningCrusadeChar> atkData = obj.AtkData;
 		if (atkData != null)
 		{
-			List<ServerNet.Protocol.Tcp.SBurningCrusadeChar> list = atkData;
-			foreach (ServerNet.Protocol.Tcp.SBurningCrusadeChar current in list)
+			foreach (ServerNet.Protocol.Tcp.SBurningCrusadeChar current in atkData)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -554,49 +527,44 @@ public sealed partial class DataSerializer3 : TypeModel
 						// Elements are appended to any list that obj already holds. Reading into a
 						// reused object therefore accumulates entries from earlier messages.
 						List<ServerNet.Protocol.Tcp.SBurningCrusadeChar> atkData = obj.AtkData;
-						List<ServerNet.Protocol.Tcp.SBurningCrusadeChar> replaced = atkData;
-						atkData = (atkData ?? new List<ServerNet.Protocol.Tcp.SBurningCrusadeChar>());
+						List<ServerNet.Protocol.Tcp.SBurningCrusadeChar> original = atkData;
+						atkData = atkData ?? new List<ServerNet.Protocol.Tcp.SBurningCrusadeChar>();
 						do
 						{
-							ServerNet.Protocol.Tcp.SBurningCrusadeChar item = default(ServerNet.Protocol.Tcp.SBurningCrusadeChar);
 							SubItemToken token = ProtoReader.StartSubItem(reader);
-							ServerNet.Protocol.Tcp.SBurningCrusadeChar item2 = DataSerializer3.Read(item, reader);
+							ServerNet.Protocol.Tcp.SBurningCrusadeChar item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SBurningCrusadeChar), reader);
 							ProtoReader.EndSubItem(token, reader);
-							atkData.Add(item2);
+							atkData.Add(item);
 						}
 						while (reader.TryReadFieldHeader(3));
-						replaced = ((replaced == atkData) ? null : atkData);
-						if (replaced != null)
+						if (original != atkData)
 						{
-							obj.AtkData = replaced;
+							obj.AtkData = atkData;
 						}
 					}
 				}
 				else
 				{
 					List<ServerNet.Protocol.Tcp.SBurningCrusadeChar> myData = obj.MyData;
-					List<ServerNet.Protocol.Tcp.SBurningCrusadeChar> replaced = myData;
-					myData = (myData ?? new List<ServerNet.Protocol.Tcp.SBurningCrusadeChar>());
+					List<ServerNet.Protocol.Tcp.SBurningCrusadeChar> original = myData;
+					myData = myData ?? new List<ServerNet.Protocol.Tcp.SBurningCrusadeChar>();
 					do
 					{
-						ServerNet.Protocol.Tcp.SBurningCrusadeChar item = default(ServerNet.Protocol.Tcp.SBurningCrusadeChar);
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SBurningCrusadeChar item2 = DataSerializer3.Read(item, reader);
+						ServerNet.Protocol.Tcp.SBurningCrusadeChar item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SBurningCrusadeChar), reader);
 						ProtoReader.EndSubItem(token, reader);
-						myData.Add(item2);
+						myData.Add(item);
 					}
 					while (reader.TryReadFieldHeader(2));
-					replaced = ((replaced == myData) ? null : myData);
-					if (replaced != null)
+					if (original != myData)
 					{
-						obj.MyData = replaced;
+						obj.MyData = myData;
 					}
 				}
 			}
 			else
 			{
-				sbyte battleReward = reader.ReadSByte();
-				obj.BattleReward = battleReward;
+				obj.BattleReward = reader.ReadSByte();
 			}
 		}
 		return obj;
@@ -653,26 +621,22 @@ public sealed partial class DataSerializer3 : TypeModel
 						}
 						else
 						{
-							int changeCount = reader.ReadInt32();
-							obj.ChangeCount = changeCount;
+							obj.ChangeCount = reader.ReadInt32();
 						}
 					}
 					else
 					{
-						int itemType = reader.ReadInt32();
-						obj.ItemType = itemType;
+						obj.ItemType = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					int changeGold = reader.ReadInt32();
-					obj.ChangeGold = changeGold;
+					obj.ChangeGold = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -699,8 +663,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				sbyte check = reader.ReadSByte();
-				obj.Check = check;
+				obj.Check = reader.ReadSByte();
 			}
 		}
 		return obj;
@@ -721,8 +684,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SBurningCrusadeChar> myData = obj.MyData;
 		if (myData != null)
 		{
-			List<ServerNet.Protocol.Tcp.SBurningCrusadeChar> list = myData;
-			foreach (ServerNet.Protocol.Tcp.SBurningCrusadeChar current in list)
+			foreach (ServerNet.Protocol.Tcp.SBurningCrusadeChar current in myData)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -740,24 +702,22 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SBurningCrusade_Soldier> atkSoldier = obj.AtkSoldier;
 		if (atkSoldier != null)
 		{
-			List<ServerNet.Protocol.Tcp.SBurningCrusade_Soldier> list2 = atkSoldier;
-			foreach (ServerNet.Protocol.Tcp.SBurningCrusade_Soldier current2 in list2)
+			foreach (ServerNet.Protocol.Tcp.SBurningCrusade_Soldier current in atkSoldier)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
 				token2 = ProtoWriter.StartSubItem(null, writer);
-				DataSerializer3.Write(current2, writer);
+				DataSerializer3.Write(current, writer);
 				ProtoWriter.EndSubItem(token2, writer);
 			}
 		}
 		List<ServerNet.Protocol.Tcp.Defence_SoldierItemData> atkItem = obj.AtkItem;
 		if (atkItem != null)
 		{
-			List<ServerNet.Protocol.Tcp.Defence_SoldierItemData> list3 = atkItem;
-			foreach (ServerNet.Protocol.Tcp.Defence_SoldierItemData current3 in list3)
+			foreach (ServerNet.Protocol.Tcp.Defence_SoldierItemData current in atkItem)
 			{
 				ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
 				token2 = ProtoWriter.StartSubItem(null, writer);
-				DataSerializer3.Write(current3, writer);
+				DataSerializer3.Write(current, writer);
 				ProtoWriter.EndSubItem(token2, writer);
 			}
 		}
@@ -787,42 +747,38 @@ public sealed partial class DataSerializer3 : TypeModel
 							else
 							{
 								List<ServerNet.Protocol.Tcp.Defence_SoldierItemData> atkItem = obj.AtkItem;
-								List<ServerNet.Protocol.Tcp.Defence_SoldierItemData> replaced = atkItem;
-								atkItem = (atkItem ?? new List<ServerNet.Protocol.Tcp.Defence_SoldierItemData>());
+								List<ServerNet.Protocol.Tcp.Defence_SoldierItemData> original = atkItem;
+								atkItem = atkItem ?? new List<ServerNet.Protocol.Tcp.Defence_SoldierItemData>();
 								do
 								{
-									ServerNet.Protocol.Tcp.Defence_SoldierItemData item = default(ServerNet.Protocol.Tcp.Defence_SoldierItemData);
 									SubItemToken token = ProtoReader.StartSubItem(reader);
-									ServerNet.Protocol.Tcp.Defence_SoldierItemData item2 = DataSerializer3.Read(item, reader);
+									ServerNet.Protocol.Tcp.Defence_SoldierItemData item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.Defence_SoldierItemData), reader);
 									ProtoReader.EndSubItem(token, reader);
-									atkItem.Add(item2);
+									atkItem.Add(item);
 								}
 								while (reader.TryReadFieldHeader(5));
-								replaced = ((replaced == atkItem) ? null : atkItem);
-								if (replaced != null)
+								if (original != atkItem)
 								{
-									obj.AtkItem = replaced;
+									obj.AtkItem = atkItem;
 								}
 							}
 						}
 						else
 						{
 							List<ServerNet.Protocol.Tcp.SBurningCrusade_Soldier> atkSoldier = obj.AtkSoldier;
-							List<ServerNet.Protocol.Tcp.SBurningCrusade_Soldier> replaced = atkSoldier;
-							atkSoldier = (atkSoldier ?? new List<ServerNet.Protocol.Tcp.SBurningCrusade_Soldier>());
+							List<ServerNet.Protocol.Tcp.SBurningCrusade_Soldier> original = atkSoldier;
+							atkSoldier = atkSoldier ?? new List<ServerNet.Protocol.Tcp.SBurningCrusade_Soldier>();
 							do
 							{
-								ServerNet.Protocol.Tcp.SBurningCrusade_Soldier item = default(ServerNet.Protocol.Tcp.SBurningCrusade_Soldier);
 								SubItemToken token = ProtoReader.StartSubItem(reader);
-								ServerNet.Protocol.Tcp.SBurningCrusade_Soldier item2 = DataSerializer3.Read(item, reader);
+								ServerNet.Protocol.Tcp.SBurningCrusade_Soldier item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SBurningCrusade_Soldier), reader);
 								ProtoReader.EndSubItem(token, reader);
-								atkSoldier.Add(item2);
+								atkSoldier.Add(item);
 							}
 							while (reader.TryReadFieldHeader(4));
-							replaced = ((replaced == atkSoldier) ? null : atkSoldier);
-							if (replaced != null)
+							if (original != atkSoldier)
 							{
-								obj.AtkSoldier = replaced;
+								obj.AtkSoldier = atkSoldier;
 							}
 						}
 					}
@@ -831,39 +787,34 @@ public sealed partial class DataSerializer3 : TypeModel
 						// If field 3 appears more than once, each occurrence is read into the
 						// current AtkData, so later values overlay earlier ones instead of being
 						// replaced wholesale.
-						ServerNet.Protocol.Tcp.SBurningCrusadeAtk atkData = obj.AtkData;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SBurningCrusadeAtk atkData2 = DataSerializer3.Read(atkData, reader);
+						ServerNet.Protocol.Tcp.SBurningCrusadeAtk atkData = DataSerializer3.Read(obj.AtkData, reader);
 						ProtoReader.EndSubItem(token, reader);
-						ServerNet.Protocol.Tcp.SBurningCrusadeAtk atkData3 = atkData2;
-						obj.AtkData = atkData3;
+						obj.AtkData = atkData;
 					}
 				}
 				else
 				{
 					List<ServerNet.Protocol.Tcp.SBurningCrusadeChar> myData = obj.MyData;
-					List<ServerNet.Protocol.Tcp.SBurningCrusadeChar> replaced = myData;
-					myData = (myData ?? new List<ServerNet.Protocol.Tcp.SBurningCrusadeChar>());
+					List<ServerNet.Protocol.Tcp.SBurningCrusadeChar> original = myData;
+					myData = myData ?? new List<ServerNet.Protocol.Tcp.SBurningCrusadeChar>();
 					do
 					{
-						ServerNet.Protocol.Tcp.SBurningCrusadeChar item = default(ServerNet.Protocol.Tcp.SBurningCrusadeChar);
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SBurningCrusadeChar item2 = DataSerializer3.Read(item, reader);
+						ServerNet.Protocol.Tcp.SBurningCrusadeChar item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SBurningCrusadeChar), reader);
 						ProtoReader.EndSubItem(token, reader);
-						myData.Add(item2);
+						myData.Add(item);
 					}
 					while (reader.TryReadFieldHeader(2));
-					replaced = ((replaced == myData) ? null : myData);
-					if (replaced != null)
+					if (original != myData)
 					{
-						obj.MyData = replaced;
+						obj.MyData = myData;
 					}
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
