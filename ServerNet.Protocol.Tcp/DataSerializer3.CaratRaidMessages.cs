@@ -16,8 +16,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SSoldierData> soldierdataList = obj.SoldierdataList;
 		if (soldierdataList != null)
 		{
-			List<ServerNet.Protocol.Tcp.SSoldierData> list = soldierdataList;
-			foreach (ServerNet.Protocol.Tcp.SSoldierData current in list)
+			foreach (ServerNet.Protocol.Tcp.SSoldierData current in soldierdataList)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -28,8 +27,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SItemData> itemdataList = obj.ItemdataList;
 		if (itemdataList != null)
 		{
-			List<ServerNet.Protocol.Tcp.SItemData> list = itemdataList;
-			foreach (ServerNet.Protocol.Tcp.SItemData current in list)
+			foreach (ServerNet.Protocol.Tcp.SItemData current in itemdataList)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 				SubItemToken token2 = ProtoWriter.StartSubItem(null, writer);
@@ -55,49 +53,44 @@ public sealed partial class DataSerializer3 : TypeModel
 					else
 					{
 						List<ServerNet.Protocol.Tcp.SItemData> itemdataList = obj.ItemdataList;
-						List<ServerNet.Protocol.Tcp.SItemData> replaced = itemdataList;
-						itemdataList = (itemdataList ?? new List<ServerNet.Protocol.Tcp.SItemData>());
+						List<ServerNet.Protocol.Tcp.SItemData> original = itemdataList;
+						itemdataList = itemdataList ?? new List<ServerNet.Protocol.Tcp.SItemData>();
 						do
 						{
-							ServerNet.Protocol.Tcp.SItemData item = default(ServerNet.Protocol.Tcp.SItemData);
 							SubItemToken token = ProtoReader.StartSubItem(reader);
-							ServerNet.Protocol.Tcp.SItemData item2 = DataSerializer3.Read(item, reader);
+							ServerNet.Protocol.Tcp.SItemData item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SItemData), reader);
 							ProtoReader.EndSubItem(token, reader);
-							itemdataList.Add(item2);
+							itemdataList.Add(item);
 						}
 						while (reader.TryReadFieldHeader(3));
-						replaced = ((replaced == itemdataList) ? null : itemdataList);
-						if (replaced != null)
+						if (original != itemdataList)
 						{
-							obj.ItemdataList = replaced;
+							obj.ItemdataList = itemdataList;
 						}
 					}
 				}
 				else
 				{
 					List<ServerNet.Protocol.Tcp.SSoldierData> soldierdataList = obj.SoldierdataList;
-					List<ServerNet.Protocol.Tcp.SSoldierData> replaced = soldierdataList;
-					soldierdataList = (soldierdataList ?? new List<ServerNet.Protocol.Tcp.SSoldierData>());
+					List<ServerNet.Protocol.Tcp.SSoldierData> original = soldierdataList;
+					soldierdataList = soldierdataList ?? new List<ServerNet.Protocol.Tcp.SSoldierData>();
 					do
 					{
-						ServerNet.Protocol.Tcp.SSoldierData item = default(ServerNet.Protocol.Tcp.SSoldierData);
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SSoldierData item2 = DataSerializer3.Read(item, reader);
+						ServerNet.Protocol.Tcp.SSoldierData item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SSoldierData), reader);
 						ProtoReader.EndSubItem(token, reader);
-						soldierdataList.Add(item2);
+						soldierdataList.Add(item);
 					}
 					while (reader.TryReadFieldHeader(2));
-					replaced = ((replaced == soldierdataList) ? null : soldierdataList);
-					if (replaced != null)
+					if (original != soldierdataList)
 					{
-						obj.SoldierdataList = replaced;
+						obj.SoldierdataList = soldierdataList;
 					}
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -124,8 +117,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				long index = reader.ReadInt64();
-				obj.Index = index;
+				obj.Index = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -160,14 +152,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					long index = reader.ReadInt64();
-					obj.Index = index;
+					obj.Index = reader.ReadInt64();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -210,20 +200,17 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					else
 					{
-						int accrue = reader.ReadInt32();
-						obj.Accrue = accrue;
+						obj.Accrue = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					long type = reader.ReadInt64();
-					obj.Type = type;
+					obj.Type = reader.ReadInt64();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -250,8 +237,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				int index = reader.ReadInt32();
-				obj.index = index;
+				obj.index = reader.ReadInt32();
 			}
 		}
 		return obj;
@@ -294,20 +280,17 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					else
 					{
-						int buyCarat = reader.ReadInt32();
-						obj.BuyCarat = buyCarat;
+						obj.BuyCarat = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					int carat = reader.ReadInt32();
-					obj.Carat = carat;
+					obj.Carat = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -342,14 +325,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					int accrueCarat = reader.ReadInt32();
-					obj.AccrueCarat = accrueCarat;
+					obj.AccrueCarat = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -376,8 +357,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				int accrueCarat = reader.ReadInt32();
-				obj.AccrueCarat = accrueCarat;
+				obj.AccrueCarat = reader.ReadInt32();
 			}
 		}
 		return obj;
@@ -412,14 +392,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					byte cheat = reader.ReadByte();
-					obj.Cheat = cheat;
+					obj.Cheat = reader.ReadByte();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -446,8 +424,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				byte check = reader.ReadByte();
-				obj.Check = check;
+				obj.Check = reader.ReadByte();
 			}
 		}
 		return obj;
@@ -481,17 +458,15 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					ServerNet.Protocol.Tcp.SKeyData keyData = obj.KeyData;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					ServerNet.Protocol.Tcp.SKeyData keyData2 = DataSerializer3.Read(keyData, reader);
+					ServerNet.Protocol.Tcp.SKeyData keyData = DataSerializer3.Read(obj.KeyData, reader);
 					ProtoReader.EndSubItem(token, reader);
-					obj.KeyData = keyData2;
+					obj.KeyData = keyData;
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -517,11 +492,10 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				ServerNet.Protocol.Tcp.SRaidRoomInfo raidRoomInfo = obj.RaidRoomInfo;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				ServerNet.Protocol.Tcp.SRaidRoomInfo raidRoomInfo2 = DataSerializer3.Read(raidRoomInfo, reader);
+				ServerNet.Protocol.Tcp.SRaidRoomInfo raidRoomInfo = DataSerializer3.Read(obj.RaidRoomInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				obj.RaidRoomInfo = raidRoomInfo2;
+				obj.RaidRoomInfo = raidRoomInfo;
 			}
 		}
 		return obj;
@@ -538,8 +512,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<long> enterSoldierPKList = obj.EnterSoldierPKList;
 		if (enterSoldierPKList != null)
 		{
-			List<long> list = enterSoldierPKList;
-			foreach (long current in list)
+			foreach (long current in enterSoldierPKList)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(current, writer);
@@ -561,8 +534,8 @@ public sealed partial class DataSerializer3 : TypeModel
 				else
 				{
 					List<long> enterSoldierPKList = obj.EnterSoldierPKList;
-					List<long> replaced = enterSoldierPKList;
-					enterSoldierPKList = (enterSoldierPKList ?? new List<long>());
+					List<long> original = enterSoldierPKList;
+					enterSoldierPKList = enterSoldierPKList ?? new List<long>();
 					if (reader.WireType == WireType.String)
 					{
 						SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -580,17 +553,15 @@ public sealed partial class DataSerializer3 : TypeModel
 						}
 						while (reader.TryReadFieldHeader(2));
 					}
-					replaced = ((replaced == enterSoldierPKList) ? null : enterSoldierPKList);
-					if (replaced != null)
+					if (original != enterSoldierPKList)
 					{
-						obj.EnterSoldierPKList = replaced;
+						obj.EnterSoldierPKList = enterSoldierPKList;
 					}
 				}
 			}
 			else
 			{
-				long roomNum = reader.ReadInt64();
-				obj.RoomNum = roomNum;
+				obj.RoomNum = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -625,14 +596,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					byte check = reader.ReadByte();
-					obj.Check = check;
+					obj.Check = reader.ReadByte();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -675,20 +644,17 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					else
 					{
-						byte check = reader.ReadByte();
-						obj.Check = check;
+						obj.Check = reader.ReadByte();
 					}
 				}
 				else
 				{
-					int damage = reader.ReadInt32();
-					obj.Damage = damage;
+					obj.Damage = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				long roomNum = reader.ReadInt64();
-				obj.RoomNum = roomNum;
+				obj.RoomNum = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -723,14 +689,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					byte check = reader.ReadByte();
-					obj.Check = check;
+					obj.Check = reader.ReadByte();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -762,14 +726,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					DateTime endTime = BclHelpers.ReadDateTime(reader);
-					obj.EndTime = endTime;
+					obj.EndTime = BclHelpers.ReadDateTime(reader);
 				}
 			}
 			else
 			{
-				long roomNum = reader.ReadInt64();
-				obj.RoomNum = roomNum;
+				obj.RoomNum = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -804,14 +766,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					byte check = reader.ReadByte();
-					obj.Check = check;
+					obj.Check = reader.ReadByte();
 				}
 			}
 			else
 			{
-				long roomNum = reader.ReadInt64();
-				obj.RoomNum = roomNum;
+				obj.RoomNum = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -870,32 +830,27 @@ public sealed partial class DataSerializer3 : TypeModel
 							}
 							else
 							{
-								byte check = reader.ReadByte();
-								obj.Check = check;
+								obj.Check = reader.ReadByte();
 							}
 						}
 						else
 						{
-							int rewardCode_Join = reader.ReadInt32();
-							obj.RewardCode_Join = rewardCode_Join;
+							obj.RewardCode_Join = reader.ReadInt32();
 						}
 					}
 					else
 					{
-						int rewardCode_Search = reader.ReadInt32();
-						obj.RewardCode_Search = rewardCode_Search;
+						obj.RewardCode_Search = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					int rewardCode_Damage = reader.ReadInt32();
-					obj.RewardCode_Damage = rewardCode_Damage;
+					obj.RewardCode_Damage = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -922,8 +877,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				byte check = reader.ReadByte();
-				obj.Check = check;
+				obj.Check = reader.ReadByte();
 			}
 		}
 		return obj;
@@ -940,8 +894,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SRaidRoomInfo> roomInfoList = obj.RoomInfoList;
 		if (roomInfoList != null)
 		{
-			List<ServerNet.Protocol.Tcp.SRaidRoomInfo> list = roomInfoList;
-			foreach (ServerNet.Protocol.Tcp.SRaidRoomInfo current in list)
+			foreach (ServerNet.Protocol.Tcp.SRaidRoomInfo current in roomInfoList)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -965,28 +918,25 @@ public sealed partial class DataSerializer3 : TypeModel
 				else
 				{
 					List<ServerNet.Protocol.Tcp.SRaidRoomInfo> roomInfoList = obj.RoomInfoList;
-					List<ServerNet.Protocol.Tcp.SRaidRoomInfo> replaced = roomInfoList;
-					roomInfoList = (roomInfoList ?? new List<ServerNet.Protocol.Tcp.SRaidRoomInfo>());
+					List<ServerNet.Protocol.Tcp.SRaidRoomInfo> original = roomInfoList;
+					roomInfoList = roomInfoList ?? new List<ServerNet.Protocol.Tcp.SRaidRoomInfo>();
 					do
 					{
-						ServerNet.Protocol.Tcp.SRaidRoomInfo item = default(ServerNet.Protocol.Tcp.SRaidRoomInfo);
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SRaidRoomInfo item2 = DataSerializer3.Read(item, reader);
+						ServerNet.Protocol.Tcp.SRaidRoomInfo item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SRaidRoomInfo), reader);
 						ProtoReader.EndSubItem(token, reader);
-						roomInfoList.Add(item2);
+						roomInfoList.Add(item);
 					}
 					while (reader.TryReadFieldHeader(2));
-					replaced = ((replaced == roomInfoList) ? null : roomInfoList);
-					if (replaced != null)
+					if (original != roomInfoList)
 					{
-						obj.RoomInfoList = replaced;
+						obj.RoomInfoList = roomInfoList;
 					}
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -1021,14 +971,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					byte check = reader.ReadByte();
-					obj.Check = check;
+					obj.Check = reader.ReadByte();
 				}
 			}
 			else
 			{
-				long roomNum = reader.ReadInt64();
-				obj.RoomNum = roomNum;
+				obj.RoomNum = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -1050,8 +998,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SRaidUser> roomUserList = obj.RoomUserList;
 		if (roomUserList != null)
 		{
-			List<ServerNet.Protocol.Tcp.SRaidUser> list = roomUserList;
-			foreach (ServerNet.Protocol.Tcp.SRaidUser current in list)
+			foreach (ServerNet.Protocol.Tcp.SRaidUser current in roomUserList)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 				SubItemToken token2 = ProtoWriter.StartSubItem(null, writer);
@@ -1077,37 +1024,33 @@ public sealed partial class DataSerializer3 : TypeModel
 					else
 					{
 						List<ServerNet.Protocol.Tcp.SRaidUser> roomUserList = obj.RoomUserList;
-						List<ServerNet.Protocol.Tcp.SRaidUser> replaced = roomUserList;
-						roomUserList = (roomUserList ?? new List<ServerNet.Protocol.Tcp.SRaidUser>());
+						List<ServerNet.Protocol.Tcp.SRaidUser> original = roomUserList;
+						roomUserList = roomUserList ?? new List<ServerNet.Protocol.Tcp.SRaidUser>();
 						do
 						{
-							ServerNet.Protocol.Tcp.SRaidUser item = default(ServerNet.Protocol.Tcp.SRaidUser);
 							SubItemToken token = ProtoReader.StartSubItem(reader);
-							ServerNet.Protocol.Tcp.SRaidUser item2 = DataSerializer3.Read(item, reader);
+							ServerNet.Protocol.Tcp.SRaidUser item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SRaidUser), reader);
 							ProtoReader.EndSubItem(token, reader);
-							roomUserList.Add(item2);
+							roomUserList.Add(item);
 						}
 						while (reader.TryReadFieldHeader(3));
-						replaced = ((replaced == roomUserList) ? null : roomUserList);
-						if (replaced != null)
+						if (original != roomUserList)
 						{
-							obj.RoomUserList = replaced;
+							obj.RoomUserList = roomUserList;
 						}
 					}
 				}
 				else
 				{
-					ServerNet.Protocol.Tcp.SRaidRoomInfo roomInfo = obj.RoomInfo;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					ServerNet.Protocol.Tcp.SRaidRoomInfo roomInfo2 = DataSerializer3.Read(roomInfo, reader);
+					ServerNet.Protocol.Tcp.SRaidRoomInfo roomInfo = DataSerializer3.Read(obj.RoomInfo, reader);
 					ProtoReader.EndSubItem(token, reader);
-					obj.RoomInfo = roomInfo2;
+					obj.RoomInfo = roomInfo;
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -1150,20 +1093,17 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					else
 					{
-						byte check = reader.ReadByte();
-						obj.Check = check;
+						obj.Check = reader.ReadByte();
 					}
 				}
 				else
 				{
-					long contentsFlags = reader.ReadInt64();
-					obj.ContentsFlags = contentsFlags;
+					obj.ContentsFlags = reader.ReadInt64();
 				}
 			}
 			else
 			{
-				long playEventFlags = reader.ReadInt64();
-				obj.PlayEventFlags = playEventFlags;
+				obj.PlayEventFlags = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -1197,17 +1137,15 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					byte check = reader.ReadByte();
-					obj.Check = check;
+					obj.Check = reader.ReadByte();
 				}
 			}
 			else
 			{
-				ServerNet.Protocol.Tcp.SPlayEventDungeon dungeon = obj.Dungeon;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				ServerNet.Protocol.Tcp.SPlayEventDungeon dungeon2 = DataSerializer3.Read(dungeon, reader);
+				ServerNet.Protocol.Tcp.SPlayEventDungeon dungeon = DataSerializer3.Read(obj.Dungeon, reader);
 				ProtoReader.EndSubItem(token, reader);
-				obj.Dungeon = dungeon2;
+				obj.Dungeon = dungeon;
 			}
 		}
 		return obj;
@@ -1234,8 +1172,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				byte index = reader.ReadByte();
-				obj.Index = index;
+				obj.Index = reader.ReadByte();
 			}
 		}
 		return obj;
@@ -1270,14 +1207,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					byte check = reader.ReadByte();
-					obj.Check = check;
+					obj.Check = reader.ReadByte();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -1320,20 +1255,17 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					else
 					{
-						int check = reader.ReadInt32();
-						obj.Check = check;
+						obj.Check = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					int valueValue = reader.ReadInt32();
-					obj.Value = valueValue;
+					obj.Value = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				sbyte type = reader.ReadSByte();
-				obj.Type = type;
+				obj.Type = reader.ReadSByte();
 			}
 		}
 		return obj;
@@ -1400,38 +1332,32 @@ public sealed partial class DataSerializer3 : TypeModel
 								}
 								else
 								{
-									int check = reader.ReadInt32();
-									obj.Check = check;
+									obj.Check = reader.ReadInt32();
 								}
 							}
 							else
 							{
-								int coin = reader.ReadInt32();
-								obj.Coin = coin;
+								obj.Coin = reader.ReadInt32();
 							}
 						}
 						else
 						{
-							int exp = reader.ReadInt32();
-							obj.Exp = exp;
+							obj.Exp = reader.ReadInt32();
 						}
 					}
 					else
 					{
-						int level = reader.ReadInt32();
-						obj.Level = level;
+						obj.Level = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					sbyte type = reader.ReadSByte();
-					obj.Type = type;
+					obj.Type = reader.ReadSByte();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -1458,8 +1384,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				byte index = reader.ReadByte();
-				obj.Index = index;
+				obj.Index = reader.ReadByte();
 			}
 		}
 		return obj;
@@ -1494,14 +1419,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					byte check = reader.ReadByte();
-					obj.Check = check;
+					obj.Check = reader.ReadByte();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -1512,8 +1435,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SRaidRoomInfo> roomInfoList = obj.RoomInfoList;
 		if (roomInfoList != null)
 		{
-			List<ServerNet.Protocol.Tcp.SRaidRoomInfo> list = roomInfoList;
-			foreach (ServerNet.Protocol.Tcp.SRaidRoomInfo current in list)
+			foreach (ServerNet.Protocol.Tcp.SRaidRoomInfo current in roomInfoList)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -1542,28 +1464,25 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					byte check = reader.ReadByte();
-					obj.Check = check;
+					obj.Check = reader.ReadByte();
 				}
 			}
 			else
 			{
 				List<ServerNet.Protocol.Tcp.SRaidRoomInfo> roomInfoList = obj.RoomInfoList;
-				List<ServerNet.Protocol.Tcp.SRaidRoomInfo> replaced = roomInfoList;
-				roomInfoList = (roomInfoList ?? new List<ServerNet.Protocol.Tcp.SRaidRoomInfo>());
+				List<ServerNet.Protocol.Tcp.SRaidRoomInfo> original = roomInfoList;
+				roomInfoList = roomInfoList ?? new List<ServerNet.Protocol.Tcp.SRaidRoomInfo>();
 				do
 				{
-					ServerNet.Protocol.Tcp.SRaidRoomInfo item = default(ServerNet.Protocol.Tcp.SRaidRoomInfo);
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					ServerNet.Protocol.Tcp.SRaidRoomInfo item2 = DataSerializer3.Read(item, reader);
+					ServerNet.Protocol.Tcp.SRaidRoomInfo item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SRaidRoomInfo), reader);
 					ProtoReader.EndSubItem(token, reader);
-					roomInfoList.Add(item2);
+					roomInfoList.Add(item);
 				}
 				while (reader.TryReadFieldHeader(1));
-				replaced = ((replaced == roomInfoList) ? null : roomInfoList);
-				if (replaced != null)
+				if (original != roomInfoList)
 				{
-					obj.RoomInfoList = replaced;
+					obj.RoomInfoList = roomInfoList;
 				}
 			}
 		}

@@ -28,44 +28,37 @@ public sealed partial class DataSerializer3 : TypeModel
 									}
 									else
 									{
-										byte check = reader.ReadByte();
-										obj.Check = check;
+										obj.Check = reader.ReadByte();
 									}
 								}
 								else
 								{
-									byte level40_state = reader.ReadByte();
-									obj.level40_state = level40_state;
+									obj.level40_state = reader.ReadByte();
 								}
 							}
 							else
 							{
-								byte level30_state = reader.ReadByte();
-								obj.level30_state = level30_state;
+								obj.level30_state = reader.ReadByte();
 							}
 						}
 						else
 						{
-							byte level20_state = reader.ReadByte();
-							obj.level20_state = level20_state;
+							obj.level20_state = reader.ReadByte();
 						}
 					}
 					else
 					{
-						byte level10_state = reader.ReadByte();
-						obj.level10_state = level10_state;
+						obj.level10_state = reader.ReadByte();
 					}
 				}
 				else
 				{
-					byte level5_state = reader.ReadByte();
-					obj.level5_state = level5_state;
+					obj.level5_state = reader.ReadByte();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -92,8 +85,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				byte level = reader.ReadByte();
-				obj.Level = level;
+				obj.Level = reader.ReadByte();
 			}
 		}
 		return obj;
@@ -144,26 +136,22 @@ public sealed partial class DataSerializer3 : TypeModel
 						}
 						else
 						{
-							byte check = reader.ReadByte();
-							obj.Check = check;
+							obj.Check = reader.ReadByte();
 						}
 					}
 					else
 					{
-						int state = reader.ReadInt32();
-						obj.State = state;
+						obj.State = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					int level = reader.ReadInt32();
-					obj.Level = level;
+					obj.Level = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -252,8 +240,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<int> charAHp = obj.CharAHp;
 		if (charAHp != null)
 		{
-			List<int> list = charAHp;
-			foreach (int current in list)
+			foreach (int current in charAHp)
 			{
 				ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(current, writer);
@@ -262,8 +249,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<int> charAAtk = obj.CharAAtk;
 		if (charAAtk != null)
 		{
-			List<int> list = charAAtk;
-			foreach (int current in list)
+			foreach (int current in charAAtk)
 			{
 				ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(current, writer);
@@ -272,8 +258,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<int> charADamage = obj.CharADamage;
 		if (charADamage != null)
 		{
-			List<int> list = charADamage;
-			foreach (int current in list)
+			foreach (int current in charADamage)
 			{
 				ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(current, writer);
@@ -323,8 +308,8 @@ public sealed partial class DataSerializer3 : TypeModel
 																		else
 																		{
 																			List<int> charADamage = obj.CharADamage;
-																			List<int> replaced = charADamage;
-																			charADamage = (charADamage ?? new List<int>());
+																			List<int> original = charADamage;
+																			charADamage = charADamage ?? new List<int>();
 																			if (reader.WireType == WireType.String)
 																			{
 																				SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -342,18 +327,17 @@ public sealed partial class DataSerializer3 : TypeModel
 																				}
 																				while (reader.TryReadFieldHeader(16));
 																			}
-																			replaced = ((replaced == charADamage) ? null : charADamage);
-																			if (replaced != null)
+																			if (original != charADamage)
 																			{
-																				obj.CharADamage = replaced;
+																				obj.CharADamage = charADamage;
 																			}
 																		}
 																	}
 																	else
 																	{
 																		List<int> charAAtk = obj.CharAAtk;
-																		List<int> replaced = charAAtk;
-																		charAAtk = (charAAtk ?? new List<int>());
+																		List<int> original = charAAtk;
+																		charAAtk = charAAtk ?? new List<int>();
 																		if (reader.WireType == WireType.String)
 																		{
 																			SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -371,18 +355,17 @@ public sealed partial class DataSerializer3 : TypeModel
 																			}
 																			while (reader.TryReadFieldHeader(15));
 																		}
-																		replaced = ((replaced == charAAtk) ? null : charAAtk);
-																		if (replaced != null)
+																		if (original != charAAtk)
 																		{
-																			obj.CharAAtk = replaced;
+																			obj.CharAAtk = charAAtk;
 																		}
 																	}
 																}
 																else
 																{
 																	List<int> charAHp = obj.CharAHp;
-																	List<int> replaced = charAHp;
-																	charAHp = (charAHp ?? new List<int>());
+																	List<int> original = charAHp;
+																	charAHp = charAHp ?? new List<int>();
 																	if (reader.WireType == WireType.String)
 																	{
 																		SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -400,89 +383,75 @@ public sealed partial class DataSerializer3 : TypeModel
 																		}
 																		while (reader.TryReadFieldHeader(14));
 																	}
-																	replaced = ((replaced == charAHp) ? null : charAHp);
-																	if (replaced != null)
+																	if (original != charAHp)
 																	{
-																		obj.CharAHp = replaced;
+																		obj.CharAHp = charAHp;
 																	}
 																}
 															}
 															else
 															{
-																int charAttack5 = reader.ReadInt32();
-																obj.CharAttack5 = charAttack5;
+																obj.CharAttack5 = reader.ReadInt32();
 															}
 														}
 														else
 														{
-															int charAttack4 = reader.ReadInt32();
-															obj.CharAttack4 = charAttack4;
+															obj.CharAttack4 = reader.ReadInt32();
 														}
 													}
 													else
 													{
-														int charAttack3 = reader.ReadInt32();
-														obj.CharAttack3 = charAttack3;
+														obj.CharAttack3 = reader.ReadInt32();
 													}
 												}
 												else
 												{
-													int charAttack2 = reader.ReadInt32();
-													obj.CharAttack2 = charAttack2;
+													obj.CharAttack2 = reader.ReadInt32();
 												}
 											}
 											else
 											{
-												int charAttack1 = reader.ReadInt32();
-												obj.CharAttack1 = charAttack1;
+												obj.CharAttack1 = reader.ReadInt32();
 											}
 										}
 										else
 										{
-											int charDamage5 = reader.ReadInt32();
-											obj.CharDamage5 = charDamage5;
+											obj.CharDamage5 = reader.ReadInt32();
 										}
 									}
 									else
 									{
-										int charDamage4 = reader.ReadInt32();
-										obj.CharDamage4 = charDamage4;
+										obj.CharDamage4 = reader.ReadInt32();
 									}
 								}
 								else
 								{
-									int charDamage3 = reader.ReadInt32();
-									obj.CharDamage3 = charDamage3;
+									obj.CharDamage3 = reader.ReadInt32();
 								}
 							}
 							else
 							{
-								int charDamage2 = reader.ReadInt32();
-								obj.CharDamage2 = charDamage2;
+								obj.CharDamage2 = reader.ReadInt32();
 							}
 						}
 						else
 						{
-							int charDamage1 = reader.ReadInt32();
-							obj.CharDamage1 = charDamage1;
+							obj.CharDamage1 = reader.ReadInt32();
 						}
 					}
 					else
 					{
-						byte kill = reader.ReadByte();
-						obj.Kill = kill;
+						obj.Kill = reader.ReadByte();
 					}
 				}
 				else
 				{
-					int valueValue = reader.ReadInt32();
-					obj.Value = valueValue;
+					obj.Value = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				byte type = reader.ReadByte();
-				obj.Type = type;
+				obj.Type = reader.ReadByte();
 			}
 		}
 		return obj;
@@ -525,20 +494,17 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					else
 					{
-						sbyte check = reader.ReadSByte();
-						obj.Check = check;
+						obj.Check = reader.ReadSByte();
 					}
 				}
 				else
 				{
-					byte searchType = reader.ReadByte();
-					obj.SearchType = searchType;
+					obj.SearchType = reader.ReadByte();
 				}
 			}
 			else
 			{
-				int code = reader.ReadInt32();
-				obj.Code = code;
+				obj.Code = reader.ReadInt32();
 			}
 		}
 		return obj;
@@ -561,8 +527,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> selectTop10List = obj.SelectTop10List;
 		if (selectTop10List != null)
 		{
-			List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> list = selectTop10List;
-			foreach (ServerNet.Protocol.Tcp.SSoldierVisitorBook current in list)
+			foreach (ServerNet.Protocol.Tcp.SSoldierVisitorBook current in selectTop10List)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -578,8 +543,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> selectLikeTop3List = obj.SelectLikeTop3List;
 		if (selectLikeTop3List != null)
 		{
-			List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> list = selectLikeTop3List;
-			foreach (ServerNet.Protocol.Tcp.SSoldierVisitorBook current in list)
+			foreach (ServerNet.Protocol.Tcp.SSoldierVisitorBook current in selectLikeTop3List)
 			{
 				ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
 				SubItemToken token3 = ProtoWriter.StartSubItem(null, writer);
@@ -616,71 +580,63 @@ public sealed partial class DataSerializer3 : TypeModel
 								}
 								else
 								{
-									float markCount = reader.ReadSingle();
-									obj.MarkCount = markCount;
+									obj.MarkCount = reader.ReadSingle();
 								}
 							}
 							else
 							{
 								List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> selectLikeTop3List = obj.SelectLikeTop3List;
-								List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> replaced = selectLikeTop3List;
-								selectLikeTop3List = (selectLikeTop3List ?? new List<ServerNet.Protocol.Tcp.SSoldierVisitorBook>());
+								List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> original = selectLikeTop3List;
+								selectLikeTop3List = selectLikeTop3List ?? new List<ServerNet.Protocol.Tcp.SSoldierVisitorBook>();
 								do
 								{
-									ServerNet.Protocol.Tcp.SSoldierVisitorBook item = default(ServerNet.Protocol.Tcp.SSoldierVisitorBook);
 									SubItemToken token = ProtoReader.StartSubItem(reader);
-									ServerNet.Protocol.Tcp.SSoldierVisitorBook item2 = DataSerializer3.Read(item, reader);
+									ServerNet.Protocol.Tcp.SSoldierVisitorBook item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SSoldierVisitorBook), reader);
 									ProtoReader.EndSubItem(token, reader);
-									selectLikeTop3List.Add(item2);
+									selectLikeTop3List.Add(item);
 								}
 								while (reader.TryReadFieldHeader(5));
-								replaced = ((replaced == selectLikeTop3List) ? null : selectLikeTop3List);
-								if (replaced != null)
+								if (original != selectLikeTop3List)
 								{
-									obj.SelectLikeTop3List = replaced;
+									obj.SelectLikeTop3List = selectLikeTop3List;
 								}
 							}
 						}
 						else
 						{
-							ServerNet.Protocol.Tcp.SSoldierVisitorBook myMessage = obj.MyMessage;
 							SubItemToken token = ProtoReader.StartSubItem(reader);
-							ServerNet.Protocol.Tcp.SSoldierVisitorBook myMessage2 = DataSerializer3.Read(myMessage, reader);
+							ServerNet.Protocol.Tcp.SSoldierVisitorBook myMessage = DataSerializer3.Read(obj.MyMessage, reader);
 							ProtoReader.EndSubItem(token, reader);
-							obj.MyMessage = myMessage2;
+							obj.MyMessage = myMessage;
 						}
 					}
 					else
 					{
 						List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> selectTop10List = obj.SelectTop10List;
-						List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> replaced = selectTop10List;
-						selectTop10List = (selectTop10List ?? new List<ServerNet.Protocol.Tcp.SSoldierVisitorBook>());
+						List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> original = selectTop10List;
+						selectTop10List = selectTop10List ?? new List<ServerNet.Protocol.Tcp.SSoldierVisitorBook>();
 						do
 						{
-							ServerNet.Protocol.Tcp.SSoldierVisitorBook item = default(ServerNet.Protocol.Tcp.SSoldierVisitorBook);
 							SubItemToken token = ProtoReader.StartSubItem(reader);
-							ServerNet.Protocol.Tcp.SSoldierVisitorBook item2 = DataSerializer3.Read(item, reader);
+							ServerNet.Protocol.Tcp.SSoldierVisitorBook item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SSoldierVisitorBook), reader);
 							ProtoReader.EndSubItem(token, reader);
-							selectTop10List.Add(item2);
+							selectTop10List.Add(item);
 						}
 						while (reader.TryReadFieldHeader(3));
-						replaced = ((replaced == selectTop10List) ? null : selectTop10List);
-						if (replaced != null)
+						if (original != selectTop10List)
 						{
-							obj.SelectTop10List = replaced;
+							obj.SelectTop10List = selectTop10List;
 						}
 					}
 				}
 				else
 				{
-					byte searchType = reader.ReadByte();
-					obj.SearchType = searchType;
+					obj.SearchType = reader.ReadByte();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -724,8 +680,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				int code = reader.ReadInt32();
-				obj.Code = code;
+				obj.Code = reader.ReadInt32();
 			}
 		}
 		return obj;
@@ -742,8 +697,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> selectTop10List = obj.SelectTop10List;
 		if (selectTop10List != null)
 		{
-			List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> list = selectTop10List;
-			foreach (ServerNet.Protocol.Tcp.SSoldierVisitorBook current in list)
+			foreach (ServerNet.Protocol.Tcp.SSoldierVisitorBook current in selectTop10List)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -759,8 +713,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> selectLikeTop3List = obj.SelectLikeTop3List;
 		if (selectLikeTop3List != null)
 		{
-			List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> list = selectLikeTop3List;
-			foreach (ServerNet.Protocol.Tcp.SSoldierVisitorBook current in list)
+			foreach (ServerNet.Protocol.Tcp.SSoldierVisitorBook current in selectLikeTop3List)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
 				SubItemToken token3 = ProtoWriter.StartSubItem(null, writer);
@@ -788,58 +741,52 @@ public sealed partial class DataSerializer3 : TypeModel
 						else
 						{
 							List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> selectLikeTop3List = obj.SelectLikeTop3List;
-							List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> replaced = selectLikeTop3List;
-							selectLikeTop3List = (selectLikeTop3List ?? new List<ServerNet.Protocol.Tcp.SSoldierVisitorBook>());
+							List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> original = selectLikeTop3List;
+							selectLikeTop3List = selectLikeTop3List ?? new List<ServerNet.Protocol.Tcp.SSoldierVisitorBook>();
 							do
 							{
-								ServerNet.Protocol.Tcp.SSoldierVisitorBook item = default(ServerNet.Protocol.Tcp.SSoldierVisitorBook);
 								SubItemToken token = ProtoReader.StartSubItem(reader);
-								ServerNet.Protocol.Tcp.SSoldierVisitorBook item2 = DataSerializer3.Read(item, reader);
+								ServerNet.Protocol.Tcp.SSoldierVisitorBook item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SSoldierVisitorBook), reader);
 								ProtoReader.EndSubItem(token, reader);
-								selectLikeTop3List.Add(item2);
+								selectLikeTop3List.Add(item);
 							}
 							while (reader.TryReadFieldHeader(4));
-							replaced = ((replaced == selectLikeTop3List) ? null : selectLikeTop3List);
-							if (replaced != null)
+							if (original != selectLikeTop3List)
 							{
-								obj.SelectLikeTop3List = replaced;
+								obj.SelectLikeTop3List = selectLikeTop3List;
 							}
 						}
 					}
 					else
 					{
-						ServerNet.Protocol.Tcp.SSoldierVisitorBook myMessage = obj.MyMessage;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SSoldierVisitorBook myMessage2 = DataSerializer3.Read(myMessage, reader);
+						ServerNet.Protocol.Tcp.SSoldierVisitorBook myMessage = DataSerializer3.Read(obj.MyMessage, reader);
 						ProtoReader.EndSubItem(token, reader);
-						obj.MyMessage = myMessage2;
+						obj.MyMessage = myMessage;
 					}
 				}
 				else
 				{
 					List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> selectTop10List = obj.SelectTop10List;
-					List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> replaced = selectTop10List;
-					selectTop10List = (selectTop10List ?? new List<ServerNet.Protocol.Tcp.SSoldierVisitorBook>());
+					List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> original = selectTop10List;
+					selectTop10List = selectTop10List ?? new List<ServerNet.Protocol.Tcp.SSoldierVisitorBook>();
 					do
 					{
-						ServerNet.Protocol.Tcp.SSoldierVisitorBook item = default(ServerNet.Protocol.Tcp.SSoldierVisitorBook);
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SSoldierVisitorBook item2 = DataSerializer3.Read(item, reader);
+						ServerNet.Protocol.Tcp.SSoldierVisitorBook item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SSoldierVisitorBook), reader);
 						ProtoReader.EndSubItem(token, reader);
-						selectTop10List.Add(item2);
+						selectTop10List.Add(item);
 					}
 					while (reader.TryReadFieldHeader(2));
-					replaced = ((replaced == selectTop10List) ? null : selectTop10List);
-					if (replaced != null)
+					if (original != selectTop10List)
 					{
-						obj.SelectTop10List = replaced;
+						obj.SelectTop10List = selectTop10List;
 					}
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -883,8 +830,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				int code = reader.ReadInt32();
-				obj.Code = code;
+				obj.Code = reader.ReadInt32();
 			}
 		}
 		return obj;
@@ -927,8 +873,7 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					else
 					{
-						int likeCount = reader.ReadInt32();
-						obj.LikeCount = likeCount;
+						obj.LikeCount = reader.ReadInt32();
 					}
 				}
 				else
@@ -942,8 +887,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -987,8 +931,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				int code = reader.ReadInt32();
-				obj.Code = code;
+				obj.Code = reader.ReadInt32();
 			}
 		}
 		return obj;
@@ -1031,8 +974,7 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					else
 					{
-						int reportCount = reader.ReadInt32();
-						obj.ReportCount = reportCount;
+						obj.ReportCount = reader.ReadInt32();
 					}
 				}
 				else
@@ -1046,8 +988,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -1082,14 +1023,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					byte check = reader.ReadByte();
-					obj.Check = check;
+					obj.Check = reader.ReadByte();
 				}
 			}
 			else
 			{
-				int code = reader.ReadInt32();
-				obj.Code = code;
+				obj.Code = reader.ReadInt32();
 			}
 		}
 		return obj;
@@ -1106,8 +1045,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> selectTop10List = obj.SelectTop10List;
 		if (selectTop10List != null)
 		{
-			List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> list = selectTop10List;
-			foreach (ServerNet.Protocol.Tcp.SSoldierVisitorBook current in list)
+			foreach (ServerNet.Protocol.Tcp.SSoldierVisitorBook current in selectTop10List)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -1123,8 +1061,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> selectLikeTop3List = obj.SelectLikeTop3List;
 		if (selectLikeTop3List != null)
 		{
-			List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> list = selectLikeTop3List;
-			foreach (ServerNet.Protocol.Tcp.SSoldierVisitorBook current in list)
+			foreach (ServerNet.Protocol.Tcp.SSoldierVisitorBook current in selectLikeTop3List)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
 				SubItemToken token3 = ProtoWriter.StartSubItem(null, writer);
@@ -1152,58 +1089,52 @@ public sealed partial class DataSerializer3 : TypeModel
 						else
 						{
 							List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> selectLikeTop3List = obj.SelectLikeTop3List;
-							List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> replaced = selectLikeTop3List;
-							selectLikeTop3List = (selectLikeTop3List ?? new List<ServerNet.Protocol.Tcp.SSoldierVisitorBook>());
+							List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> original = selectLikeTop3List;
+							selectLikeTop3List = selectLikeTop3List ?? new List<ServerNet.Protocol.Tcp.SSoldierVisitorBook>();
 							do
 							{
-								ServerNet.Protocol.Tcp.SSoldierVisitorBook item = default(ServerNet.Protocol.Tcp.SSoldierVisitorBook);
 								SubItemToken token = ProtoReader.StartSubItem(reader);
-								ServerNet.Protocol.Tcp.SSoldierVisitorBook item2 = DataSerializer3.Read(item, reader);
+								ServerNet.Protocol.Tcp.SSoldierVisitorBook item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SSoldierVisitorBook), reader);
 								ProtoReader.EndSubItem(token, reader);
-								selectLikeTop3List.Add(item2);
+								selectLikeTop3List.Add(item);
 							}
 							while (reader.TryReadFieldHeader(4));
-							replaced = ((replaced == selectLikeTop3List) ? null : selectLikeTop3List);
-							if (replaced != null)
+							if (original != selectLikeTop3List)
 							{
-								obj.SelectLikeTop3List = replaced;
+								obj.SelectLikeTop3List = selectLikeTop3List;
 							}
 						}
 					}
 					else
 					{
-						ServerNet.Protocol.Tcp.SSoldierVisitorBook myMessage = obj.MyMessage;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SSoldierVisitorBook myMessage2 = DataSerializer3.Read(myMessage, reader);
+						ServerNet.Protocol.Tcp.SSoldierVisitorBook myMessage = DataSerializer3.Read(obj.MyMessage, reader);
 						ProtoReader.EndSubItem(token, reader);
-						obj.MyMessage = myMessage2;
+						obj.MyMessage = myMessage;
 					}
 				}
 				else
 				{
 					List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> selectTop10List = obj.SelectTop10List;
-					List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> replaced = selectTop10List;
-					selectTop10List = (selectTop10List ?? new List<ServerNet.Protocol.Tcp.SSoldierVisitorBook>());
+					List<ServerNet.Protocol.Tcp.SSoldierVisitorBook> original = selectTop10List;
+					selectTop10List = selectTop10List ?? new List<ServerNet.Protocol.Tcp.SSoldierVisitorBook>();
 					do
 					{
-						ServerNet.Protocol.Tcp.SSoldierVisitorBook item = default(ServerNet.Protocol.Tcp.SSoldierVisitorBook);
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SSoldierVisitorBook item2 = DataSerializer3.Read(item, reader);
+						ServerNet.Protocol.Tcp.SSoldierVisitorBook item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SSoldierVisitorBook), reader);
 						ProtoReader.EndSubItem(token, reader);
-						selectTop10List.Add(item2);
+						selectTop10List.Add(item);
 					}
 					while (reader.TryReadFieldHeader(2));
-					replaced = ((replaced == selectTop10List) ? null : selectTop10List);
-					if (replaced != null)
+					if (original != selectTop10List)
 					{
-						obj.SelectTop10List = replaced;
+						obj.SelectTop10List = selectTop10List;
 					}
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -1240,20 +1171,17 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					else
 					{
-						byte check = reader.ReadByte();
-						obj.Check = check;
+						obj.Check = reader.ReadByte();
 					}
 				}
 				else
 				{
-					DateTime battleEndTime = BclHelpers.ReadDateTime(reader);
-					obj.BattleEndTime = battleEndTime;
+					obj.BattleEndTime = BclHelpers.ReadDateTime(reader);
 				}
 			}
 			else
 			{
-				DateTime battleTime = BclHelpers.ReadDateTime(reader);
-				obj.BattleTime = battleTime;
+				obj.BattleTime = BclHelpers.ReadDateTime(reader);
 			}
 		}
 		return obj;
@@ -1270,8 +1198,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<long> soldier_PKList = obj.Soldier_PKList;
 		if (soldier_PKList != null)
 		{
-			List<long> list = soldier_PKList;
-			foreach (long current in list)
+			foreach (long current in soldier_PKList)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(current, writer);
@@ -1280,8 +1207,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<sbyte> soldier_PlaceList = obj.Soldier_PlaceList;
 		if (soldier_PlaceList != null)
 		{
-			List<sbyte> list = soldier_PlaceList;
-			foreach (sbyte current in list)
+			foreach (sbyte current in soldier_PlaceList)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteSByte(current, writer);
@@ -1290,8 +1216,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<int> hp_List = obj.Hp_List;
 		if (hp_List != null)
 		{
-			List<int> list = hp_List;
-			foreach (int current in list)
+			foreach (int current in hp_List)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(current, writer);
@@ -1317,8 +1242,8 @@ public sealed partial class DataSerializer3 : TypeModel
 						else
 						{
 							List<int> hp_List = obj.Hp_List;
-							List<int> replaced = hp_List;
-							hp_List = (hp_List ?? new List<int>());
+							List<int> original = hp_List;
+							hp_List = hp_List ?? new List<int>();
 							if (reader.WireType == WireType.String)
 							{
 								SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -1336,18 +1261,17 @@ public sealed partial class DataSerializer3 : TypeModel
 								}
 								while (reader.TryReadFieldHeader(4));
 							}
-							replaced = ((replaced == hp_List) ? null : hp_List);
-							if (replaced != null)
+							if (original != hp_List)
 							{
-								obj.Hp_List = replaced;
+								obj.Hp_List = hp_List;
 							}
 						}
 					}
 					else
 					{
 						List<sbyte> soldier_PlaceList = obj.Soldier_PlaceList;
-						List<sbyte> replaced = soldier_PlaceList;
-						soldier_PlaceList = (soldier_PlaceList ?? new List<sbyte>());
+						List<sbyte> original = soldier_PlaceList;
+						soldier_PlaceList = soldier_PlaceList ?? new List<sbyte>();
 						if (reader.WireType == WireType.String)
 						{
 							SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -1365,18 +1289,17 @@ public sealed partial class DataSerializer3 : TypeModel
 							}
 							while (reader.TryReadFieldHeader(3));
 						}
-						replaced = ((replaced == soldier_PlaceList) ? null : soldier_PlaceList);
-						if (replaced != null)
+						if (original != soldier_PlaceList)
 						{
-							obj.Soldier_PlaceList = replaced;
+							obj.Soldier_PlaceList = soldier_PlaceList;
 						}
 					}
 				}
 				else
 				{
 					List<long> soldier_PKList = obj.Soldier_PKList;
-					List<long> replaced = soldier_PKList;
-					soldier_PKList = (soldier_PKList ?? new List<long>());
+					List<long> original = soldier_PKList;
+					soldier_PKList = soldier_PKList ?? new List<long>();
 					if (reader.WireType == WireType.String)
 					{
 						SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -1394,17 +1317,15 @@ public sealed partial class DataSerializer3 : TypeModel
 						}
 						while (reader.TryReadFieldHeader(2));
 					}
-					replaced = ((replaced == soldier_PKList) ? null : soldier_PKList);
-					if (replaced != null)
+					if (original != soldier_PKList)
 					{
-						obj.Soldier_PKList = replaced;
+						obj.Soldier_PKList = soldier_PKList;
 					}
 				}
 			}
 			else
 			{
-				sbyte boardType = reader.ReadSByte();
-				obj.BoardType = boardType;
+				obj.BoardType = reader.ReadSByte();
 			}
 		}
 		return obj;
@@ -1439,14 +1360,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					byte check = reader.ReadByte();
-					obj.Check = check;
+					obj.Check = reader.ReadByte();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;

@@ -16,8 +16,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				byte check = reader.ReadByte();
-				obj.Check = check;
+				obj.Check = reader.ReadByte();
 			}
 		}
 		return obj;
@@ -34,8 +33,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SGuildBattleInfo> guildBattleInfo = obj.GuildBattleInfo;
 		if (guildBattleInfo != null)
 		{
-			List<ServerNet.Protocol.Tcp.SGuildBattleInfo> list = guildBattleInfo;
-			foreach (ServerNet.Protocol.Tcp.SGuildBattleInfo current in list)
+			foreach (ServerNet.Protocol.Tcp.SGuildBattleInfo current in guildBattleInfo)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -46,8 +44,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SGuildBattleJoinMember> guildBattleJoinMember = obj.GuildBattleJoinMember;
 		if (guildBattleJoinMember != null)
 		{
-			List<ServerNet.Protocol.Tcp.SGuildBattleJoinMember> list = guildBattleJoinMember;
-			foreach (ServerNet.Protocol.Tcp.SGuildBattleJoinMember current in list)
+			foreach (ServerNet.Protocol.Tcp.SGuildBattleJoinMember current in guildBattleJoinMember)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 				SubItemToken token2 = ProtoWriter.StartSubItem(null, writer);
@@ -96,68 +93,60 @@ public sealed partial class DataSerializer3 : TypeModel
 								}
 								else
 								{
-									byte check = reader.ReadByte();
-									obj.Check = check;
+									obj.Check = reader.ReadByte();
 								}
 							}
 							else
 							{
-								sbyte fightcount_max = reader.ReadSByte();
-								obj.fightcount_max = fightcount_max;
+								obj.fightcount_max = reader.ReadSByte();
 							}
 						}
 						else
 						{
-							sbyte fightcount = reader.ReadSByte();
-							obj.fightcount = fightcount;
+							obj.fightcount = reader.ReadSByte();
 						}
 					}
 					else
 					{
 						List<ServerNet.Protocol.Tcp.SGuildBattleJoinMember> guildBattleJoinMember = obj.GuildBattleJoinMember;
-						List<ServerNet.Protocol.Tcp.SGuildBattleJoinMember> replaced = guildBattleJoinMember;
-						guildBattleJoinMember = (guildBattleJoinMember ?? new List<ServerNet.Protocol.Tcp.SGuildBattleJoinMember>());
+						List<ServerNet.Protocol.Tcp.SGuildBattleJoinMember> original = guildBattleJoinMember;
+						guildBattleJoinMember = guildBattleJoinMember ?? new List<ServerNet.Protocol.Tcp.SGuildBattleJoinMember>();
 						do
 						{
-							ServerNet.Protocol.Tcp.SGuildBattleJoinMember item = default(ServerNet.Protocol.Tcp.SGuildBattleJoinMember);
 							SubItemToken token = ProtoReader.StartSubItem(reader);
-							ServerNet.Protocol.Tcp.SGuildBattleJoinMember item2 = DataSerializer3.Read(item, reader);
+							ServerNet.Protocol.Tcp.SGuildBattleJoinMember item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SGuildBattleJoinMember), reader);
 							ProtoReader.EndSubItem(token, reader);
-							guildBattleJoinMember.Add(item2);
+							guildBattleJoinMember.Add(item);
 						}
 						while (reader.TryReadFieldHeader(3));
-						replaced = ((replaced == guildBattleJoinMember) ? null : guildBattleJoinMember);
-						if (replaced != null)
+						if (original != guildBattleJoinMember)
 						{
-							obj.GuildBattleJoinMember = replaced;
+							obj.GuildBattleJoinMember = guildBattleJoinMember;
 						}
 					}
 				}
 				else
 				{
 					List<ServerNet.Protocol.Tcp.SGuildBattleInfo> guildBattleInfo = obj.GuildBattleInfo;
-					List<ServerNet.Protocol.Tcp.SGuildBattleInfo> replaced = guildBattleInfo;
-					guildBattleInfo = (guildBattleInfo ?? new List<ServerNet.Protocol.Tcp.SGuildBattleInfo>());
+					List<ServerNet.Protocol.Tcp.SGuildBattleInfo> original = guildBattleInfo;
+					guildBattleInfo = guildBattleInfo ?? new List<ServerNet.Protocol.Tcp.SGuildBattleInfo>();
 					do
 					{
-						ServerNet.Protocol.Tcp.SGuildBattleInfo item = default(ServerNet.Protocol.Tcp.SGuildBattleInfo);
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SGuildBattleInfo item2 = DataSerializer3.Read(item, reader);
+						ServerNet.Protocol.Tcp.SGuildBattleInfo item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SGuildBattleInfo), reader);
 						ProtoReader.EndSubItem(token, reader);
-						guildBattleInfo.Add(item2);
+						guildBattleInfo.Add(item);
 					}
 					while (reader.TryReadFieldHeader(2));
-					replaced = ((replaced == guildBattleInfo) ? null : guildBattleInfo);
-					if (replaced != null)
+					if (original != guildBattleInfo)
 					{
-						obj.GuildBattleInfo = replaced;
+						obj.GuildBattleInfo = guildBattleInfo;
 					}
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -184,8 +173,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				byte check = reader.ReadByte();
-				obj.Check = check;
+				obj.Check = reader.ReadByte();
 			}
 		}
 		return obj;
@@ -202,8 +190,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SGuildBattleRank> guildBattleRank = obj.GuildBattleRank;
 		if (guildBattleRank != null)
 		{
-			List<ServerNet.Protocol.Tcp.SGuildBattleRank> list = guildBattleRank;
-			foreach (ServerNet.Protocol.Tcp.SGuildBattleRank current in list)
+			foreach (ServerNet.Protocol.Tcp.SGuildBattleRank current in guildBattleRank)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -234,35 +221,31 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					else
 					{
-						byte check = reader.ReadByte();
-						obj.Check = check;
+						obj.Check = reader.ReadByte();
 					}
 				}
 				else
 				{
 					List<ServerNet.Protocol.Tcp.SGuildBattleRank> guildBattleRank = obj.GuildBattleRank;
-					List<ServerNet.Protocol.Tcp.SGuildBattleRank> replaced = guildBattleRank;
-					guildBattleRank = (guildBattleRank ?? new List<ServerNet.Protocol.Tcp.SGuildBattleRank>());
+					List<ServerNet.Protocol.Tcp.SGuildBattleRank> original = guildBattleRank;
+					guildBattleRank = guildBattleRank ?? new List<ServerNet.Protocol.Tcp.SGuildBattleRank>();
 					do
 					{
-						ServerNet.Protocol.Tcp.SGuildBattleRank item = default(ServerNet.Protocol.Tcp.SGuildBattleRank);
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SGuildBattleRank item2 = DataSerializer3.Read(item, reader);
+						ServerNet.Protocol.Tcp.SGuildBattleRank item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SGuildBattleRank), reader);
 						ProtoReader.EndSubItem(token, reader);
-						guildBattleRank.Add(item2);
+						guildBattleRank.Add(item);
 					}
 					while (reader.TryReadFieldHeader(2));
-					replaced = ((replaced == guildBattleRank) ? null : guildBattleRank);
-					if (replaced != null)
+					if (original != guildBattleRank)
 					{
-						obj.GuildBattleRank = replaced;
+						obj.GuildBattleRank = guildBattleRank;
 					}
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -289,8 +272,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				byte check = reader.ReadByte();
-				obj.Check = check;
+				obj.Check = reader.ReadByte();
 			}
 		}
 		return obj;
@@ -319,8 +301,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SGuildOccupyInfo> guildOccupyInfo = obj.GuildOccupyInfo;
 		if (guildOccupyInfo != null)
 		{
-			List<ServerNet.Protocol.Tcp.SGuildOccupyInfo> list = guildOccupyInfo;
-			foreach (ServerNet.Protocol.Tcp.SGuildOccupyInfo current in list)
+			foreach (ServerNet.Protocol.Tcp.SGuildOccupyInfo current in guildOccupyInfo)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -355,47 +336,41 @@ public sealed partial class DataSerializer3 : TypeModel
 							}
 							else
 							{
-								byte check = reader.ReadByte();
-								obj.Check = check;
+								obj.Check = reader.ReadByte();
 							}
 						}
 						else
 						{
 							List<ServerNet.Protocol.Tcp.SGuildOccupyInfo> guildOccupyInfo = obj.GuildOccupyInfo;
-							List<ServerNet.Protocol.Tcp.SGuildOccupyInfo> replaced = guildOccupyInfo;
-							guildOccupyInfo = (guildOccupyInfo ?? new List<ServerNet.Protocol.Tcp.SGuildOccupyInfo>());
+							List<ServerNet.Protocol.Tcp.SGuildOccupyInfo> original = guildOccupyInfo;
+							guildOccupyInfo = guildOccupyInfo ?? new List<ServerNet.Protocol.Tcp.SGuildOccupyInfo>();
 							do
 							{
-								ServerNet.Protocol.Tcp.SGuildOccupyInfo item = default(ServerNet.Protocol.Tcp.SGuildOccupyInfo);
 								SubItemToken token = ProtoReader.StartSubItem(reader);
-								ServerNet.Protocol.Tcp.SGuildOccupyInfo item2 = DataSerializer3.Read(item, reader);
+								ServerNet.Protocol.Tcp.SGuildOccupyInfo item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SGuildOccupyInfo), reader);
 								ProtoReader.EndSubItem(token, reader);
-								guildOccupyInfo.Add(item2);
+								guildOccupyInfo.Add(item);
 							}
 							while (reader.TryReadFieldHeader(4));
-							replaced = ((replaced == guildOccupyInfo) ? null : guildOccupyInfo);
-							if (replaced != null)
+							if (original != guildOccupyInfo)
 							{
-								obj.GuildOccupyInfo = replaced;
+								obj.GuildOccupyInfo = guildOccupyInfo;
 							}
 						}
 					}
 					else
 					{
-						int enemyGuildScore = reader.ReadInt32();
-						obj.EnemyGuildScore = enemyGuildScore;
+						obj.EnemyGuildScore = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					int myGuildScore = reader.ReadInt32();
-					obj.MyGuildScore = myGuildScore;
+					obj.MyGuildScore = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -430,14 +405,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					byte check = reader.ReadByte();
-					obj.Check = check;
+					obj.Check = reader.ReadByte();
 				}
 			}
 			else
 			{
-				int occupyPoint = reader.ReadInt32();
-				obj.OccupyPoint = occupyPoint;
+				obj.OccupyPoint = reader.ReadInt32();
 			}
 		}
 		return obj;
@@ -479,23 +452,20 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					else
 					{
-						byte check = reader.ReadByte();
-						obj.Check = check;
+						obj.Check = reader.ReadByte();
 					}
 				}
 				else
 				{
-					ServerNet.Protocol.Tcp.SGuildBattleDefence guildBattleDefence = obj.GuildBattleDefence;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					ServerNet.Protocol.Tcp.SGuildBattleDefence guildBattleDefence2 = DataSerializer3.Read(guildBattleDefence, reader);
+					ServerNet.Protocol.Tcp.SGuildBattleDefence guildBattleDefence = DataSerializer3.Read(obj.GuildBattleDefence, reader);
 					ProtoReader.EndSubItem(token, reader);
-					obj.GuildBattleDefence = guildBattleDefence2;
+					obj.GuildBattleDefence = guildBattleDefence;
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -518,8 +488,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<int> hp = obj.Hp;
 		if (hp != null)
 		{
-			List<int> list = hp;
-			foreach (int current in list)
+			foreach (int current in hp)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(current, writer);
@@ -550,15 +519,14 @@ public sealed partial class DataSerializer3 : TypeModel
 						}
 						else
 						{
-							byte check = reader.ReadByte();
-							obj.Check = check;
+							obj.Check = reader.ReadByte();
 						}
 					}
 					else
 					{
 						List<int> hp = obj.Hp;
-						List<int> replaced = hp;
-						hp = (hp ?? new List<int>());
+						List<int> original = hp;
+						hp = hp ?? new List<int>();
 						if (reader.WireType == WireType.String)
 						{
 							SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -576,23 +544,20 @@ public sealed partial class DataSerializer3 : TypeModel
 							}
 							while (reader.TryReadFieldHeader(3));
 						}
-						replaced = ((replaced == hp) ? null : hp);
-						if (replaced != null)
+						if (original != hp)
 						{
-							obj.Hp = replaced;
+							obj.Hp = hp;
 						}
 					}
 				}
 				else
 				{
-					int occupyType = reader.ReadInt32();
-					obj.OccupyType = occupyType;
+					obj.OccupyType = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				int occupyPoint = reader.ReadInt32();
-				obj.OccupyPoint = occupyPoint;
+				obj.OccupyPoint = reader.ReadInt32();
 			}
 		}
 		return obj;
@@ -635,20 +600,17 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					else
 					{
-						byte check = reader.ReadByte();
-						obj.Check = check;
+						obj.Check = reader.ReadByte();
 					}
 				}
 				else
 				{
-					int occupyPoint = reader.ReadInt32();
-					obj.OccupyPoint = occupyPoint;
+					obj.OccupyPoint = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -665,8 +627,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SGuildOccupyInfo> guildOccupyInfo = obj.GuildOccupyInfo;
 		if (guildOccupyInfo != null)
 		{
-			List<ServerNet.Protocol.Tcp.SGuildOccupyInfo> list = guildOccupyInfo;
-			foreach (ServerNet.Protocol.Tcp.SGuildOccupyInfo current in list)
+			foreach (ServerNet.Protocol.Tcp.SGuildOccupyInfo current in guildOccupyInfo)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -713,47 +674,41 @@ public sealed partial class DataSerializer3 : TypeModel
 							}
 							else
 							{
-								byte check = reader.ReadByte();
-								obj.Check = check;
+								obj.Check = reader.ReadByte();
 							}
 						}
 						else
 						{
-							int otherteamscore = reader.ReadInt32();
-							obj.otherteamscore = otherteamscore;
+							obj.otherteamscore = reader.ReadInt32();
 						}
 					}
 					else
 					{
-						int myteamscore = reader.ReadInt32();
-						obj.myteamscore = myteamscore;
+						obj.myteamscore = reader.ReadInt32();
 					}
 				}
 				else
 				{
 					List<ServerNet.Protocol.Tcp.SGuildOccupyInfo> guildOccupyInfo = obj.GuildOccupyInfo;
-					List<ServerNet.Protocol.Tcp.SGuildOccupyInfo> replaced = guildOccupyInfo;
-					guildOccupyInfo = (guildOccupyInfo ?? new List<ServerNet.Protocol.Tcp.SGuildOccupyInfo>());
+					List<ServerNet.Protocol.Tcp.SGuildOccupyInfo> original = guildOccupyInfo;
+					guildOccupyInfo = guildOccupyInfo ?? new List<ServerNet.Protocol.Tcp.SGuildOccupyInfo>();
 					do
 					{
-						ServerNet.Protocol.Tcp.SGuildOccupyInfo item = default(ServerNet.Protocol.Tcp.SGuildOccupyInfo);
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SGuildOccupyInfo item2 = DataSerializer3.Read(item, reader);
+						ServerNet.Protocol.Tcp.SGuildOccupyInfo item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SGuildOccupyInfo), reader);
 						ProtoReader.EndSubItem(token, reader);
-						guildOccupyInfo.Add(item2);
+						guildOccupyInfo.Add(item);
 					}
 					while (reader.TryReadFieldHeader(2));
-					replaced = ((replaced == guildOccupyInfo) ? null : guildOccupyInfo);
-					if (replaced != null)
+					if (original != guildOccupyInfo)
 					{
-						obj.GuildOccupyInfo = replaced;
+						obj.GuildOccupyInfo = guildOccupyInfo;
 					}
 				}
 			}
 			else
 			{
-				int type = reader.ReadInt32();
-				obj.Type = type;
+				obj.Type = reader.ReadInt32();
 			}
 		}
 		return obj;
@@ -788,14 +743,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					byte check = reader.ReadByte();
-					obj.Check = check;
+					obj.Check = reader.ReadByte();
 				}
 			}
 			else
 			{
-				int point = reader.ReadInt32();
-				obj.Point = point;
+				obj.Point = reader.ReadInt32();
 			}
 		}
 		return obj;
@@ -846,26 +799,22 @@ public sealed partial class DataSerializer3 : TypeModel
 						}
 						else
 						{
-							byte check = reader.ReadByte();
-							obj.Check = check;
+							obj.Check = reader.ReadByte();
 						}
 					}
 					else
 					{
-						sbyte fightcount_max = reader.ReadSByte();
-						obj.fightcount_max = fightcount_max;
+						obj.fightcount_max = reader.ReadSByte();
 					}
 				}
 				else
 				{
-					sbyte fightcount = reader.ReadSByte();
-					obj.fightcount = fightcount;
+					obj.fightcount = reader.ReadSByte();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -897,14 +846,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					DateTime comeback_RewardDate = BclHelpers.ReadDateTime(reader);
-					obj.Comeback_RewardDate = comeback_RewardDate;
+					obj.Comeback_RewardDate = BclHelpers.ReadDateTime(reader);
 				}
 			}
 			else
 			{
-				byte comeback_RewardNum = reader.ReadByte();
-				obj.Comeback_RewardNum = comeback_RewardNum;
+				obj.Comeback_RewardNum = reader.ReadByte();
 			}
 		}
 		return obj;
@@ -936,14 +883,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					DateTime newUser_RewardDate = BclHelpers.ReadDateTime(reader);
-					obj.NewUser_RewardDate = newUser_RewardDate;
+					obj.NewUser_RewardDate = BclHelpers.ReadDateTime(reader);
 				}
 			}
 			else
 			{
-				byte newUser_RewardNum = reader.ReadByte();
-				obj.NewUser_RewardNum = newUser_RewardNum;
+				obj.NewUser_RewardNum = reader.ReadByte();
 			}
 		}
 		return obj;
@@ -978,14 +923,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					byte check = reader.ReadByte();
-					obj.Check = check;
+					obj.Check = reader.ReadByte();
 				}
 			}
 			else
 			{
-				byte reward_Num = reader.ReadByte();
-				obj.Reward_Num = reward_Num;
+				obj.Reward_Num = reader.ReadByte();
 			}
 		}
 		return obj;
@@ -1025,20 +968,17 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					else
 					{
-						DateTime reward_Date = BclHelpers.ReadDateTime(reader);
-						obj.Reward_Date = reward_Date;
+						obj.Reward_Date = BclHelpers.ReadDateTime(reader);
 					}
 				}
 				else
 				{
-					byte reward_Num = reader.ReadByte();
-					obj.Reward_Num = reward_Num;
+					obj.Reward_Num = reader.ReadByte();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -1073,14 +1013,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					byte check = reader.ReadByte();
-					obj.Check = check;
+					obj.Check = reader.ReadByte();
 				}
 			}
 			else
 			{
-				byte reward_Num = reader.ReadByte();
-				obj.Reward_Num = reward_Num;
+				obj.Reward_Num = reader.ReadByte();
 			}
 		}
 		return obj;
@@ -1120,20 +1058,17 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					else
 					{
-						DateTime reward_Date = BclHelpers.ReadDateTime(reader);
-						obj.Reward_Date = reward_Date;
+						obj.Reward_Date = BclHelpers.ReadDateTime(reader);
 					}
 				}
 				else
 				{
-					byte reward_Num = reader.ReadByte();
-					obj.Reward_Num = reward_Num;
+					obj.Reward_Num = reader.ReadByte();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -1160,8 +1095,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				byte check = reader.ReadByte();
-				obj.Check = check;
+				obj.Check = reader.ReadByte();
 			}
 		}
 		return obj;
@@ -1211,29 +1145,25 @@ public sealed partial class DataSerializer3 : TypeModel
 						}
 						else
 						{
-							ServerNet.Protocol.Tcp.SKeyData keyData = obj.KeyData;
 							SubItemToken token = ProtoReader.StartSubItem(reader);
-							ServerNet.Protocol.Tcp.SKeyData keyData2 = DataSerializer3.Read(keyData, reader);
+							ServerNet.Protocol.Tcp.SKeyData keyData = DataSerializer3.Read(obj.KeyData, reader);
 							ProtoReader.EndSubItem(token, reader);
-							obj.KeyData = keyData2;
+							obj.KeyData = keyData;
 						}
 					}
 					else
 					{
-						int updateBuyCash = reader.ReadInt32();
-						obj.UpdateBuyCash = updateBuyCash;
+						obj.UpdateBuyCash = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					int updateCash = reader.ReadInt32();
-					obj.UpdateCash = updateCash;
+					obj.UpdateCash = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -1268,8 +1198,7 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					byte sendType = reader.ReadByte();
-					obj.SendType = sendType;
+					obj.SendType = reader.ReadByte();
 				}
 			}
 			else
@@ -1338,20 +1267,17 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					else
 					{
-						long newSeq = reader.ReadInt64();
-						obj.NewSeq = newSeq;
+						obj.NewSeq = reader.ReadInt64();
 					}
 				}
 				else
 				{
-					byte messageType = reader.ReadByte();
-					obj.MessageType = messageType;
+					obj.MessageType = reader.ReadByte();
 				}
 			}
 			else
 			{
-				short result = reader.ReadInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadInt16();
 			}
 		}
 		return obj;
@@ -1386,14 +1312,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					byte check = reader.ReadByte();
-					obj.Check = check;
+					obj.Check = reader.ReadByte();
 				}
 			}
 			else
 			{
-				long chatSeq = reader.ReadInt64();
-				obj.ChatSeq = chatSeq;
+				obj.ChatSeq = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -1416,8 +1340,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SGuildChat> chatMsg = obj.ChatMsg;
 		if (chatMsg != null)
 		{
-			List<ServerNet.Protocol.Tcp.SGuildChat> list = chatMsg;
-			foreach (ServerNet.Protocol.Tcp.SGuildChat current in list)
+			foreach (ServerNet.Protocol.Tcp.SGuildChat current in chatMsg)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -1443,34 +1366,30 @@ public sealed partial class DataSerializer3 : TypeModel
 					else
 					{
 						List<ServerNet.Protocol.Tcp.SGuildChat> chatMsg = obj.ChatMsg;
-						List<ServerNet.Protocol.Tcp.SGuildChat> replaced = chatMsg;
-						chatMsg = (chatMsg ?? new List<ServerNet.Protocol.Tcp.SGuildChat>());
+						List<ServerNet.Protocol.Tcp.SGuildChat> original = chatMsg;
+						chatMsg = chatMsg ?? new List<ServerNet.Protocol.Tcp.SGuildChat>();
 						do
 						{
-							ServerNet.Protocol.Tcp.SGuildChat item = default(ServerNet.Protocol.Tcp.SGuildChat);
 							SubItemToken token = ProtoReader.StartSubItem(reader);
-							ServerNet.Protocol.Tcp.SGuildChat item2 = DataSerializer3.Read(item, reader);
+							ServerNet.Protocol.Tcp.SGuildChat item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SGuildChat), reader);
 							ProtoReader.EndSubItem(token, reader);
-							chatMsg.Add(item2);
+							chatMsg.Add(item);
 						}
 						while (reader.TryReadFieldHeader(3));
-						replaced = ((replaced == chatMsg) ? null : chatMsg);
-						if (replaced != null)
+						if (original != chatMsg)
 						{
-							obj.ChatMsg = replaced;
+							obj.ChatMsg = chatMsg;
 						}
 					}
 				}
 				else
 				{
-					long newSeq = reader.ReadInt64();
-					obj.NewSeq = newSeq;
+					obj.NewSeq = reader.ReadInt64();
 				}
 			}
 			else
 			{
-				short result = reader.ReadInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadInt16();
 			}
 		}
 		return obj;
@@ -1487,8 +1406,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SGuildChat> chatMsg = obj.ChatMsg;
 		if (chatMsg != null)
 		{
-			List<ServerNet.Protocol.Tcp.SGuildChat> list = chatMsg;
-			foreach (ServerNet.Protocol.Tcp.SGuildChat current in list)
+			foreach (ServerNet.Protocol.Tcp.SGuildChat current in chatMsg)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -1512,28 +1430,25 @@ public sealed partial class DataSerializer3 : TypeModel
 				else
 				{
 					List<ServerNet.Protocol.Tcp.SGuildChat> chatMsg = obj.ChatMsg;
-					List<ServerNet.Protocol.Tcp.SGuildChat> replaced = chatMsg;
-					chatMsg = (chatMsg ?? new List<ServerNet.Protocol.Tcp.SGuildChat>());
+					List<ServerNet.Protocol.Tcp.SGuildChat> original = chatMsg;
+					chatMsg = chatMsg ?? new List<ServerNet.Protocol.Tcp.SGuildChat>();
 					do
 					{
-						ServerNet.Protocol.Tcp.SGuildChat item = default(ServerNet.Protocol.Tcp.SGuildChat);
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SGuildChat item2 = DataSerializer3.Read(item, reader);
+						ServerNet.Protocol.Tcp.SGuildChat item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SGuildChat), reader);
 						ProtoReader.EndSubItem(token, reader);
-						chatMsg.Add(item2);
+						chatMsg.Add(item);
 					}
 					while (reader.TryReadFieldHeader(2));
-					replaced = ((replaced == chatMsg) ? null : chatMsg);
-					if (replaced != null)
+					if (original != chatMsg)
 					{
-						obj.ChatMsg = replaced;
+						obj.ChatMsg = chatMsg;
 					}
 				}
 			}
 			else
 			{
-				long newSeq = reader.ReadInt64();
-				obj.NewSeq = newSeq;
+				obj.NewSeq = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -1560,8 +1475,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				byte check = reader.ReadByte();
-				obj.Check = check;
+				obj.Check = reader.ReadByte();
 			}
 		}
 		return obj;

@@ -35,8 +35,8 @@ public sealed partial class DataSerializer3 : TypeModel
 												else
 												{
 													List<sbyte> item_Enchant = obj.Item_Enchant;
-													List<sbyte> replaced = item_Enchant;
-													item_Enchant = (item_Enchant ?? new List<sbyte>());
+													List<sbyte> original = item_Enchant;
+													item_Enchant = item_Enchant ?? new List<sbyte>();
 													if (reader.WireType == WireType.String)
 													{
 														SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -54,18 +54,17 @@ public sealed partial class DataSerializer3 : TypeModel
 														}
 														while (reader.TryReadFieldHeader(10));
 													}
-													replaced = ((replaced == item_Enchant) ? null : item_Enchant);
-													if (replaced != null)
+													if (original != item_Enchant)
 													{
-														obj.Item_Enchant = replaced;
+														obj.Item_Enchant = item_Enchant;
 													}
 												}
 											}
 											else
 											{
 												List<int> item_Suboption2value = obj.Item_Suboption2value;
-												List<int> replaced = item_Suboption2value;
-												item_Suboption2value = (item_Suboption2value ?? new List<int>());
+												List<int> original = item_Suboption2value;
+												item_Suboption2value = item_Suboption2value ?? new List<int>();
 												if (reader.WireType == WireType.String)
 												{
 													SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -83,18 +82,17 @@ public sealed partial class DataSerializer3 : TypeModel
 													}
 													while (reader.TryReadFieldHeader(9));
 												}
-												replaced = ((replaced == item_Suboption2value) ? null : item_Suboption2value);
-												if (replaced != null)
+												if (original != item_Suboption2value)
 												{
-													obj.Item_Suboption2value = replaced;
+													obj.Item_Suboption2value = item_Suboption2value;
 												}
 											}
 										}
 										else
 										{
 											List<int> item_Suboption2 = obj.Item_Suboption2;
-											List<int> replaced = item_Suboption2;
-											item_Suboption2 = (item_Suboption2 ?? new List<int>());
+											List<int> original = item_Suboption2;
+											item_Suboption2 = item_Suboption2 ?? new List<int>();
 											if (reader.WireType == WireType.String)
 											{
 												SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -112,18 +110,17 @@ public sealed partial class DataSerializer3 : TypeModel
 												}
 												while (reader.TryReadFieldHeader(8));
 											}
-											replaced = ((replaced == item_Suboption2) ? null : item_Suboption2);
-											if (replaced != null)
+											if (original != item_Suboption2)
 											{
-												obj.Item_Suboption2 = replaced;
+												obj.Item_Suboption2 = item_Suboption2;
 											}
 										}
 									}
 									else
 									{
 										List<int> item_Suboption1value = obj.Item_Suboption1value;
-										List<int> replaced = item_Suboption1value;
-										item_Suboption1value = (item_Suboption1value ?? new List<int>());
+										List<int> original = item_Suboption1value;
+										item_Suboption1value = item_Suboption1value ?? new List<int>();
 										if (reader.WireType == WireType.String)
 										{
 											SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -141,18 +138,17 @@ public sealed partial class DataSerializer3 : TypeModel
 											}
 											while (reader.TryReadFieldHeader(7));
 										}
-										replaced = ((replaced == item_Suboption1value) ? null : item_Suboption1value);
-										if (replaced != null)
+										if (original != item_Suboption1value)
 										{
-											obj.Item_Suboption1value = replaced;
+											obj.Item_Suboption1value = item_Suboption1value;
 										}
 									}
 								}
 								else
 								{
 									List<int> item_Suboption1 = obj.Item_Suboption1;
-									List<int> replaced = item_Suboption1;
-									item_Suboption1 = (item_Suboption1 ?? new List<int>());
+									List<int> original = item_Suboption1;
+									item_Suboption1 = item_Suboption1 ?? new List<int>();
 									if (reader.WireType == WireType.String)
 									{
 										SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -170,18 +166,17 @@ public sealed partial class DataSerializer3 : TypeModel
 										}
 										while (reader.TryReadFieldHeader(6));
 									}
-									replaced = ((replaced == item_Suboption1) ? null : item_Suboption1);
-									if (replaced != null)
+									if (original != item_Suboption1)
 									{
-										obj.Item_Suboption1 = replaced;
+										obj.Item_Suboption1 = item_Suboption1;
 									}
 								}
 							}
 							else
 							{
 								List<int> item_Mainvalue = obj.Item_Mainvalue;
-								List<int> replaced = item_Mainvalue;
-								item_Mainvalue = (item_Mainvalue ?? new List<int>());
+								List<int> original = item_Mainvalue;
+								item_Mainvalue = item_Mainvalue ?? new List<int>();
 								if (reader.WireType == WireType.String)
 								{
 									SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -199,18 +194,17 @@ public sealed partial class DataSerializer3 : TypeModel
 									}
 									while (reader.TryReadFieldHeader(5));
 								}
-								replaced = ((replaced == item_Mainvalue) ? null : item_Mainvalue);
-								if (replaced != null)
+								if (original != item_Mainvalue)
 								{
-									obj.Item_Mainvalue = replaced;
+									obj.Item_Mainvalue = item_Mainvalue;
 								}
 							}
 						}
 						else
 						{
 							List<int> item_Mainoption = obj.Item_Mainoption;
-							List<int> replaced = item_Mainoption;
-							item_Mainoption = (item_Mainoption ?? new List<int>());
+							List<int> original = item_Mainoption;
+							item_Mainoption = item_Mainoption ?? new List<int>();
 							if (reader.WireType == WireType.String)
 							{
 								SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -228,18 +222,17 @@ public sealed partial class DataSerializer3 : TypeModel
 								}
 								while (reader.TryReadFieldHeader(4));
 							}
-							replaced = ((replaced == item_Mainoption) ? null : item_Mainoption);
-							if (replaced != null)
+							if (original != item_Mainoption)
 							{
-								obj.Item_Mainoption = replaced;
+								obj.Item_Mainoption = item_Mainoption;
 							}
 						}
 					}
 					else
 					{
 						List<sbyte> item_Equiped_Type = obj.Item_Equiped_Type;
-						List<sbyte> replaced = item_Equiped_Type;
-						item_Equiped_Type = (item_Equiped_Type ?? new List<sbyte>());
+						List<sbyte> original = item_Equiped_Type;
+						item_Equiped_Type = item_Equiped_Type ?? new List<sbyte>();
 						if (reader.WireType == WireType.String)
 						{
 							SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -257,18 +250,17 @@ public sealed partial class DataSerializer3 : TypeModel
 							}
 							while (reader.TryReadFieldHeader(3));
 						}
-						replaced = ((replaced == item_Equiped_Type) ? null : item_Equiped_Type);
-						if (replaced != null)
+						if (original != item_Equiped_Type)
 						{
-							obj.Item_Equiped_Type = replaced;
+							obj.Item_Equiped_Type = item_Equiped_Type;
 						}
 					}
 				}
 				else
 				{
 					List<int> item_Code = obj.Item_Code;
-					List<int> replaced = item_Code;
-					item_Code = (item_Code ?? new List<int>());
+					List<int> original = item_Code;
+					item_Code = item_Code ?? new List<int>();
 					if (reader.WireType == WireType.String)
 					{
 						SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -286,18 +278,17 @@ public sealed partial class DataSerializer3 : TypeModel
 						}
 						while (reader.TryReadFieldHeader(2));
 					}
-					replaced = ((replaced == item_Code) ? null : item_Code);
-					if (replaced != null)
+					if (original != item_Code)
 					{
-						obj.Item_Code = replaced;
+						obj.Item_Code = item_Code;
 					}
 				}
 			}
 			else
 			{
 				List<long> item_PK = obj.Item_PK;
-				List<long> replaced = item_PK;
-				item_PK = (item_PK ?? new List<long>());
+				List<long> original = item_PK;
+				item_PK = item_PK ?? new List<long>();
 				if (reader.WireType == WireType.String)
 				{
 					SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -315,10 +306,9 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					while (reader.TryReadFieldHeader(1));
 				}
-				replaced = ((replaced == item_PK) ? null : item_PK);
-				if (replaced != null)
+				if (original != item_PK)
 				{
-					obj.Item_PK = replaced;
+					obj.Item_PK = item_PK;
 				}
 			}
 		}
@@ -365,8 +355,8 @@ public sealed partial class DataSerializer3 : TypeModel
 																	else
 																	{
 																		List<sbyte> item_Enchant = obj.Item_Enchant;
-																		List<sbyte> replaced = item_Enchant;
-																		item_Enchant = (item_Enchant ?? new List<sbyte>());
+																		List<sbyte> original = item_Enchant;
+																		item_Enchant = item_Enchant ?? new List<sbyte>();
 																		if (reader.WireType == WireType.String)
 																		{
 																			SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -384,18 +374,17 @@ public sealed partial class DataSerializer3 : TypeModel
 																			}
 																			while (reader.TryReadFieldHeader(15));
 																		}
-																		replaced = ((replaced == item_Enchant) ? null : item_Enchant);
-																		if (replaced != null)
+																		if (original != item_Enchant)
 																		{
-																			obj.Item_Enchant = replaced;
+																			obj.Item_Enchant = item_Enchant;
 																		}
 																	}
 																}
 																else
 																{
 																	List<int> item_Suboption2value = obj.Item_Suboption2value;
-																	List<int> replaced = item_Suboption2value;
-																	item_Suboption2value = (item_Suboption2value ?? new List<int>());
+																	List<int> original = item_Suboption2value;
+																	item_Suboption2value = item_Suboption2value ?? new List<int>();
 																	if (reader.WireType == WireType.String)
 																	{
 																		SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -413,18 +402,17 @@ public sealed partial class DataSerializer3 : TypeModel
 																		}
 																		while (reader.TryReadFieldHeader(14));
 																	}
-																	replaced = ((replaced == item_Suboption2value) ? null : item_Suboption2value);
-																	if (replaced != null)
+																	if (original != item_Suboption2value)
 																	{
-																		obj.Item_Suboption2value = replaced;
+																		obj.Item_Suboption2value = item_Suboption2value;
 																	}
 																}
 															}
 															else
 															{
 																List<int> item_Suboption2 = obj.Item_Suboption2;
-																List<int> replaced = item_Suboption2;
-																item_Suboption2 = (item_Suboption2 ?? new List<int>());
+																List<int> original = item_Suboption2;
+																item_Suboption2 = item_Suboption2 ?? new List<int>();
 																if (reader.WireType == WireType.String)
 																{
 																	SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -442,18 +430,17 @@ public sealed partial class DataSerializer3 : TypeModel
 																	}
 																	while (reader.TryReadFieldHeader(13));
 																}
-																replaced = ((replaced == item_Suboption2) ? null : item_Suboption2);
-																if (replaced != null)
+																if (original != item_Suboption2)
 																{
-																	obj.Item_Suboption2 = replaced;
+																	obj.Item_Suboption2 = item_Suboption2;
 																}
 															}
 														}
 														else
 														{
 															List<int> item_Suboption1value = obj.Item_Suboption1value;
-															List<int> replaced = item_Suboption1value;
-															item_Suboption1value = (item_Suboption1value ?? new List<int>());
+															List<int> original = item_Suboption1value;
+															item_Suboption1value = item_Suboption1value ?? new List<int>();
 															if (reader.WireType == WireType.String)
 															{
 																SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -471,18 +458,17 @@ public sealed partial class DataSerializer3 : TypeModel
 																}
 																while (reader.TryReadFieldHeader(12));
 															}
-															replaced = ((replaced == item_Suboption1value) ? null : item_Suboption1value);
-															if (replaced != null)
+															if (original != item_Suboption1value)
 															{
-																obj.Item_Suboption1value = replaced;
+																obj.Item_Suboption1value = item_Suboption1value;
 															}
 														}
 													}
 													else
 													{
 														List<int> item_Suboption1 = obj.Item_Suboption1;
-														List<int> replaced = item_Suboption1;
-														item_Suboption1 = (item_Suboption1 ?? new List<int>());
+														List<int> original = item_Suboption1;
+														item_Suboption1 = item_Suboption1 ?? new List<int>();
 														if (reader.WireType == WireType.String)
 														{
 															SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -500,18 +486,17 @@ public sealed partial class DataSerializer3 : TypeModel
 															}
 															while (reader.TryReadFieldHeader(11));
 														}
-														replaced = ((replaced == item_Suboption1) ? null : item_Suboption1);
-														if (replaced != null)
+														if (original != item_Suboption1)
 														{
-															obj.Item_Suboption1 = replaced;
+															obj.Item_Suboption1 = item_Suboption1;
 														}
 													}
 												}
 												else
 												{
 													List<int> item_Mainvalue = obj.Item_Mainvalue;
-													List<int> replaced = item_Mainvalue;
-													item_Mainvalue = (item_Mainvalue ?? new List<int>());
+													List<int> original = item_Mainvalue;
+													item_Mainvalue = item_Mainvalue ?? new List<int>();
 													if (reader.WireType == WireType.String)
 													{
 														SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -529,18 +514,17 @@ public sealed partial class DataSerializer3 : TypeModel
 														}
 														while (reader.TryReadFieldHeader(10));
 													}
-													replaced = ((replaced == item_Mainvalue) ? null : item_Mainvalue);
-													if (replaced != null)
+													if (original != item_Mainvalue)
 													{
-														obj.Item_Mainvalue = replaced;
+														obj.Item_Mainvalue = item_Mainvalue;
 													}
 												}
 											}
 											else
 											{
 												List<int> item_Mainoption = obj.Item_Mainoption;
-												List<int> replaced = item_Mainoption;
-												item_Mainoption = (item_Mainoption ?? new List<int>());
+												List<int> original = item_Mainoption;
+												item_Mainoption = item_Mainoption ?? new List<int>();
 												if (reader.WireType == WireType.String)
 												{
 													SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -558,18 +542,17 @@ public sealed partial class DataSerializer3 : TypeModel
 													}
 													while (reader.TryReadFieldHeader(9));
 												}
-												replaced = ((replaced == item_Mainoption) ? null : item_Mainoption);
-												if (replaced != null)
+												if (original != item_Mainoption)
 												{
-													obj.Item_Mainoption = replaced;
+													obj.Item_Mainoption = item_Mainoption;
 												}
 											}
 										}
 										else
 										{
 											List<sbyte> item_Equiped_Type = obj.Item_Equiped_Type;
-											List<sbyte> replaced = item_Equiped_Type;
-											item_Equiped_Type = (item_Equiped_Type ?? new List<sbyte>());
+											List<sbyte> original = item_Equiped_Type;
+											item_Equiped_Type = item_Equiped_Type ?? new List<sbyte>();
 											if (reader.WireType == WireType.String)
 											{
 												SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -587,18 +570,17 @@ public sealed partial class DataSerializer3 : TypeModel
 												}
 												while (reader.TryReadFieldHeader(8));
 											}
-											replaced = ((replaced == item_Equiped_Type) ? null : item_Equiped_Type);
-											if (replaced != null)
+											if (original != item_Equiped_Type)
 											{
-												obj.Item_Equiped_Type = replaced;
+												obj.Item_Equiped_Type = item_Equiped_Type;
 											}
 										}
 									}
 									else
 									{
 										List<int> item_Code = obj.Item_Code;
-										List<int> replaced = item_Code;
-										item_Code = (item_Code ?? new List<int>());
+										List<int> original = item_Code;
+										item_Code = item_Code ?? new List<int>();
 										if (reader.WireType == WireType.String)
 										{
 											SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -616,18 +598,17 @@ public sealed partial class DataSerializer3 : TypeModel
 											}
 											while (reader.TryReadFieldHeader(7));
 										}
-										replaced = ((replaced == item_Code) ? null : item_Code);
-										if (replaced != null)
+										if (original != item_Code)
 										{
-											obj.Item_Code = replaced;
+											obj.Item_Code = item_Code;
 										}
 									}
 								}
 								else
 								{
 									List<long> item_PK = obj.Item_PK;
-									List<long> replaced = item_PK;
-									item_PK = (item_PK ?? new List<long>());
+									List<long> original = item_PK;
+									item_PK = item_PK ?? new List<long>();
 									if (reader.WireType == WireType.String)
 									{
 										SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -645,41 +626,35 @@ public sealed partial class DataSerializer3 : TypeModel
 										}
 										while (reader.TryReadFieldHeader(6));
 									}
-									replaced = ((replaced == item_PK) ? null : item_PK);
-									if (replaced != null)
+									if (original != item_PK)
 									{
-										obj.Item_PK = replaced;
+										obj.Item_PK = item_PK;
 									}
 								}
 							}
 							else
 							{
-								int hp = reader.ReadInt32();
-								obj.Hp = hp;
+								obj.Hp = reader.ReadInt32();
 							}
 						}
 						else
 						{
-							sbyte place = reader.ReadSByte();
-							obj.Place = place;
+							obj.Place = reader.ReadSByte();
 						}
 					}
 					else
 					{
-						int level = reader.ReadInt32();
-						obj.Level = level;
+						obj.Level = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					int code = reader.ReadInt32();
-					obj.Code = code;
+					obj.Code = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				long pK = reader.ReadInt64();
-				obj.PK = pK;
+				obj.PK = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -722,20 +697,17 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					else
 					{
-						int gold = reader.ReadInt32();
-						obj.Gold = gold;
+						obj.Gold = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					int monsterPos = reader.ReadInt32();
-					obj.MonsterPos = monsterPos;
+					obj.MonsterPos = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				int wave = reader.ReadInt32();
-				obj.wave = wave;
+				obj.wave = reader.ReadInt32();
 			}
 		}
 		return obj;
@@ -786,26 +758,22 @@ public sealed partial class DataSerializer3 : TypeModel
 						}
 						else
 						{
-							sbyte place = reader.ReadSByte();
-							obj.Place = place;
+							obj.Place = reader.ReadSByte();
 						}
 					}
 					else
 					{
-						sbyte advance = reader.ReadSByte();
-						obj.Advance = advance;
+						obj.Advance = reader.ReadSByte();
 					}
 				}
 				else
 				{
-					sbyte enchant = reader.ReadSByte();
-					obj.Enchant = enchant;
+					obj.Enchant = reader.ReadSByte();
 				}
 			}
 			else
 			{
-				sbyte code = reader.ReadSByte();
-				obj.Code = code;
+				obj.Code = reader.ReadSByte();
 			}
 		}
 		return obj;

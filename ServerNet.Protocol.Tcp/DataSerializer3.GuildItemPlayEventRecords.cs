@@ -82,32 +82,27 @@ public sealed partial class DataSerializer3 : TypeModel
 										}
 										else
 										{
-											sbyte type = reader.ReadSByte();
-											obj.type = type;
+											obj.type = reader.ReadSByte();
 										}
 									}
 									else
 									{
-										short max_member_count = reader.ReadInt16();
-										obj.max_member_count = max_member_count;
+										obj.max_member_count = reader.ReadInt16();
 									}
 								}
 								else
 								{
-									short member_count = reader.ReadInt16();
-									obj.member_count = member_count;
+									obj.member_count = reader.ReadInt16();
 								}
 							}
 							else
 							{
-								short level = reader.ReadInt16();
-								obj.level = level;
+								obj.level = reader.ReadInt16();
 							}
 						}
 						else
 						{
-							sbyte emblem = reader.ReadSByte();
-							obj.emblem = emblem;
+							obj.emblem = reader.ReadSByte();
 						}
 					}
 					else
@@ -130,8 +125,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				long guild_pk = reader.ReadInt64();
-				obj.guild_pk = guild_pk;
+				obj.guild_pk = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -238,14 +232,12 @@ public sealed partial class DataSerializer3 : TypeModel
 													}
 													else
 													{
-														sbyte type = reader.ReadSByte();
-														obj.type = type;
+														obj.type = reader.ReadSByte();
 													}
 												}
 												else
 												{
-													int donategold = reader.ReadInt32();
-													obj.donategold = donategold;
+													obj.donategold = reader.ReadInt32();
 												}
 											}
 											else
@@ -259,32 +251,27 @@ public sealed partial class DataSerializer3 : TypeModel
 										}
 										else
 										{
-											short max_member_count = reader.ReadInt16();
-											obj.max_member_count = max_member_count;
+											obj.max_member_count = reader.ReadInt16();
 										}
 									}
 									else
 									{
-										short member_count = reader.ReadInt16();
-										obj.member_count = member_count;
+										obj.member_count = reader.ReadInt16();
 									}
 								}
 								else
 								{
-									int exp = reader.ReadInt32();
-									obj.exp = exp;
+									obj.exp = reader.ReadInt32();
 								}
 							}
 							else
 							{
-								short level = reader.ReadInt16();
-								obj.level = level;
+								obj.level = reader.ReadInt16();
 							}
 						}
 						else
 						{
-							sbyte emblem = reader.ReadSByte();
-							obj.emblem = emblem;
+							obj.emblem = reader.ReadSByte();
 						}
 					}
 					else
@@ -307,8 +294,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				long guild_pk = reader.ReadInt64();
-				obj.guild_pk = guild_pk;
+				obj.guild_pk = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -351,20 +337,17 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					else
 					{
-						int use_gold = reader.ReadInt32();
-						obj.use_gold = use_gold;
+						obj.use_gold = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					sbyte level = reader.ReadSByte();
-					obj.level = level;
+					obj.level = reader.ReadSByte();
 				}
 			}
 			else
 			{
-				long guild_pk = reader.ReadInt64();
-				obj.guild_pk = guild_pk;
+				obj.guild_pk = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -407,20 +390,17 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					else
 					{
-						int use_gold = reader.ReadInt32();
-						obj.use_gold = use_gold;
+						obj.use_gold = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					sbyte level = reader.ReadSByte();
-					obj.level = level;
+					obj.level = reader.ReadSByte();
 				}
 			}
 			else
 			{
-				long guild_pk = reader.ReadInt64();
-				obj.guild_pk = guild_pk;
+				obj.guild_pk = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -463,20 +443,17 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					else
 					{
-						int use_gold = reader.ReadInt32();
-						obj.use_gold = use_gold;
+						obj.use_gold = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					sbyte level = reader.ReadSByte();
-					obj.level = level;
+					obj.level = reader.ReadSByte();
 				}
 			}
 			else
 			{
-				long guild_pk = reader.ReadInt64();
-				obj.guild_pk = guild_pk;
+				obj.guild_pk = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -527,26 +504,22 @@ public sealed partial class DataSerializer3 : TypeModel
 						}
 						else
 						{
-							int exp = reader.ReadInt32();
-							obj.exp = exp;
+							obj.exp = reader.ReadInt32();
 						}
 					}
 					else
 					{
-						int use_gold = reader.ReadInt32();
-						obj.use_gold = use_gold;
+						obj.use_gold = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					sbyte level = reader.ReadSByte();
-					obj.level = level;
+					obj.level = reader.ReadSByte();
 				}
 			}
 			else
 			{
-				long guild_pk = reader.ReadInt64();
-				obj.guild_pk = guild_pk;
+				obj.guild_pk = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -717,116 +690,97 @@ public sealed partial class DataSerializer3 : TypeModel
 																					}
 																					else
 																					{
-																						sbyte reward_index = reader.ReadSByte();
-																						obj.reward_index = reward_index;
+																						obj.reward_index = reader.ReadSByte();
 																					}
 																				}
 																				else
 																				{
-																					sbyte draw_count = reader.ReadSByte();
-																					obj.draw_count = draw_count;
+																					obj.draw_count = reader.ReadSByte();
 																				}
 																			}
 																			else
 																			{
-																				long draw_16 = reader.ReadInt64();
-																				obj.draw_16 = draw_16;
+																				obj.draw_16 = reader.ReadInt64();
 																			}
 																		}
 																		else
 																		{
-																			long draw_15 = reader.ReadInt64();
-																			obj.draw_15 = draw_15;
+																			obj.draw_15 = reader.ReadInt64();
 																		}
 																	}
 																	else
 																	{
-																		long draw_14 = reader.ReadInt64();
-																		obj.draw_14 = draw_14;
+																		obj.draw_14 = reader.ReadInt64();
 																	}
 																}
 																else
 																{
-																	long draw_13 = reader.ReadInt64();
-																	obj.draw_13 = draw_13;
+																	obj.draw_13 = reader.ReadInt64();
 																}
 															}
 															else
 															{
-																long draw_12 = reader.ReadInt64();
-																obj.draw_12 = draw_12;
+																obj.draw_12 = reader.ReadInt64();
 															}
 														}
 														else
 														{
-															long draw_11 = reader.ReadInt64();
-															obj.draw_11 = draw_11;
+															obj.draw_11 = reader.ReadInt64();
 														}
 													}
 													else
 													{
-														long draw_10 = reader.ReadInt64();
-														obj.draw_10 = draw_10;
+														obj.draw_10 = reader.ReadInt64();
 													}
 												}
 												else
 												{
-													long draw_9 = reader.ReadInt64();
-													obj.draw_9 = draw_9;
+													obj.draw_9 = reader.ReadInt64();
 												}
 											}
 											else
 											{
-												long draw_8 = reader.ReadInt64();
-												obj.draw_8 = draw_8;
+												obj.draw_8 = reader.ReadInt64();
 											}
 										}
 										else
 										{
-											long draw_7 = reader.ReadInt64();
-											obj.draw_7 = draw_7;
+											obj.draw_7 = reader.ReadInt64();
 										}
 									}
 									else
 									{
-										long draw_6 = reader.ReadInt64();
-										obj.draw_6 = draw_6;
+										obj.draw_6 = reader.ReadInt64();
 									}
 								}
 								else
 								{
-									long draw_5 = reader.ReadInt64();
-									obj.draw_5 = draw_5;
+									obj.draw_5 = reader.ReadInt64();
 								}
 							}
 							else
 							{
-								long draw_4 = reader.ReadInt64();
-								obj.draw_4 = draw_4;
+								obj.draw_4 = reader.ReadInt64();
 							}
 						}
 						else
 						{
-							long draw_3 = reader.ReadInt64();
-							obj.draw_3 = draw_3;
+							obj.draw_3 = reader.ReadInt64();
 						}
 					}
 					else
 					{
-						long draw_2 = reader.ReadInt64();
-						obj.draw_2 = draw_2;
+						obj.draw_2 = reader.ReadInt64();
 					}
 				}
 				else
 				{
-					long draw_1 = reader.ReadInt64();
-					obj.draw_1 = draw_1;
+					obj.draw_1 = reader.ReadInt64();
 				}
 			}
 			else
 			{
-				long guild_pk = reader.ReadInt64();
-				obj.guild_pk = guild_pk;
+				obj.guild_pk = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -895,26 +849,22 @@ public sealed partial class DataSerializer3 : TypeModel
 									}
 									else
 									{
-										DateTime last_logout_time = BclHelpers.ReadDateTime(reader);
-										obj.last_logout_time = last_logout_time;
+										obj.last_logout_time = BclHelpers.ReadDateTime(reader);
 									}
 								}
 								else
 								{
-									DateTime last_access_time = BclHelpers.ReadDateTime(reader);
-									obj.last_access_time = last_access_time;
+									obj.last_access_time = BclHelpers.ReadDateTime(reader);
 								}
 							}
 							else
 							{
-								int level = reader.ReadInt32();
-								obj.level = level;
+								obj.level = reader.ReadInt32();
 							}
 						}
 						else
 						{
-							int leadersoldier_code = reader.ReadInt32();
-							obj.leadersoldier_code = leadersoldier_code;
+							obj.leadersoldier_code = reader.ReadInt32();
 						}
 					}
 					else
@@ -928,14 +878,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					long guild_pk = reader.ReadInt64();
-					obj.guild_pk = guild_pk;
+					obj.guild_pk = reader.ReadInt64();
 				}
 			}
 			else
 			{
-				long user_pk = reader.ReadInt64();
-				obj.user_pk = user_pk;
+				obj.user_pk = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -994,32 +942,27 @@ public sealed partial class DataSerializer3 : TypeModel
 							}
 							else
 							{
-								sbyte transcend = reader.ReadSByte();
-								obj.transcend = transcend;
+								obj.transcend = reader.ReadSByte();
 							}
 						}
 						else
 						{
-							int exp = reader.ReadInt32();
-							obj.exp = exp;
+							obj.exp = reader.ReadInt32();
 						}
 					}
 					else
 					{
-						int level = reader.ReadInt32();
-						obj.level = level;
+						obj.level = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					int soldier_code = reader.ReadInt32();
-					obj.soldier_code = soldier_code;
+					obj.soldier_code = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				long soldier_pk = reader.ReadInt64();
-				obj.soldier_pk = soldier_pk;
+				obj.soldier_pk = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -1134,74 +1077,62 @@ public sealed partial class DataSerializer3 : TypeModel
 														}
 														else
 														{
-															int enchant_exp = reader.ReadInt32();
-															obj.enchant_exp = enchant_exp;
+															obj.enchant_exp = reader.ReadInt32();
 														}
 													}
 													else
 													{
-														sbyte enchant = reader.ReadSByte();
-														obj.enchant = enchant;
+														obj.enchant = reader.ReadSByte();
 													}
 												}
 												else
 												{
-													int suboption2value = reader.ReadInt32();
-													obj.suboption2value = suboption2value;
+													obj.suboption2value = reader.ReadInt32();
 												}
 											}
 											else
 											{
-												int suboption2 = reader.ReadInt32();
-												obj.suboption2 = suboption2;
+												obj.suboption2 = reader.ReadInt32();
 											}
 										}
 										else
 										{
-											int suboption1value = reader.ReadInt32();
-											obj.suboption1value = suboption1value;
+											obj.suboption1value = reader.ReadInt32();
 										}
 									}
 									else
 									{
-										int suboption1 = reader.ReadInt32();
-										obj.suboption1 = suboption1;
+										obj.suboption1 = reader.ReadInt32();
 									}
 								}
 								else
 								{
-									int mainvalue = reader.ReadInt32();
-									obj.mainvalue = mainvalue;
+									obj.mainvalue = reader.ReadInt32();
 								}
 							}
 							else
 							{
-								int mainoption = reader.ReadInt32();
-								obj.mainoption = mainoption;
+								obj.mainoption = reader.ReadInt32();
 							}
 						}
 						else
 						{
-							sbyte equiped_type = reader.ReadSByte();
-							obj.equiped_type = equiped_type;
+							obj.equiped_type = reader.ReadSByte();
 						}
 					}
 					else
 					{
-						long equiped_soldier = reader.ReadInt64();
-						obj.equiped_soldier = equiped_soldier;
+						obj.equiped_soldier = reader.ReadInt64();
 					}
 				}
 				else
 				{
-					int item_code = reader.ReadInt32();
-					obj.item_code = item_code;
+					obj.item_code = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				long item_pk = reader.ReadInt64();
-				obj.item_pk = item_pk;
+				obj.item_pk = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -1244,20 +1175,17 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					else
 					{
-						int itemcount = reader.ReadInt32();
-						obj.itemcount = itemcount;
+						obj.itemcount = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					int item_code = reader.ReadInt32();
-					obj.item_code = item_code;
+					obj.item_code = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				long item_pk = reader.ReadInt64();
-				obj.item_pk = item_pk;
+				obj.item_pk = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -1280,8 +1208,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SEventDungeonRewardInfo> rewardInfo = obj.rewardInfo;
 		if (rewardInfo != null)
 		{
-			List<ServerNet.Protocol.Tcp.SEventDungeonRewardInfo> list = rewardInfo;
-			foreach (ServerNet.Protocol.Tcp.SEventDungeonRewardInfo current in list)
+			foreach (ServerNet.Protocol.Tcp.SEventDungeonRewardInfo current in rewardInfo)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -1307,34 +1234,30 @@ public sealed partial class DataSerializer3 : TypeModel
 					else
 					{
 						List<ServerNet.Protocol.Tcp.SEventDungeonRewardInfo> rewardInfo = obj.rewardInfo;
-						List<ServerNet.Protocol.Tcp.SEventDungeonRewardInfo> replaced = rewardInfo;
-						rewardInfo = (rewardInfo ?? new List<ServerNet.Protocol.Tcp.SEventDungeonRewardInfo>());
+						List<ServerNet.Protocol.Tcp.SEventDungeonRewardInfo> original = rewardInfo;
+						rewardInfo = rewardInfo ?? new List<ServerNet.Protocol.Tcp.SEventDungeonRewardInfo>();
 						do
 						{
-							ServerNet.Protocol.Tcp.SEventDungeonRewardInfo item = default(ServerNet.Protocol.Tcp.SEventDungeonRewardInfo);
 							SubItemToken token = ProtoReader.StartSubItem(reader);
-							ServerNet.Protocol.Tcp.SEventDungeonRewardInfo item2 = DataSerializer3.Read(item, reader);
+							ServerNet.Protocol.Tcp.SEventDungeonRewardInfo item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SEventDungeonRewardInfo), reader);
 							ProtoReader.EndSubItem(token, reader);
-							rewardInfo.Add(item2);
+							rewardInfo.Add(item);
 						}
 						while (reader.TryReadFieldHeader(3));
-						replaced = ((replaced == rewardInfo) ? null : rewardInfo);
-						if (replaced != null)
+						if (original != rewardInfo)
 						{
-							obj.rewardInfo = replaced;
+							obj.rewardInfo = rewardInfo;
 						}
 					}
 				}
 				else
 				{
-					int buy_count = reader.ReadInt32();
-					obj.buy_count = buy_count;
+					obj.buy_count = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				int count = reader.ReadInt32();
-				obj.count = count;
+				obj.count = reader.ReadInt32();
 			}
 		}
 		return obj;
@@ -1369,14 +1292,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					int buy_count = reader.ReadInt32();
-					obj.buy_count = buy_count;
+					obj.buy_count = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				int count = reader.ReadInt32();
-				obj.count = count;
+				obj.count = reader.ReadInt32();
 			}
 		}
 		return obj;
@@ -1387,8 +1308,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SLevelUpInfo> info = obj.Info;
 		if (info != null)
 		{
-			List<ServerNet.Protocol.Tcp.SLevelUpInfo> list = info;
-			foreach (ServerNet.Protocol.Tcp.SLevelUpInfo current in list)
+			foreach (ServerNet.Protocol.Tcp.SLevelUpInfo current in info)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -1410,21 +1330,19 @@ public sealed partial class DataSerializer3 : TypeModel
 			else
 			{
 				List<ServerNet.Protocol.Tcp.SLevelUpInfo> info = obj.Info;
-				List<ServerNet.Protocol.Tcp.SLevelUpInfo> replaced = info;
-				info = (info ?? new List<ServerNet.Protocol.Tcp.SLevelUpInfo>());
+				List<ServerNet.Protocol.Tcp.SLevelUpInfo> original = info;
+				info = info ?? new List<ServerNet.Protocol.Tcp.SLevelUpInfo>();
 				do
 				{
-					ServerNet.Protocol.Tcp.SLevelUpInfo item = default(ServerNet.Protocol.Tcp.SLevelUpInfo);
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					ServerNet.Protocol.Tcp.SLevelUpInfo item2 = DataSerializer3.Read(item, reader);
+					ServerNet.Protocol.Tcp.SLevelUpInfo item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SLevelUpInfo), reader);
 					ProtoReader.EndSubItem(token, reader);
-					info.Add(item2);
+					info.Add(item);
 				}
 				while (reader.TryReadFieldHeader(1));
-				replaced = ((replaced == info) ? null : info);
-				if (replaced != null)
+				if (original != info)
 				{
-					obj.Info = replaced;
+					obj.Info = info;
 				}
 			}
 		}
@@ -1466,8 +1384,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SEventDungeonRewardInfo> rewardInfo = obj.rewardInfo;
 		if (rewardInfo != null)
 		{
-			List<ServerNet.Protocol.Tcp.SEventDungeonRewardInfo> list = rewardInfo;
-			foreach (ServerNet.Protocol.Tcp.SEventDungeonRewardInfo current in list)
+			foreach (ServerNet.Protocol.Tcp.SEventDungeonRewardInfo current in rewardInfo)
 			{
 				ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -1499,52 +1416,45 @@ public sealed partial class DataSerializer3 : TypeModel
 								else
 								{
 									List<ServerNet.Protocol.Tcp.SEventDungeonRewardInfo> rewardInfo = obj.rewardInfo;
-									List<ServerNet.Protocol.Tcp.SEventDungeonRewardInfo> replaced = rewardInfo;
-									rewardInfo = (rewardInfo ?? new List<ServerNet.Protocol.Tcp.SEventDungeonRewardInfo>());
+									List<ServerNet.Protocol.Tcp.SEventDungeonRewardInfo> original = rewardInfo;
+									rewardInfo = rewardInfo ?? new List<ServerNet.Protocol.Tcp.SEventDungeonRewardInfo>();
 									do
 									{
-										ServerNet.Protocol.Tcp.SEventDungeonRewardInfo item = default(ServerNet.Protocol.Tcp.SEventDungeonRewardInfo);
 										SubItemToken token = ProtoReader.StartSubItem(reader);
-										ServerNet.Protocol.Tcp.SEventDungeonRewardInfo item2 = DataSerializer3.Read(item, reader);
+										ServerNet.Protocol.Tcp.SEventDungeonRewardInfo item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SEventDungeonRewardInfo), reader);
 										ProtoReader.EndSubItem(token, reader);
-										rewardInfo.Add(item2);
+										rewardInfo.Add(item);
 									}
 									while (reader.TryReadFieldHeader(6));
-									replaced = ((replaced == rewardInfo) ? null : rewardInfo);
-									if (replaced != null)
+									if (original != rewardInfo)
 									{
-										obj.rewardInfo = replaced;
+										obj.rewardInfo = rewardInfo;
 									}
 								}
 							}
 							else
 							{
-								int playcount = reader.ReadInt32();
-								obj.playcount = playcount;
+								obj.playcount = reader.ReadInt32();
 							}
 						}
 						else
 						{
-							byte dungeon4 = reader.ReadByte();
-							obj.dungeon4 = dungeon4;
+							obj.dungeon4 = reader.ReadByte();
 						}
 					}
 					else
 					{
-						byte dungeon3 = reader.ReadByte();
-						obj.dungeon3 = dungeon3;
+						obj.dungeon3 = reader.ReadByte();
 					}
 				}
 				else
 				{
-					byte dungeon2 = reader.ReadByte();
-					obj.dungeon2 = dungeon2;
+					obj.dungeon2 = reader.ReadByte();
 				}
 			}
 			else
 			{
-				byte dungeon1 = reader.ReadByte();
-				obj.dungeon1 = dungeon1;
+				obj.dungeon1 = reader.ReadByte();
 			}
 		}
 		return obj;
@@ -1627,38 +1537,32 @@ public sealed partial class DataSerializer3 : TypeModel
 										}
 										else
 										{
-											int level = reader.ReadInt32();
-											obj.Level = level;
+											obj.Level = reader.ReadInt32();
 										}
 									}
 									else
 									{
-										int score = reader.ReadInt32();
-										obj.Score = score;
+										obj.Score = reader.ReadInt32();
 									}
 								}
 								else
 								{
-									int leaderSoldier_Code = reader.ReadInt32();
-									obj.LeaderSoldier_Code = leaderSoldier_Code;
+									obj.LeaderSoldier_Code = reader.ReadInt32();
 								}
 							}
 							else
 							{
-								int leaderSoldier_Level = reader.ReadInt32();
-								obj.LeaderSoldier_Level = leaderSoldier_Level;
+								obj.LeaderSoldier_Level = reader.ReadInt32();
 							}
 						}
 						else
 						{
-							long leaderSoldier_PK = reader.ReadInt64();
-							obj.LeaderSoldier_PK = leaderSoldier_PK;
+							obj.LeaderSoldier_PK = reader.ReadInt64();
 						}
 					}
 					else
 					{
-						int rank = reader.ReadInt32();
-						obj.Rank = rank;
+						obj.Rank = reader.ReadInt32();
 					}
 				}
 				else
@@ -1672,8 +1576,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				long userPK = reader.ReadInt64();
-				obj.UserPK = userPK;
+				obj.UserPK = reader.ReadInt64();
 			}
 		}
 		return obj;

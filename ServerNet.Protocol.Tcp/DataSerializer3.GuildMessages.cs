@@ -34,14 +34,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					long user_pk = reader.ReadInt64();
-					obj.user_pk = user_pk;
+					obj.user_pk = reader.ReadInt64();
 				}
 			}
 			else
 			{
-				sbyte answer = reader.ReadSByte();
-				obj.Answer = answer;
+				obj.Answer = reader.ReadSByte();
 			}
 		}
 		return obj;
@@ -75,17 +73,15 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					ServerNet.Protocol.Tcp.SGuildMember guildMemberInfo = obj.GuildMemberInfo;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					ServerNet.Protocol.Tcp.SGuildMember guildMemberInfo2 = DataSerializer3.Read(guildMemberInfo, reader);
+					ServerNet.Protocol.Tcp.SGuildMember guildMemberInfo = DataSerializer3.Read(obj.GuildMemberInfo, reader);
 					ProtoReader.EndSubItem(token, reader);
-					obj.GuildMemberInfo = guildMemberInfo2;
+					obj.GuildMemberInfo = guildMemberInfo;
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -112,8 +108,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				long user_pk = reader.ReadInt64();
-				obj.user_pk = user_pk;
+				obj.user_pk = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -148,14 +143,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					long user_PK = reader.ReadInt64();
-					obj.User_PK = user_PK;
+					obj.User_PK = reader.ReadInt64();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -182,8 +175,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				long guild_pk = reader.ReadInt64();
-				obj.Guild_pk = guild_pk;
+				obj.Guild_pk = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -210,8 +202,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SGuildMember> guildMemberList = obj.GuildMemberList;
 		if (guildMemberList != null)
 		{
-			List<ServerNet.Protocol.Tcp.SGuildMember> list = guildMemberList;
-			foreach (ServerNet.Protocol.Tcp.SGuildMember current in list)
+			foreach (ServerNet.Protocol.Tcp.SGuildMember current in guildMemberList)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
 				SubItemToken token3 = ProtoWriter.StartSubItem(null, writer);
@@ -246,53 +237,47 @@ public sealed partial class DataSerializer3 : TypeModel
 							}
 							else
 							{
-								sbyte check = reader.ReadSByte();
-								obj.Check = check;
+								obj.Check = reader.ReadSByte();
 							}
 						}
 						else
 						{
 							List<ServerNet.Protocol.Tcp.SGuildMember> guildMemberList = obj.GuildMemberList;
-							List<ServerNet.Protocol.Tcp.SGuildMember> replaced = guildMemberList;
-							guildMemberList = (guildMemberList ?? new List<ServerNet.Protocol.Tcp.SGuildMember>());
+							List<ServerNet.Protocol.Tcp.SGuildMember> original = guildMemberList;
+							guildMemberList = guildMemberList ?? new List<ServerNet.Protocol.Tcp.SGuildMember>();
 							do
 							{
-								ServerNet.Protocol.Tcp.SGuildMember item = default(ServerNet.Protocol.Tcp.SGuildMember);
 								SubItemToken token = ProtoReader.StartSubItem(reader);
-								ServerNet.Protocol.Tcp.SGuildMember item2 = DataSerializer3.Read(item, reader);
+								ServerNet.Protocol.Tcp.SGuildMember item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SGuildMember), reader);
 								ProtoReader.EndSubItem(token, reader);
-								guildMemberList.Add(item2);
+								guildMemberList.Add(item);
 							}
 							while (reader.TryReadFieldHeader(4));
-							replaced = ((replaced == guildMemberList) ? null : guildMemberList);
-							if (replaced != null)
+							if (original != guildMemberList)
 							{
-								obj.GuildMemberList = replaced;
+								obj.GuildMemberList = guildMemberList;
 							}
 						}
 					}
 					else
 					{
-						ServerNet.Protocol.Tcp.SGuild guildInfo = obj.GuildInfo;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SGuild guildInfo2 = DataSerializer3.Read(guildInfo, reader);
+						ServerNet.Protocol.Tcp.SGuild guildInfo = DataSerializer3.Read(obj.GuildInfo, reader);
 						ProtoReader.EndSubItem(token, reader);
-						obj.GuildInfo = guildInfo2;
+						obj.GuildInfo = guildInfo;
 					}
 				}
 				else
 				{
-					ServerNet.Protocol.Tcp.SGuildRequest guildRequest = obj.GuildRequest;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					ServerNet.Protocol.Tcp.SGuildRequest guildRequest2 = DataSerializer3.Read(guildRequest, reader);
+					ServerNet.Protocol.Tcp.SGuildRequest guildRequest = DataSerializer3.Read(obj.GuildRequest, reader);
 					ProtoReader.EndSubItem(token, reader);
-					obj.GuildRequest = guildRequest2;
+					obj.GuildRequest = guildRequest;
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -319,8 +304,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				sbyte check = reader.ReadSByte();
-				obj.Check = check;
+				obj.Check = reader.ReadSByte();
 			}
 		}
 		return obj;
@@ -348,8 +332,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SGuildMember> guildMemberList = obj.GuildMemberList;
 		if (guildMemberList != null)
 		{
-			List<ServerNet.Protocol.Tcp.SGuildMember> list = guildMemberList;
-			foreach (ServerNet.Protocol.Tcp.SGuildMember current in list)
+			foreach (ServerNet.Protocol.Tcp.SGuildMember current in guildMemberList)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
 				SubItemToken token2 = ProtoWriter.StartSubItem(null, writer);
@@ -360,8 +343,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SGuildRequest> requestList = obj.RequestList;
 		if (requestList != null)
 		{
-			List<ServerNet.Protocol.Tcp.SGuildRequest> list = requestList;
-			foreach (ServerNet.Protocol.Tcp.SGuildRequest current in list)
+			foreach (ServerNet.Protocol.Tcp.SGuildRequest current in requestList)
 			{
 				ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
 				SubItemToken token3 = ProtoWriter.StartSubItem(null, writer);
@@ -425,110 +407,98 @@ public sealed partial class DataSerializer3 : TypeModel
 												}
 												else
 												{
-													ServerNet.Protocol.Tcp.SGuildPuzzle puzzleInfo = obj.PuzzleInfo;
 													SubItemToken token = ProtoReader.StartSubItem(reader);
-													ServerNet.Protocol.Tcp.SGuildPuzzle puzzleInfo2 = DataSerializer3.Read(puzzleInfo, reader);
+													ServerNet.Protocol.Tcp.SGuildPuzzle puzzleInfo = DataSerializer3.Read(obj.PuzzleInfo, reader);
 													ProtoReader.EndSubItem(token, reader);
-													obj.PuzzleInfo = puzzleInfo2;
+													obj.PuzzleInfo = puzzleInfo;
 												}
 											}
 											else
 											{
-												ServerNet.Protocol.Tcp.SGuildCoinMake coinMakeInfo = obj.CoinMakeInfo;
 												SubItemToken token = ProtoReader.StartSubItem(reader);
-												ServerNet.Protocol.Tcp.SGuildCoinMake coinMakeInfo2 = DataSerializer3.Read(coinMakeInfo, reader);
+												ServerNet.Protocol.Tcp.SGuildCoinMake coinMakeInfo = DataSerializer3.Read(obj.CoinMakeInfo, reader);
 												ProtoReader.EndSubItem(token, reader);
-												obj.CoinMakeInfo = coinMakeInfo2;
+												obj.CoinMakeInfo = coinMakeInfo;
 											}
 										}
 										else
 										{
-											ServerNet.Protocol.Tcp.SGuildTemple templeInfo = obj.TempleInfo;
 											SubItemToken token = ProtoReader.StartSubItem(reader);
-											ServerNet.Protocol.Tcp.SGuildTemple templeInfo2 = DataSerializer3.Read(templeInfo, reader);
+											ServerNet.Protocol.Tcp.SGuildTemple templeInfo = DataSerializer3.Read(obj.TempleInfo, reader);
 											ProtoReader.EndSubItem(token, reader);
-											obj.TempleInfo = templeInfo2;
+											obj.TempleInfo = templeInfo;
 										}
 									}
 									else
 									{
-										ServerNet.Protocol.Tcp.SGuildMarket marketInfo = obj.MarketInfo;
 										SubItemToken token = ProtoReader.StartSubItem(reader);
-										ServerNet.Protocol.Tcp.SGuildMarket marketInfo2 = DataSerializer3.Read(marketInfo, reader);
+										ServerNet.Protocol.Tcp.SGuildMarket marketInfo = DataSerializer3.Read(obj.MarketInfo, reader);
 										ProtoReader.EndSubItem(token, reader);
-										obj.MarketInfo = marketInfo2;
+										obj.MarketInfo = marketInfo;
 									}
 								}
 								else
 								{
-									ServerNet.Protocol.Tcp.SGuildCastle castleInfo = obj.CastleInfo;
 									SubItemToken token = ProtoReader.StartSubItem(reader);
-									ServerNet.Protocol.Tcp.SGuildCastle castleInfo2 = DataSerializer3.Read(castleInfo, reader);
+									ServerNet.Protocol.Tcp.SGuildCastle castleInfo = DataSerializer3.Read(obj.CastleInfo, reader);
 									ProtoReader.EndSubItem(token, reader);
-									obj.CastleInfo = castleInfo2;
+									obj.CastleInfo = castleInfo;
 								}
 							}
 							else
 							{
 								List<ServerNet.Protocol.Tcp.SGuildRequest> requestList = obj.RequestList;
-								List<ServerNet.Protocol.Tcp.SGuildRequest> replaced = requestList;
-								requestList = (requestList ?? new List<ServerNet.Protocol.Tcp.SGuildRequest>());
+								List<ServerNet.Protocol.Tcp.SGuildRequest> original = requestList;
+								requestList = requestList ?? new List<ServerNet.Protocol.Tcp.SGuildRequest>();
 								do
 								{
-									ServerNet.Protocol.Tcp.SGuildRequest item = default(ServerNet.Protocol.Tcp.SGuildRequest);
 									SubItemToken token = ProtoReader.StartSubItem(reader);
-									ServerNet.Protocol.Tcp.SGuildRequest item2 = DataSerializer3.Read(item, reader);
+									ServerNet.Protocol.Tcp.SGuildRequest item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SGuildRequest), reader);
 									ProtoReader.EndSubItem(token, reader);
-									requestList.Add(item2);
+									requestList.Add(item);
 								}
 								while (reader.TryReadFieldHeader(5));
-								replaced = ((replaced == requestList) ? null : requestList);
-								if (replaced != null)
+								if (original != requestList)
 								{
-									obj.RequestList = replaced;
+									obj.RequestList = requestList;
 								}
 							}
 						}
 						else
 						{
 							List<ServerNet.Protocol.Tcp.SGuildMember> guildMemberList = obj.GuildMemberList;
-							List<ServerNet.Protocol.Tcp.SGuildMember> replaced = guildMemberList;
-							guildMemberList = (guildMemberList ?? new List<ServerNet.Protocol.Tcp.SGuildMember>());
+							List<ServerNet.Protocol.Tcp.SGuildMember> original = guildMemberList;
+							guildMemberList = guildMemberList ?? new List<ServerNet.Protocol.Tcp.SGuildMember>();
 							do
 							{
-								ServerNet.Protocol.Tcp.SGuildMember item = default(ServerNet.Protocol.Tcp.SGuildMember);
 								SubItemToken token = ProtoReader.StartSubItem(reader);
-								ServerNet.Protocol.Tcp.SGuildMember item2 = DataSerializer3.Read(item, reader);
+								ServerNet.Protocol.Tcp.SGuildMember item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SGuildMember), reader);
 								ProtoReader.EndSubItem(token, reader);
-								guildMemberList.Add(item2);
+								guildMemberList.Add(item);
 							}
 							while (reader.TryReadFieldHeader(4));
-							replaced = ((replaced == guildMemberList) ? null : guildMemberList);
-							if (replaced != null)
+							if (original != guildMemberList)
 							{
-								obj.GuildMemberList = replaced;
+								obj.GuildMemberList = guildMemberList;
 							}
 						}
 					}
 					else
 					{
-						ServerNet.Protocol.Tcp.SGuild guildInfo = obj.GuildInfo;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SGuild guildInfo2 = DataSerializer3.Read(guildInfo, reader);
+						ServerNet.Protocol.Tcp.SGuild guildInfo = DataSerializer3.Read(obj.GuildInfo, reader);
 						ProtoReader.EndSubItem(token, reader);
-						obj.GuildInfo = guildInfo2;
+						obj.GuildInfo = guildInfo;
 					}
 				}
 				else
 				{
-					sbyte joinCheck = reader.ReadSByte();
-					obj.JoinCheck = joinCheck;
+					obj.JoinCheck = reader.ReadSByte();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -576,8 +546,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SGuildRequest> guildInfoList = obj.GuildInfoList;
 		if (guildInfoList != null)
 		{
-			List<ServerNet.Protocol.Tcp.SGuildRequest> list = guildInfoList;
-			foreach (ServerNet.Protocol.Tcp.SGuildRequest current in list)
+			foreach (ServerNet.Protocol.Tcp.SGuildRequest current in guildInfoList)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -601,28 +570,25 @@ public sealed partial class DataSerializer3 : TypeModel
 				else
 				{
 					List<ServerNet.Protocol.Tcp.SGuildRequest> guildInfoList = obj.GuildInfoList;
-					List<ServerNet.Protocol.Tcp.SGuildRequest> replaced = guildInfoList;
-					guildInfoList = (guildInfoList ?? new List<ServerNet.Protocol.Tcp.SGuildRequest>());
+					List<ServerNet.Protocol.Tcp.SGuildRequest> original = guildInfoList;
+					guildInfoList = guildInfoList ?? new List<ServerNet.Protocol.Tcp.SGuildRequest>();
 					do
 					{
-						ServerNet.Protocol.Tcp.SGuildRequest item = default(ServerNet.Protocol.Tcp.SGuildRequest);
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SGuildRequest item2 = DataSerializer3.Read(item, reader);
+						ServerNet.Protocol.Tcp.SGuildRequest item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SGuildRequest), reader);
 						ProtoReader.EndSubItem(token, reader);
-						guildInfoList.Add(item2);
+						guildInfoList.Add(item);
 					}
 					while (reader.TryReadFieldHeader(2));
-					replaced = ((replaced == guildInfoList) ? null : guildInfoList);
-					if (replaced != null)
+					if (original != guildInfoList)
 					{
-						obj.GuildInfoList = replaced;
+						obj.GuildInfoList = guildInfoList;
 					}
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -649,8 +615,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				long guild_pk = reader.ReadInt64();
-				obj.Guild_pk = guild_pk;
+				obj.Guild_pk = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -685,14 +650,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					long guild_pk = reader.ReadInt64();
-					obj.Guild_pk = guild_pk;
+					obj.Guild_pk = reader.ReadInt64();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -719,8 +682,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				long guild_PK = reader.ReadInt64();
-				obj.Guild_PK = guild_PK;
+				obj.Guild_PK = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -737,8 +699,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SGuildMasterRequestlist> requestList = obj.RequestList;
 		if (requestList != null)
 		{
-			List<ServerNet.Protocol.Tcp.SGuildMasterRequestlist> list = requestList;
-			foreach (ServerNet.Protocol.Tcp.SGuildMasterRequestlist current in list)
+			foreach (ServerNet.Protocol.Tcp.SGuildMasterRequestlist current in requestList)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -762,28 +723,25 @@ public sealed partial class DataSerializer3 : TypeModel
 				else
 				{
 					List<ServerNet.Protocol.Tcp.SGuildMasterRequestlist> requestList = obj.RequestList;
-					List<ServerNet.Protocol.Tcp.SGuildMasterRequestlist> replaced = requestList;
-					requestList = (requestList ?? new List<ServerNet.Protocol.Tcp.SGuildMasterRequestlist>());
+					List<ServerNet.Protocol.Tcp.SGuildMasterRequestlist> original = requestList;
+					requestList = requestList ?? new List<ServerNet.Protocol.Tcp.SGuildMasterRequestlist>();
 					do
 					{
-						ServerNet.Protocol.Tcp.SGuildMasterRequestlist item = default(ServerNet.Protocol.Tcp.SGuildMasterRequestlist);
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SGuildMasterRequestlist item2 = DataSerializer3.Read(item, reader);
+						ServerNet.Protocol.Tcp.SGuildMasterRequestlist item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SGuildMasterRequestlist), reader);
 						ProtoReader.EndSubItem(token, reader);
-						requestList.Add(item2);
+						requestList.Add(item);
 					}
 					while (reader.TryReadFieldHeader(2));
-					replaced = ((replaced == requestList) ? null : requestList);
-					if (replaced != null)
+					if (original != requestList)
 					{
-						obj.RequestList = replaced;
+						obj.RequestList = requestList;
 					}
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -827,8 +785,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				sbyte type = reader.ReadSByte();
-				obj.Type = type;
+				obj.Type = reader.ReadSByte();
 			}
 		}
 		return obj;
@@ -863,14 +820,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					sbyte check = reader.ReadSByte();
-					obj.Check = check;
+					obj.Check = reader.ReadSByte();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -897,8 +852,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				long guild_pk = reader.ReadInt64();
-				obj.Guild_pk = guild_pk;
+				obj.Guild_pk = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -933,14 +887,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					sbyte check = reader.ReadSByte();
-					obj.Check = check;
+					obj.Check = reader.ReadSByte();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -975,14 +927,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					sbyte answer = reader.ReadSByte();
-					obj.Answer = answer;
+					obj.Answer = reader.ReadSByte();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -1017,14 +967,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					sbyte check = reader.ReadSByte();
-					obj.Check = check;
+					obj.Check = reader.ReadSByte();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -1051,8 +999,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				int gold = reader.ReadInt32();
-				obj.Gold = gold;
+				obj.Gold = reader.ReadInt32();
 			}
 		}
 		return obj;
@@ -1103,26 +1050,22 @@ public sealed partial class DataSerializer3 : TypeModel
 						}
 						else
 						{
-							int gold = reader.ReadInt32();
-							obj.Gold = gold;
+							obj.Gold = reader.ReadInt32();
 						}
 					}
 					else
 					{
-						int guild_DonateGold = reader.ReadInt32();
-						obj.Guild_DonateGold = guild_DonateGold;
+						obj.Guild_DonateGold = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					int user_DonateGold = reader.ReadInt32();
-					obj.User_DonateGold = user_DonateGold;
+					obj.User_DonateGold = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -1149,8 +1092,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				sbyte type = reader.ReadSByte();
-				obj.Type = type;
+				obj.Type = reader.ReadSByte();
 			}
 		}
 		return obj;
@@ -1217,38 +1159,32 @@ public sealed partial class DataSerializer3 : TypeModel
 								}
 								else
 								{
-									short maxMember = reader.ReadInt16();
-									obj.MaxMember = maxMember;
+									obj.MaxMember = reader.ReadInt16();
 								}
 							}
 							else
 							{
-								sbyte level = reader.ReadSByte();
-								obj.Level = level;
+								obj.Level = reader.ReadSByte();
 							}
 						}
 						else
 						{
-							sbyte type = reader.ReadSByte();
-							obj.Type = type;
+							obj.Type = reader.ReadSByte();
 						}
 					}
 					else
 					{
-						int use_Gold = reader.ReadInt32();
-						obj.Use_Gold = use_Gold;
+						obj.Use_Gold = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					int gold = reader.ReadInt32();
-					obj.Gold = gold;
+					obj.Gold = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -1275,8 +1211,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				sbyte check = reader.ReadSByte();
-				obj.Check = check;
+				obj.Check = reader.ReadSByte();
 			}
 		}
 		return obj;
@@ -1327,26 +1262,22 @@ public sealed partial class DataSerializer3 : TypeModel
 						}
 						else
 						{
-							int hallInitCount = reader.ReadInt32();
-							obj.HallInitCount = hallInitCount;
+							obj.HallInitCount = reader.ReadInt32();
 						}
 					}
 					else
 					{
-						int nextSpendCash = reader.ReadInt32();
-						obj.NextSpendCash = nextSpendCash;
+						obj.NextSpendCash = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					int changeCash = reader.ReadInt32();
-					obj.ChangeCash = changeCash;
+					obj.ChangeCash = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -1373,8 +1304,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				long guild_PK = reader.ReadInt64();
-				obj.Guild_PK = guild_PK;
+				obj.Guild_PK = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -1391,8 +1321,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SGuildMember> guildMemberList = obj.GuildMemberList;
 		if (guildMemberList != null)
 		{
-			List<ServerNet.Protocol.Tcp.SGuildMember> list = guildMemberList;
-			foreach (ServerNet.Protocol.Tcp.SGuildMember current in list)
+			foreach (ServerNet.Protocol.Tcp.SGuildMember current in guildMemberList)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -1416,28 +1345,25 @@ public sealed partial class DataSerializer3 : TypeModel
 				else
 				{
 					List<ServerNet.Protocol.Tcp.SGuildMember> guildMemberList = obj.GuildMemberList;
-					List<ServerNet.Protocol.Tcp.SGuildMember> replaced = guildMemberList;
-					guildMemberList = (guildMemberList ?? new List<ServerNet.Protocol.Tcp.SGuildMember>());
+					List<ServerNet.Protocol.Tcp.SGuildMember> original = guildMemberList;
+					guildMemberList = guildMemberList ?? new List<ServerNet.Protocol.Tcp.SGuildMember>();
 					do
 					{
-						ServerNet.Protocol.Tcp.SGuildMember item = default(ServerNet.Protocol.Tcp.SGuildMember);
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SGuildMember item2 = DataSerializer3.Read(item, reader);
+						ServerNet.Protocol.Tcp.SGuildMember item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SGuildMember), reader);
 						ProtoReader.EndSubItem(token, reader);
-						guildMemberList.Add(item2);
+						guildMemberList.Add(item);
 					}
 					while (reader.TryReadFieldHeader(2));
-					replaced = ((replaced == guildMemberList) ? null : guildMemberList);
-					if (replaced != null)
+					if (original != guildMemberList)
 					{
-						obj.GuildMemberList = replaced;
+						obj.GuildMemberList = guildMemberList;
 					}
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -1472,14 +1398,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					sbyte type = reader.ReadSByte();
-					obj.Type = type;
+					obj.Type = reader.ReadSByte();
 				}
 			}
 			else
 			{
-				long guild_PK = reader.ReadInt64();
-				obj.Guild_PK = guild_PK;
+				obj.Guild_PK = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -1514,14 +1438,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					sbyte check = reader.ReadSByte();
-					obj.Check = check;
+					obj.Check = reader.ReadSByte();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;

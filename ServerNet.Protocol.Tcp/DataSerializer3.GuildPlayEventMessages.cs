@@ -34,14 +34,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					sbyte position = reader.ReadSByte();
-					obj.Position = position;
+					obj.Position = reader.ReadSByte();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -68,8 +66,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				sbyte check = reader.ReadSByte();
-				obj.Check = check;
+				obj.Check = reader.ReadSByte();
 			}
 		}
 		return obj;
@@ -86,8 +83,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SGuildMember> checkMemberList = obj.CheckMemberList;
 		if (checkMemberList != null)
 		{
-			List<ServerNet.Protocol.Tcp.SGuildMember> list = checkMemberList;
-			foreach (ServerNet.Protocol.Tcp.SGuildMember current in list)
+			foreach (ServerNet.Protocol.Tcp.SGuildMember current in checkMemberList)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -111,28 +107,25 @@ public sealed partial class DataSerializer3 : TypeModel
 				else
 				{
 					List<ServerNet.Protocol.Tcp.SGuildMember> checkMemberList = obj.CheckMemberList;
-					List<ServerNet.Protocol.Tcp.SGuildMember> replaced = checkMemberList;
-					checkMemberList = (checkMemberList ?? new List<ServerNet.Protocol.Tcp.SGuildMember>());
+					List<ServerNet.Protocol.Tcp.SGuildMember> original = checkMemberList;
+					checkMemberList = checkMemberList ?? new List<ServerNet.Protocol.Tcp.SGuildMember>();
 					do
 					{
-						ServerNet.Protocol.Tcp.SGuildMember item = default(ServerNet.Protocol.Tcp.SGuildMember);
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SGuildMember item2 = DataSerializer3.Read(item, reader);
+						ServerNet.Protocol.Tcp.SGuildMember item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SGuildMember), reader);
 						ProtoReader.EndSubItem(token, reader);
-						checkMemberList.Add(item2);
+						checkMemberList.Add(item);
 					}
 					while (reader.TryReadFieldHeader(2));
-					replaced = ((replaced == checkMemberList) ? null : checkMemberList);
-					if (replaced != null)
+					if (original != checkMemberList)
 					{
-						obj.CheckMemberList = replaced;
+						obj.CheckMemberList = checkMemberList;
 					}
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -231,62 +224,52 @@ public sealed partial class DataSerializer3 : TypeModel
 												}
 												else
 												{
-													long itemPK_5 = reader.ReadInt64();
-													obj.ItemPK_5 = itemPK_5;
+													obj.ItemPK_5 = reader.ReadInt64();
 												}
 											}
 											else
 											{
-												long itemPK_4 = reader.ReadInt64();
-												obj.ItemPK_4 = itemPK_4;
+												obj.ItemPK_4 = reader.ReadInt64();
 											}
 										}
 										else
 										{
-											long itemPK_3 = reader.ReadInt64();
-											obj.ItemPK_3 = itemPK_3;
+											obj.ItemPK_3 = reader.ReadInt64();
 										}
 									}
 									else
 									{
-										long itemPK_2 = reader.ReadInt64();
-										obj.ItemPK_2 = itemPK_2;
+										obj.ItemPK_2 = reader.ReadInt64();
 									}
 								}
 								else
 								{
-									long itemPK_1 = reader.ReadInt64();
-									obj.ItemPK_1 = itemPK_1;
+									obj.ItemPK_1 = reader.ReadInt64();
 								}
 							}
 							else
 							{
-								long soldierPK_5 = reader.ReadInt64();
-								obj.SoldierPK_5 = soldierPK_5;
+								obj.SoldierPK_5 = reader.ReadInt64();
 							}
 						}
 						else
 						{
-							long soldierPK_4 = reader.ReadInt64();
-							obj.SoldierPK_4 = soldierPK_4;
+							obj.SoldierPK_4 = reader.ReadInt64();
 						}
 					}
 					else
 					{
-						long soldierPK_3 = reader.ReadInt64();
-						obj.SoldierPK_3 = soldierPK_3;
+						obj.SoldierPK_3 = reader.ReadInt64();
 					}
 				}
 				else
 				{
-					long soldierPK_2 = reader.ReadInt64();
-					obj.SoldierPK_2 = soldierPK_2;
+					obj.SoldierPK_2 = reader.ReadInt64();
 				}
 			}
 			else
 			{
-				long soldierPK_1 = reader.ReadInt64();
-				obj.SoldierPK_1 = soldierPK_1;
+				obj.SoldierPK_1 = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -315,8 +298,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<long> soldierPKList = obj.SoldierPKList;
 		if (soldierPKList != null)
 		{
-			List<long> list = soldierPKList;
-			foreach (long current in list)
+			foreach (long current in soldierPKList)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(current, writer);
@@ -325,8 +307,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<long> itemPKList = obj.ItemPKList;
 		if (itemPKList != null)
 		{
-			List<long> list = itemPKList;
-			foreach (long current in list)
+			foreach (long current in itemPKList)
 			{
 				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(current, writer);
@@ -354,8 +335,8 @@ public sealed partial class DataSerializer3 : TypeModel
 							else
 							{
 								List<long> itemPKList = obj.ItemPKList;
-								List<long> replaced = itemPKList;
-								itemPKList = (itemPKList ?? new List<long>());
+								List<long> original = itemPKList;
+								itemPKList = itemPKList ?? new List<long>();
 								if (reader.WireType == WireType.String)
 								{
 									SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -373,18 +354,17 @@ public sealed partial class DataSerializer3 : TypeModel
 									}
 									while (reader.TryReadFieldHeader(5));
 								}
-								replaced = ((replaced == itemPKList) ? null : itemPKList);
-								if (replaced != null)
+								if (original != itemPKList)
 								{
-									obj.ItemPKList = replaced;
+									obj.ItemPKList = itemPKList;
 								}
 							}
 						}
 						else
 						{
 							List<long> soldierPKList = obj.SoldierPKList;
-							List<long> replaced = soldierPKList;
-							soldierPKList = (soldierPKList ?? new List<long>());
+							List<long> original = soldierPKList;
+							soldierPKList = soldierPKList ?? new List<long>();
 							if (reader.WireType == WireType.String)
 							{
 								SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -402,29 +382,25 @@ public sealed partial class DataSerializer3 : TypeModel
 								}
 								while (reader.TryReadFieldHeader(4));
 							}
-							replaced = ((replaced == soldierPKList) ? null : soldierPKList);
-							if (replaced != null)
+							if (original != soldierPKList)
 							{
-								obj.SoldierPKList = replaced;
+								obj.SoldierPKList = soldierPKList;
 							}
 						}
 					}
 					else
 					{
-						int exp = reader.ReadInt32();
-						obj.Exp = exp;
+						obj.Exp = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					int coin = reader.ReadInt32();
-					obj.Coin = coin;
+					obj.Coin = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -483,32 +459,27 @@ public sealed partial class DataSerializer3 : TypeModel
 							}
 							else
 							{
-								byte check = reader.ReadByte();
-								obj.check = check;
+								obj.check = reader.ReadByte();
 							}
 						}
 						else
 						{
-							int skill_4 = reader.ReadInt32();
-							obj.Skill_4 = skill_4;
+							obj.Skill_4 = reader.ReadInt32();
 						}
 					}
 					else
 					{
-						int skill_3 = reader.ReadInt32();
-						obj.Skill_3 = skill_3;
+						obj.Skill_3 = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					int skill_2 = reader.ReadInt32();
-					obj.Skill_2 = skill_2;
+					obj.Skill_2 = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				int skill_1 = reader.ReadInt32();
-				obj.Skill_1 = skill_1;
+				obj.Skill_1 = reader.ReadInt32();
 			}
 		}
 		return obj;
@@ -543,14 +514,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					sbyte check = reader.ReadSByte();
-					obj.Check = check;
+					obj.Check = reader.ReadSByte();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -577,8 +546,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				int index = reader.ReadInt32();
-				obj.Index = index;
+				obj.Index = reader.ReadInt32();
 			}
 		}
 		return obj;
@@ -671,71 +639,61 @@ public sealed partial class DataSerializer3 : TypeModel
 												}
 												else
 												{
-													int keyCount = reader.ReadInt32();
-													obj.KeyCount = keyCount;
+													obj.KeyCount = reader.ReadInt32();
 												}
 											}
 											else
 											{
-												DateTime keyMaxTime = BclHelpers.ReadDateTime(reader);
-												obj.KeyMaxTime = keyMaxTime;
+												obj.KeyMaxTime = BclHelpers.ReadDateTime(reader);
 											}
 										}
 										else
 										{
-											ServerNet.Protocol.Tcp.SMaterialItemData materialItemData = obj.MaterialItemData;
 											SubItemToken token = ProtoReader.StartSubItem(reader);
-											ServerNet.Protocol.Tcp.SMaterialItemData materialItemData2 = DataSerializer3.Read(materialItemData, reader);
+											ServerNet.Protocol.Tcp.SMaterialItemData materialItemData = DataSerializer3.Read(obj.MaterialItemData, reader);
 											ProtoReader.EndSubItem(token, reader);
-											obj.MaterialItemData = materialItemData2;
+											obj.MaterialItemData = materialItemData;
 										}
 									}
 									else
 									{
-										ServerNet.Protocol.Tcp.SItemData itemData = obj.ItemData;
 										SubItemToken token = ProtoReader.StartSubItem(reader);
-										ServerNet.Protocol.Tcp.SItemData itemData2 = DataSerializer3.Read(itemData, reader);
+										ServerNet.Protocol.Tcp.SItemData itemData = DataSerializer3.Read(obj.ItemData, reader);
 										ProtoReader.EndSubItem(token, reader);
-										obj.ItemData = itemData2;
+										obj.ItemData = itemData;
 									}
 								}
 								else
 								{
-									ServerNet.Protocol.Tcp.SSoldierData soldierData = obj.SoldierData;
 									SubItemToken token = ProtoReader.StartSubItem(reader);
-									ServerNet.Protocol.Tcp.SSoldierData soldierData2 = DataSerializer3.Read(soldierData, reader);
+									ServerNet.Protocol.Tcp.SSoldierData soldierData = DataSerializer3.Read(obj.SoldierData, reader);
 									ProtoReader.EndSubItem(token, reader);
-									obj.SoldierData = soldierData2;
+									obj.SoldierData = soldierData;
 								}
 							}
 							else
 							{
-								int reward_Value = reader.ReadInt32();
-								obj.Reward_Value = reward_Value;
+								obj.Reward_Value = reader.ReadInt32();
 							}
 						}
 						else
 						{
-							sbyte reward_Type = reader.ReadSByte();
-							obj.Reward_Type = reward_Type;
+							obj.Reward_Type = reader.ReadSByte();
 						}
 					}
 					else
 					{
-						int cost_Value = reader.ReadInt32();
-						obj.Cost_Value = cost_Value;
+						obj.Cost_Value = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					sbyte cost_Type = reader.ReadSByte();
-					obj.Cost_Type = cost_Type;
+					obj.Cost_Type = reader.ReadSByte();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -762,8 +720,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				sbyte check = reader.ReadSByte();
-				obj.Check = check;
+				obj.Check = reader.ReadSByte();
 			}
 		}
 		return obj;
@@ -821,35 +778,30 @@ public sealed partial class DataSerializer3 : TypeModel
 							}
 							else
 							{
-								short userDraw_Count = reader.ReadInt16();
-								obj.UserDraw_Count = userDraw_Count;
+								obj.UserDraw_Count = reader.ReadInt16();
 							}
 						}
 						else
 						{
-							int coin = reader.ReadInt32();
-							obj.Coin = coin;
+							obj.Coin = reader.ReadInt32();
 						}
 					}
 					else
 					{
-						ServerNet.Protocol.Tcp.SGuildPuzzle puzzleInfo = obj.PuzzleInfo;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SGuildPuzzle puzzleInfo2 = DataSerializer3.Read(puzzleInfo, reader);
+						ServerNet.Protocol.Tcp.SGuildPuzzle puzzleInfo = DataSerializer3.Read(obj.PuzzleInfo, reader);
 						ProtoReader.EndSubItem(token, reader);
-						obj.PuzzleInfo = puzzleInfo2;
+						obj.PuzzleInfo = puzzleInfo;
 					}
 				}
 				else
 				{
-					sbyte draw_Num = reader.ReadSByte();
-					obj.Draw_Num = draw_Num;
+					obj.Draw_Num = reader.ReadSByte();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -884,14 +836,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					sbyte check = reader.ReadSByte();
-					obj.Check = check;
+					obj.Check = reader.ReadSByte();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -946,44 +896,39 @@ public sealed partial class DataSerializer3 : TypeModel
 							}
 							else
 							{
-								byte check = reader.ReadByte();
-								obj.Check = check;
+								obj.Check = reader.ReadByte();
 							}
 						}
 						else
 						{
-							ServerNet.Protocol.Tcp.SPlayEventDungeon dungeon = obj.Dungeon;
 							SubItemToken token = ProtoReader.StartSubItem(reader);
-							ServerNet.Protocol.Tcp.SPlayEventDungeon dungeon2 = DataSerializer3.Read(dungeon, reader);
+							ServerNet.Protocol.Tcp.SPlayEventDungeon dungeon = DataSerializer3.Read(obj.Dungeon, reader);
 							ProtoReader.EndSubItem(token, reader);
-							obj.Dungeon = dungeon2;
+							obj.Dungeon = dungeon;
 						}
 					}
 					else
 					{
-						ServerNet.Protocol.Tcp.SPlayEventLevelUp levelUp = obj.LevelUp;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SPlayEventLevelUp levelUp2 = DataSerializer3.Read(levelUp, reader);
+						ServerNet.Protocol.Tcp.SPlayEventLevelUp levelUp = DataSerializer3.Read(obj.LevelUp, reader);
 						ProtoReader.EndSubItem(token, reader);
-						obj.LevelUp = levelUp2;
+						obj.LevelUp = levelUp;
 					}
 				}
 				else
 				{
-					ServerNet.Protocol.Tcp.SPlayEventRoulette roulette = obj.Roulette;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					ServerNet.Protocol.Tcp.SPlayEventRoulette roulette2 = DataSerializer3.Read(roulette, reader);
+					ServerNet.Protocol.Tcp.SPlayEventRoulette roulette = DataSerializer3.Read(obj.Roulette, reader);
 					ProtoReader.EndSubItem(token, reader);
-					obj.Roulette = roulette2;
+					obj.Roulette = roulette;
 				}
 			}
 			else
 			{
-				ServerNet.Protocol.Tcp.SPlayEventLunaPiece lunaPiece = obj.LunaPiece;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				ServerNet.Protocol.Tcp.SPlayEventLunaPiece lunaPiece2 = DataSerializer3.Read(lunaPiece, reader);
+				ServerNet.Protocol.Tcp.SPlayEventLunaPiece lunaPiece = DataSerializer3.Read(obj.LunaPiece, reader);
 				ProtoReader.EndSubItem(token, reader);
-				obj.LunaPiece = lunaPiece2;
+				obj.LunaPiece = lunaPiece;
 			}
 		}
 		return obj;
@@ -1034,26 +979,22 @@ public sealed partial class DataSerializer3 : TypeModel
 						}
 						else
 						{
-							byte level_event_state = reader.ReadByte();
-							obj.level_event_state = level_event_state;
+							obj.level_event_state = reader.ReadByte();
 						}
 					}
 					else
 					{
-						int level_event_type = reader.ReadInt32();
-						obj.level_event_type = level_event_type;
+						obj.level_event_type = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					int valueValue = reader.ReadInt32();
-					obj.value = valueValue;
+					obj.value = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				long type = reader.ReadInt64();
-				obj.type = type;
+				obj.type = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -1080,8 +1021,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				byte spin = reader.ReadByte();
-				obj.Spin = spin;
+				obj.Spin = reader.ReadByte();
 			}
 		}
 		return obj;
@@ -1124,20 +1064,17 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					else
 					{
-						int buy_count = reader.ReadInt32();
-						obj.Buy_count = buy_count;
+						obj.Buy_count = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					int index = reader.ReadInt32();
-					obj.Index = index;
+					obj.Index = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -1164,8 +1101,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				int level = reader.ReadInt32();
-				obj.Level = level;
+				obj.Level = reader.ReadInt32();
 			}
 		}
 		return obj;
@@ -1200,14 +1136,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					byte check = reader.ReadByte();
-					obj.Check = check;
+					obj.Check = reader.ReadByte();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -1234,8 +1168,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				int index = reader.ReadInt32();
-				obj.Index = index;
+				obj.Index = reader.ReadInt32();
 			}
 		}
 		return obj;
@@ -1286,26 +1219,22 @@ public sealed partial class DataSerializer3 : TypeModel
 						}
 						else
 						{
-							byte check = reader.ReadByte();
-							obj.Check = check;
+							obj.Check = reader.ReadByte();
 						}
 					}
 					else
 					{
-						int state = reader.ReadInt32();
-						obj.State = state;
+						obj.State = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					int index = reader.ReadInt32();
-					obj.Index = index;
+					obj.Index = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -1340,14 +1269,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					int valueValue = reader.ReadInt32();
-					obj.value = valueValue;
+					obj.value = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				int type = reader.ReadInt32();
-				obj.type = type;
+				obj.type = reader.ReadInt32();
 			}
 		}
 		return obj;
@@ -1388,26 +1315,23 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					else
 					{
-						ServerNet.Protocol.Tcp.SPlayEventLunaPiece piece = obj.Piece;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SPlayEventLunaPiece piece2 = DataSerializer3.Read(piece, reader);
+						ServerNet.Protocol.Tcp.SPlayEventLunaPiece piece = DataSerializer3.Read(obj.Piece, reader);
 						ProtoReader.EndSubItem(token, reader);
-						obj.Piece = piece2;
+						obj.Piece = piece;
 					}
 				}
 				else
 				{
-					ServerNet.Protocol.Tcp.SPlayEventRoulette roulette = obj.Roulette;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					ServerNet.Protocol.Tcp.SPlayEventRoulette roulette2 = DataSerializer3.Read(roulette, reader);
+					ServerNet.Protocol.Tcp.SPlayEventRoulette roulette = DataSerializer3.Read(obj.Roulette, reader);
 					ProtoReader.EndSubItem(token, reader);
-					obj.Roulette = roulette2;
+					obj.Roulette = roulette;
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -1450,20 +1374,17 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					else
 					{
-						sbyte check = reader.ReadSByte();
-						obj.Check = check;
+						obj.Check = reader.ReadSByte();
 					}
 				}
 				else
 				{
-					int pageNum = reader.ReadInt32();
-					obj.PageNum = pageNum;
+					obj.PageNum = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				int tapNum = reader.ReadInt32();
-				obj.TapNum = tapNum;
+				obj.TapNum = reader.ReadInt32();
 			}
 		}
 		return obj;
@@ -1480,8 +1401,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SiegeData> topRankList = obj.TopRankList;
 		if (topRankList != null)
 		{
-			List<ServerNet.Protocol.Tcp.SiegeData> list = topRankList;
-			foreach (ServerNet.Protocol.Tcp.SiegeData current in list)
+			foreach (ServerNet.Protocol.Tcp.SiegeData current in topRankList)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -1512,35 +1432,31 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					else
 					{
-						int maxCount = reader.ReadInt32();
-						obj.MaxCount = maxCount;
+						obj.MaxCount = reader.ReadInt32();
 					}
 				}
 				else
 				{
 					List<ServerNet.Protocol.Tcp.SiegeData> topRankList = obj.TopRankList;
-					List<ServerNet.Protocol.Tcp.SiegeData> replaced = topRankList;
-					topRankList = (topRankList ?? new List<ServerNet.Protocol.Tcp.SiegeData>());
+					List<ServerNet.Protocol.Tcp.SiegeData> original = topRankList;
+					topRankList = topRankList ?? new List<ServerNet.Protocol.Tcp.SiegeData>();
 					do
 					{
-						ServerNet.Protocol.Tcp.SiegeData item = default(ServerNet.Protocol.Tcp.SiegeData);
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						ServerNet.Protocol.Tcp.SiegeData item2 = DataSerializer3.Read(item, reader);
+						ServerNet.Protocol.Tcp.SiegeData item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SiegeData), reader);
 						ProtoReader.EndSubItem(token, reader);
-						topRankList.Add(item2);
+						topRankList.Add(item);
 					}
 					while (reader.TryReadFieldHeader(2));
-					replaced = ((replaced == topRankList) ? null : topRankList);
-					if (replaced != null)
+					if (original != topRankList)
 					{
-						obj.TopRankList = replaced;
+						obj.TopRankList = topRankList;
 					}
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -1575,14 +1491,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					sbyte check = reader.ReadSByte();
-					obj.Check = check;
+					obj.Check = reader.ReadSByte();
 				}
 			}
 			else
 			{
-				long search_User_PK = reader.ReadInt64();
-				obj.Search_User_PK = search_User_PK;
+				obj.Search_User_PK = reader.ReadInt64();
 			}
 		}
 		return obj;

@@ -58,32 +58,27 @@ public sealed partial class DataSerializer3 : TypeModel
 							}
 							else
 							{
-								byte check = reader.ReadByte();
-								obj.Check = check;
+								obj.Check = reader.ReadByte();
 							}
 						}
 						else
 						{
-							int changeBuyCash = reader.ReadInt32();
-							obj.ChangeBuyCash = changeBuyCash;
+							obj.ChangeBuyCash = reader.ReadInt32();
 						}
 					}
 					else
 					{
-						int changeCash = reader.ReadInt32();
-						obj.ChangeCash = changeCash;
+						obj.ChangeCash = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					short changeSoldierInven = reader.ReadInt16();
-					obj.ChangeSoldierInven = changeSoldierInven;
+					obj.ChangeSoldierInven = reader.ReadInt16();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -110,8 +105,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				byte check = reader.ReadByte();
-				obj.Check = check;
+				obj.Check = reader.ReadByte();
 			}
 		}
 		return obj;
@@ -168,8 +162,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<long> soldier_PK_List = obj.Soldier_PK_List;
 		if (soldier_PK_List != null)
 		{
-			List<long> list = soldier_PK_List;
-			foreach (long current in list)
+			foreach (long current in soldier_PK_List)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(current, writer);
@@ -178,8 +171,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<sbyte> soldier_Place_List = obj.Soldier_Place_List;
 		if (soldier_Place_List != null)
 		{
-			List<sbyte> list = soldier_Place_List;
-			foreach (sbyte current in list)
+			foreach (sbyte current in soldier_Place_List)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteSByte(current, writer);
@@ -188,8 +180,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<sbyte> defWeapon_CodeList = obj.DefWeapon_CodeList;
 		if (defWeapon_CodeList != null)
 		{
-			List<sbyte> list = defWeapon_CodeList;
-			foreach (sbyte current in list)
+			foreach (sbyte current in defWeapon_CodeList)
 			{
 				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteSByte(current, writer);
@@ -198,8 +189,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<sbyte> defWeapon_PlaceList = obj.DefWeapon_PlaceList;
 		if (defWeapon_PlaceList != null)
 		{
-			List<sbyte> list = defWeapon_PlaceList;
-			foreach (sbyte current in list)
+			foreach (sbyte current in defWeapon_PlaceList)
 			{
 				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 				ProtoWriter.WriteSByte(current, writer);
@@ -208,8 +198,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<sbyte> atkWeapon_CodeList = obj.AtkWeapon_CodeList;
 		if (atkWeapon_CodeList != null)
 		{
-			List<sbyte> list = atkWeapon_CodeList;
-			foreach (sbyte current in list)
+			foreach (sbyte current in atkWeapon_CodeList)
 			{
 				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 				ProtoWriter.WriteSByte(current, writer);
@@ -218,8 +207,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<sbyte> atkWeapon_PlaceList = obj.AtkWeapon_PlaceList;
 		if (atkWeapon_PlaceList != null)
 		{
-			List<sbyte> list = atkWeapon_PlaceList;
-			foreach (sbyte current in list)
+			foreach (sbyte current in atkWeapon_PlaceList)
 			{
 				ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 				ProtoWriter.WriteSByte(current, writer);
@@ -253,8 +241,8 @@ public sealed partial class DataSerializer3 : TypeModel
 										else
 										{
 											List<sbyte> atkWeapon_PlaceList = obj.AtkWeapon_PlaceList;
-											List<sbyte> replaced = atkWeapon_PlaceList;
-											atkWeapon_PlaceList = (atkWeapon_PlaceList ?? new List<sbyte>());
+											List<sbyte> original = atkWeapon_PlaceList;
+											atkWeapon_PlaceList = atkWeapon_PlaceList ?? new List<sbyte>();
 											if (reader.WireType == WireType.String)
 											{
 												SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -272,18 +260,17 @@ public sealed partial class DataSerializer3 : TypeModel
 												}
 												while (reader.TryReadFieldHeader(8));
 											}
-											replaced = ((replaced == atkWeapon_PlaceList) ? null : atkWeapon_PlaceList);
-											if (replaced != null)
+											if (original != atkWeapon_PlaceList)
 											{
-												obj.AtkWeapon_PlaceList = replaced;
+												obj.AtkWeapon_PlaceList = atkWeapon_PlaceList;
 											}
 										}
 									}
 									else
 									{
 										List<sbyte> atkWeapon_CodeList = obj.AtkWeapon_CodeList;
-										List<sbyte> replaced = atkWeapon_CodeList;
-										atkWeapon_CodeList = (atkWeapon_CodeList ?? new List<sbyte>());
+										List<sbyte> original = atkWeapon_CodeList;
+										atkWeapon_CodeList = atkWeapon_CodeList ?? new List<sbyte>();
 										if (reader.WireType == WireType.String)
 										{
 											SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -301,18 +288,17 @@ public sealed partial class DataSerializer3 : TypeModel
 											}
 											while (reader.TryReadFieldHeader(7));
 										}
-										replaced = ((replaced == atkWeapon_CodeList) ? null : atkWeapon_CodeList);
-										if (replaced != null)
+										if (original != atkWeapon_CodeList)
 										{
-											obj.AtkWeapon_CodeList = replaced;
+											obj.AtkWeapon_CodeList = atkWeapon_CodeList;
 										}
 									}
 								}
 								else
 								{
 									List<sbyte> defWeapon_PlaceList = obj.DefWeapon_PlaceList;
-									List<sbyte> replaced = defWeapon_PlaceList;
-									defWeapon_PlaceList = (defWeapon_PlaceList ?? new List<sbyte>());
+									List<sbyte> original = defWeapon_PlaceList;
+									defWeapon_PlaceList = defWeapon_PlaceList ?? new List<sbyte>();
 									if (reader.WireType == WireType.String)
 									{
 										SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -330,18 +316,17 @@ public sealed partial class DataSerializer3 : TypeModel
 										}
 										while (reader.TryReadFieldHeader(6));
 									}
-									replaced = ((replaced == defWeapon_PlaceList) ? null : defWeapon_PlaceList);
-									if (replaced != null)
+									if (original != defWeapon_PlaceList)
 									{
-										obj.DefWeapon_PlaceList = replaced;
+										obj.DefWeapon_PlaceList = defWeapon_PlaceList;
 									}
 								}
 							}
 							else
 							{
 								List<sbyte> defWeapon_CodeList = obj.DefWeapon_CodeList;
-								List<sbyte> replaced = defWeapon_CodeList;
-								defWeapon_CodeList = (defWeapon_CodeList ?? new List<sbyte>());
+								List<sbyte> original = defWeapon_CodeList;
+								defWeapon_CodeList = defWeapon_CodeList ?? new List<sbyte>();
 								if (reader.WireType == WireType.String)
 								{
 									SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -359,18 +344,17 @@ public sealed partial class DataSerializer3 : TypeModel
 									}
 									while (reader.TryReadFieldHeader(5));
 								}
-								replaced = ((replaced == defWeapon_CodeList) ? null : defWeapon_CodeList);
-								if (replaced != null)
+								if (original != defWeapon_CodeList)
 								{
-									obj.DefWeapon_CodeList = replaced;
+									obj.DefWeapon_CodeList = defWeapon_CodeList;
 								}
 							}
 						}
 						else
 						{
 							List<sbyte> soldier_Place_List = obj.Soldier_Place_List;
-							List<sbyte> replaced = soldier_Place_List;
-							soldier_Place_List = (soldier_Place_List ?? new List<sbyte>());
+							List<sbyte> original = soldier_Place_List;
+							soldier_Place_List = soldier_Place_List ?? new List<sbyte>();
 							if (reader.WireType == WireType.String)
 							{
 								SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -388,18 +372,17 @@ public sealed partial class DataSerializer3 : TypeModel
 								}
 								while (reader.TryReadFieldHeader(4));
 							}
-							replaced = ((replaced == soldier_Place_List) ? null : soldier_Place_List);
-							if (replaced != null)
+							if (original != soldier_Place_List)
 							{
-								obj.Soldier_Place_List = replaced;
+								obj.Soldier_Place_List = soldier_Place_List;
 							}
 						}
 					}
 					else
 					{
 						List<long> soldier_PK_List = obj.Soldier_PK_List;
-						List<long> replaced = soldier_PK_List;
-						soldier_PK_List = (soldier_PK_List ?? new List<long>());
+						List<long> original = soldier_PK_List;
+						soldier_PK_List = soldier_PK_List ?? new List<long>();
 						if (reader.WireType == WireType.String)
 						{
 							SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -417,17 +400,15 @@ public sealed partial class DataSerializer3 : TypeModel
 							}
 							while (reader.TryReadFieldHeader(3));
 						}
-						replaced = ((replaced == soldier_PK_List) ? null : soldier_PK_List);
-						if (replaced != null)
+						if (original != soldier_PK_List)
 						{
-							obj.Soldier_PK_List = replaced;
+							obj.Soldier_PK_List = soldier_PK_List;
 						}
 					}
 				}
 				else
 				{
-					sbyte boardType = reader.ReadSByte();
-					obj.BoardType = boardType;
+					obj.BoardType = reader.ReadSByte();
 				}
 			}
 			else
@@ -458,8 +439,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.Defence_SoldierData> matchUser_Soldier = obj.MatchUser_Soldier;
 		if (matchUser_Soldier != null)
 		{
-			List<ServerNet.Protocol.Tcp.Defence_SoldierData> list = matchUser_Soldier;
-			foreach (ServerNet.Protocol.Tcp.Defence_SoldierData current in list)
+			foreach (ServerNet.Protocol.Tcp.Defence_SoldierData current in matchUser_Soldier)
 			{
 				ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
 				SubItemToken token2 = ProtoWriter.StartSubItem(null, writer);
@@ -470,8 +450,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.Defence_SoldierItemData> matchUser_SoldierItem = obj.MatchUser_SoldierItem;
 		if (matchUser_SoldierItem != null)
 		{
-			List<ServerNet.Protocol.Tcp.Defence_SoldierItemData> list = matchUser_SoldierItem;
-			foreach (ServerNet.Protocol.Tcp.Defence_SoldierItemData current in list)
+			foreach (ServerNet.Protocol.Tcp.Defence_SoldierItemData current in matchUser_SoldierItem)
 			{
 				ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
 				SubItemToken token3 = ProtoWriter.StartSubItem(null, writer);
@@ -534,101 +513,90 @@ public sealed partial class DataSerializer3 : TypeModel
 											}
 											else
 											{
-												ServerNet.Protocol.Tcp.SClientCorrect enemyweapondata = obj.enemyweapondata;
 												SubItemToken token = ProtoReader.StartSubItem(reader);
-												ServerNet.Protocol.Tcp.SClientCorrect enemyweapondata2 = DataSerializer3.Read(enemyweapondata, reader);
+												ServerNet.Protocol.Tcp.SClientCorrect enemyweapondata = DataSerializer3.Read(obj.enemyweapondata, reader);
 												ProtoReader.EndSubItem(token, reader);
-												obj.enemyweapondata = enemyweapondata2;
+												obj.enemyweapondata = enemyweapondata;
 											}
 										}
 										else
 										{
-											ServerNet.Protocol.Tcp.SClientCorrect mydweaponata = obj.mydweaponata;
 											SubItemToken token = ProtoReader.StartSubItem(reader);
-											ServerNet.Protocol.Tcp.SClientCorrect mydweaponata2 = DataSerializer3.Read(mydweaponata, reader);
+											ServerNet.Protocol.Tcp.SClientCorrect mydweaponata = DataSerializer3.Read(obj.mydweaponata, reader);
 											ProtoReader.EndSubItem(token, reader);
-											obj.mydweaponata = mydweaponata2;
+											obj.mydweaponata = mydweaponata;
 										}
 									}
 									else
 									{
-										ServerNet.Protocol.Tcp.SClientCorrect enemydata = obj.enemydata;
 										SubItemToken token = ProtoReader.StartSubItem(reader);
-										ServerNet.Protocol.Tcp.SClientCorrect enemydata2 = DataSerializer3.Read(enemydata, reader);
+										ServerNet.Protocol.Tcp.SClientCorrect enemydata = DataSerializer3.Read(obj.enemydata, reader);
 										ProtoReader.EndSubItem(token, reader);
-										obj.enemydata = enemydata2;
+										obj.enemydata = enemydata;
 									}
 								}
 								else
 								{
-									ServerNet.Protocol.Tcp.SClientCorrect mydata = obj.mydata;
 									SubItemToken token = ProtoReader.StartSubItem(reader);
-									ServerNet.Protocol.Tcp.SClientCorrect mydata2 = DataSerializer3.Read(mydata, reader);
+									ServerNet.Protocol.Tcp.SClientCorrect mydata = DataSerializer3.Read(obj.mydata, reader);
 									ProtoReader.EndSubItem(token, reader);
-									obj.mydata = mydata2;
+									obj.mydata = mydata;
 								}
 							}
 							else
 							{
-								long matchUser_Rank = reader.ReadInt64();
-								obj.MatchUser_Rank = matchUser_Rank;
+								obj.MatchUser_Rank = reader.ReadInt64();
 							}
 						}
 						else
 						{
 							List<ServerNet.Protocol.Tcp.Defence_SoldierItemData> matchUser_SoldierItem = obj.MatchUser_SoldierItem;
-							List<ServerNet.Protocol.Tcp.Defence_SoldierItemData> replaced = matchUser_SoldierItem;
-							matchUser_SoldierItem = (matchUser_SoldierItem ?? new List<ServerNet.Protocol.Tcp.Defence_SoldierItemData>());
+							List<ServerNet.Protocol.Tcp.Defence_SoldierItemData> original = matchUser_SoldierItem;
+							matchUser_SoldierItem = matchUser_SoldierItem ?? new List<ServerNet.Protocol.Tcp.Defence_SoldierItemData>();
 							do
 							{
-								ServerNet.Protocol.Tcp.Defence_SoldierItemData item = default(ServerNet.Protocol.Tcp.Defence_SoldierItemData);
 								SubItemToken token = ProtoReader.StartSubItem(reader);
-								ServerNet.Protocol.Tcp.Defence_SoldierItemData item2 = DataSerializer3.Read(item, reader);
+								ServerNet.Protocol.Tcp.Defence_SoldierItemData item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.Defence_SoldierItemData), reader);
 								ProtoReader.EndSubItem(token, reader);
-								matchUser_SoldierItem.Add(item2);
+								matchUser_SoldierItem.Add(item);
 							}
 							while (reader.TryReadFieldHeader(7));
-							replaced = ((replaced == matchUser_SoldierItem) ? null : matchUser_SoldierItem);
-							if (replaced != null)
+							if (original != matchUser_SoldierItem)
 							{
-								obj.MatchUser_SoldierItem = replaced;
+								obj.MatchUser_SoldierItem = matchUser_SoldierItem;
 							}
 						}
 					}
 					else
 					{
 						List<ServerNet.Protocol.Tcp.Defence_SoldierData> matchUser_Soldier = obj.MatchUser_Soldier;
-						List<ServerNet.Protocol.Tcp.Defence_SoldierData> replaced = matchUser_Soldier;
-						matchUser_Soldier = (matchUser_Soldier ?? new List<ServerNet.Protocol.Tcp.Defence_SoldierData>());
+						List<ServerNet.Protocol.Tcp.Defence_SoldierData> original = matchUser_Soldier;
+						matchUser_Soldier = matchUser_Soldier ?? new List<ServerNet.Protocol.Tcp.Defence_SoldierData>();
 						do
 						{
-							ServerNet.Protocol.Tcp.Defence_SoldierData item = default(ServerNet.Protocol.Tcp.Defence_SoldierData);
 							SubItemToken token = ProtoReader.StartSubItem(reader);
-							ServerNet.Protocol.Tcp.Defence_SoldierData item2 = DataSerializer3.Read(item, reader);
+							ServerNet.Protocol.Tcp.Defence_SoldierData item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.Defence_SoldierData), reader);
 							ProtoReader.EndSubItem(token, reader);
-							matchUser_Soldier.Add(item2);
+							matchUser_Soldier.Add(item);
 						}
 						while (reader.TryReadFieldHeader(6));
-						replaced = ((replaced == matchUser_Soldier) ? null : matchUser_Soldier);
-						if (replaced != null)
+						if (original != matchUser_Soldier)
 						{
-							obj.MatchUser_Soldier = replaced;
+							obj.MatchUser_Soldier = matchUser_Soldier;
 						}
 					}
 				}
 				else
 				{
-					ServerNet.Protocol.Tcp.SiegeDefence matchUser_Defence = obj.MatchUser_Defence;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					ServerNet.Protocol.Tcp.SiegeDefence matchUser_Defence2 = DataSerializer3.Read(matchUser_Defence, reader);
+					ServerNet.Protocol.Tcp.SiegeDefence matchUser_Defence = DataSerializer3.Read(obj.MatchUser_Defence, reader);
 					ProtoReader.EndSubItem(token, reader);
-					obj.MatchUser_Defence = matchUser_Defence2;
+					obj.MatchUser_Defence = matchUser_Defence;
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -655,8 +623,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				byte check = reader.ReadByte();
-				obj.Check = check;
+				obj.Check = reader.ReadByte();
 			}
 		}
 		return obj;
@@ -690,17 +657,15 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					ServerNet.Protocol.Tcp.SSoldierData soldierData = obj.SoldierData;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					ServerNet.Protocol.Tcp.SSoldierData soldierData2 = DataSerializer3.Read(soldierData, reader);
+					ServerNet.Protocol.Tcp.SSoldierData soldierData = DataSerializer3.Read(obj.SoldierData, reader);
 					ProtoReader.EndSubItem(token, reader);
-					obj.SoldierData = soldierData2;
+					obj.SoldierData = soldierData;
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -711,8 +676,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<byte> a = obj.A;
 		if (a != null)
 		{
-			List<byte> list = a;
-			foreach (byte current in list)
+			foreach (byte current in a)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteByte(current, writer);
@@ -732,8 +696,8 @@ public sealed partial class DataSerializer3 : TypeModel
 			else
 			{
 				List<byte> a = obj.A;
-				List<byte> replaced = a;
-				a = (a ?? new List<byte>());
+				List<byte> original = a;
+				a = a ?? new List<byte>();
 				if (reader.WireType == WireType.String)
 				{
 					SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -751,10 +715,9 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					while (reader.TryReadFieldHeader(1));
 				}
-				replaced = ((replaced == a) ? null : a);
-				if (replaced != null)
+				if (original != a)
 				{
-					obj.A = replaced;
+					obj.A = a;
 				}
 			}
 		}
@@ -766,8 +729,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<byte> a = obj.A;
 		if (a != null)
 		{
-			List<byte> list = a;
-			foreach (byte current in list)
+			foreach (byte current in a)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteByte(current, writer);
@@ -787,8 +749,8 @@ public sealed partial class DataSerializer3 : TypeModel
 			else
 			{
 				List<byte> a = obj.A;
-				List<byte> replaced = a;
-				a = (a ?? new List<byte>());
+				List<byte> original = a;
+				a = a ?? new List<byte>();
 				if (reader.WireType == WireType.String)
 				{
 					SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -806,10 +768,9 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					while (reader.TryReadFieldHeader(1));
 				}
-				replaced = ((replaced == a) ? null : a);
-				if (replaced != null)
+				if (original != a)
 				{
-					obj.A = replaced;
+					obj.A = a;
 				}
 			}
 		}
@@ -821,8 +782,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<byte> a = obj.A;
 		if (a != null)
 		{
-			List<byte> list = a;
-			foreach (byte current in list)
+			foreach (byte current in a)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteByte(current, writer);
@@ -842,8 +802,8 @@ public sealed partial class DataSerializer3 : TypeModel
 			else
 			{
 				List<byte> a = obj.A;
-				List<byte> replaced = a;
-				a = (a ?? new List<byte>());
+				List<byte> original = a;
+				a = a ?? new List<byte>();
 				if (reader.WireType == WireType.String)
 				{
 					SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -861,10 +821,9 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					while (reader.TryReadFieldHeader(1));
 				}
-				replaced = ((replaced == a) ? null : a);
-				if (replaced != null)
+				if (original != a)
 				{
-					obj.A = replaced;
+					obj.A = a;
 				}
 			}
 		}
@@ -876,8 +835,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<byte> a = obj.A;
 		if (a != null)
 		{
-			List<byte> list = a;
-			foreach (byte current in list)
+			foreach (byte current in a)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteByte(current, writer);
@@ -897,8 +855,8 @@ public sealed partial class DataSerializer3 : TypeModel
 			else
 			{
 				List<byte> a = obj.A;
-				List<byte> replaced = a;
-				a = (a ?? new List<byte>());
+				List<byte> original = a;
+				a = a ?? new List<byte>();
 				if (reader.WireType == WireType.String)
 				{
 					SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -916,10 +874,9 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					while (reader.TryReadFieldHeader(1));
 				}
-				replaced = ((replaced == a) ? null : a);
-				if (replaced != null)
+				if (original != a)
 				{
-					obj.A = replaced;
+					obj.A = a;
 				}
 			}
 		}
@@ -931,8 +888,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<byte> a = obj.A;
 		if (a != null)
 		{
-			List<byte> list = a;
-			foreach (byte current in list)
+			foreach (byte current in a)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteByte(current, writer);
@@ -952,8 +908,8 @@ public sealed partial class DataSerializer3 : TypeModel
 			else
 			{
 				List<byte> a = obj.A;
-				List<byte> replaced = a;
-				a = (a ?? new List<byte>());
+				List<byte> original = a;
+				a = a ?? new List<byte>();
 				if (reader.WireType == WireType.String)
 				{
 					SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -971,10 +927,9 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					while (reader.TryReadFieldHeader(1));
 				}
-				replaced = ((replaced == a) ? null : a);
-				if (replaced != null)
+				if (original != a)
 				{
-					obj.A = replaced;
+					obj.A = a;
 				}
 			}
 		}
@@ -986,8 +941,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<byte> a = obj.A;
 		if (a != null)
 		{
-			List<byte> list = a;
-			foreach (byte current in list)
+			foreach (byte current in a)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteByte(current, writer);
@@ -1007,8 +961,8 @@ public sealed partial class DataSerializer3 : TypeModel
 			else
 			{
 				List<byte> a = obj.A;
-				List<byte> replaced = a;
-				a = (a ?? new List<byte>());
+				List<byte> original = a;
+				a = a ?? new List<byte>();
 				if (reader.WireType == WireType.String)
 				{
 					SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -1026,10 +980,9 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					while (reader.TryReadFieldHeader(1));
 				}
-				replaced = ((replaced == a) ? null : a);
-				if (replaced != null)
+				if (original != a)
 				{
-					obj.A = replaced;
+					obj.A = a;
 				}
 			}
 		}
@@ -1041,8 +994,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<byte> a = obj.A;
 		if (a != null)
 		{
-			List<byte> list = a;
-			foreach (byte current in list)
+			foreach (byte current in a)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteByte(current, writer);
@@ -1062,8 +1014,8 @@ public sealed partial class DataSerializer3 : TypeModel
 			else
 			{
 				List<byte> a = obj.A;
-				List<byte> replaced = a;
-				a = (a ?? new List<byte>());
+				List<byte> original = a;
+				a = a ?? new List<byte>();
 				if (reader.WireType == WireType.String)
 				{
 					SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -1081,10 +1033,9 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					while (reader.TryReadFieldHeader(1));
 				}
-				replaced = ((replaced == a) ? null : a);
-				if (replaced != null)
+				if (original != a)
 				{
-					obj.A = replaced;
+					obj.A = a;
 				}
 			}
 		}
@@ -1176,20 +1127,17 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					else
 					{
-						int changeBuyCash = reader.ReadInt32();
-						obj.ChangeBuyCash = changeBuyCash;
+						obj.ChangeBuyCash = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					int changeCash = reader.ReadInt32();
-					obj.ChangeCash = changeCash;
+					obj.ChangeCash = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				ushort result = reader.ReadUInt16();
-				obj.Result = result;
+				obj.Result = reader.ReadUInt16();
 			}
 		}
 		return obj;
@@ -1216,8 +1164,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				sbyte check = reader.ReadSByte();
-				obj.Check = check;
+				obj.Check = reader.ReadSByte();
 			}
 		}
 		return obj;
@@ -1360,86 +1307,72 @@ public sealed partial class DataSerializer3 : TypeModel
 																			}
 																			else
 																			{
-																				short draw_count = reader.ReadInt16();
-																				obj.draw_count = draw_count;
+																				obj.draw_count = reader.ReadInt16();
 																			}
 																		}
 																		else
 																		{
-																			int skill_4 = reader.ReadInt32();
-																			obj.skill_4 = skill_4;
+																			obj.skill_4 = reader.ReadInt32();
 																		}
 																	}
 																	else
 																	{
-																		int skill_3 = reader.ReadInt32();
-																		obj.skill_3 = skill_3;
+																		obj.skill_3 = reader.ReadInt32();
 																	}
 																}
 																else
 																{
-																	int skill_2 = reader.ReadInt32();
-																	obj.skill_2 = skill_2;
+																	obj.skill_2 = reader.ReadInt32();
 																}
 															}
 															else
 															{
-																int skill_1 = reader.ReadInt32();
-																obj.skill_1 = skill_1;
+																obj.skill_1 = reader.ReadInt32();
 															}
 														}
 														else
 														{
-															DateTime attendance_time = BclHelpers.ReadDateTime(reader);
-															obj.attendance_time = attendance_time;
+															obj.attendance_time = BclHelpers.ReadDateTime(reader);
 														}
 													}
 													else
 													{
-														DateTime last_logout_time = BclHelpers.ReadDateTime(reader);
-														obj.last_logout_time = last_logout_time;
+														obj.last_logout_time = BclHelpers.ReadDateTime(reader);
 													}
 												}
 												else
 												{
-													DateTime last_access_time = BclHelpers.ReadDateTime(reader);
-													obj.last_access_time = last_access_time;
+													obj.last_access_time = BclHelpers.ReadDateTime(reader);
 												}
 											}
 											else
 											{
-												int coin = reader.ReadInt32();
-												obj.coin = coin;
+												obj.coin = reader.ReadInt32();
 											}
 										}
 										else
 										{
-											DateTime donatetime = BclHelpers.ReadDateTime(reader);
-											obj.donatetime = donatetime;
+											obj.donatetime = BclHelpers.ReadDateTime(reader);
 										}
 									}
 									else
 									{
-										int donategold = reader.ReadInt32();
-										obj.donategold = donategold;
+										obj.donategold = reader.ReadInt32();
 									}
 								}
 								else
 								{
-									sbyte position = reader.ReadSByte();
-									obj.position = position;
+									obj.position = reader.ReadSByte();
 								}
 							}
 							else
 							{
-								int level = reader.ReadInt32();
-								obj.level = level;
+								obj.level = reader.ReadInt32();
 							}
 						}
 						else
 						{
-							int leadersoldier_code = reader.ReadInt32();
-							obj.leadersoldier_code = leadersoldier_code;
+							obj.leadersoldier_code = reader.ReadInt32();
 						}
 					}
 					else
@@ -1453,14 +1386,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					long guild_pk = reader.ReadInt64();
-					obj.guild_pk = guild_pk;
+					obj.guild_pk = reader.ReadInt64();
 				}
 			}
 			else
 			{
-				long user_pk = reader.ReadInt64();
-				obj.user_pk = user_pk;
+				obj.user_pk = reader.ReadInt64();
 			}
 		}
 		return obj;

@@ -52,32 +52,27 @@ public sealed partial class DataSerializer3 : TypeModel
 							}
 							else
 							{
-								DateTime siege_key_Max_time = BclHelpers.ReadDateTime(reader);
-								obj.siege_key_Max_time = siege_key_Max_time;
+								obj.siege_key_Max_time = BclHelpers.ReadDateTime(reader);
 							}
 						}
 						else
 						{
-							int siege_key_count = reader.ReadInt32();
-							obj.siege_key_count = siege_key_count;
+							obj.siege_key_count = reader.ReadInt32();
 						}
 					}
 					else
 					{
-						DateTime key_Max_time = BclHelpers.ReadDateTime(reader);
-						obj.key_Max_time = key_Max_time;
+						obj.key_Max_time = BclHelpers.ReadDateTime(reader);
 					}
 				}
 				else
 				{
-					int key_count = reader.ReadInt32();
-					obj.key_count = key_count;
+					obj.key_count = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				long key_pk = reader.ReadInt64();
-				obj.key_pk = key_pk;
+				obj.key_pk = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -139,8 +134,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<long> uC = obj.UC;
 		if (uC != null)
 		{
-			List<long> list = uC;
-			foreach (long current in list)
+			foreach (long current in uC)
 			{
 				ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(current, writer);
@@ -161,8 +155,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<long> pL = obj.PL;
 		if (pL != null)
 		{
-			List<long> list = pL;
-			foreach (long current in list)
+			foreach (long current in pL)
 			{
 				ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(current, writer);
@@ -234,33 +227,29 @@ public sealed partial class DataSerializer3 : TypeModel
 																			}
 																			else
 																			{
-																				DateTime sT = BclHelpers.ReadDateTime(reader);
-																				obj.ST = sT;
+																				obj.ST = BclHelpers.ReadDateTime(reader);
 																			}
 																		}
 																		else
 																		{
-																			byte mU = reader.ReadByte();
-																			obj.MU = mU;
+																			obj.MU = reader.ReadByte();
 																		}
 																	}
 																	else
 																	{
-																		byte mJ = reader.ReadByte();
-																		obj.MJ = mJ;
+																		obj.MJ = reader.ReadByte();
 																	}
 																}
 																else
 																{
-																	byte nK = reader.ReadByte();
-																	obj.NK = nK;
+																	obj.NK = reader.ReadByte();
 																}
 															}
 															else
 															{
 																List<long> pL = obj.PL;
-																List<long> replaced = pL;
-																pL = (pL ?? new List<long>());
+																List<long> original = pL;
+																pL = pL ?? new List<long>();
 																if (reader.WireType == WireType.String)
 																{
 																	SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -278,30 +267,27 @@ public sealed partial class DataSerializer3 : TypeModel
 																	}
 																	while (reader.TryReadFieldHeader(13));
 																}
-																replaced = ((replaced == pL) ? null : pL);
-																if (replaced != null)
+																if (original != pL)
 																{
-																	obj.PL = replaced;
+																	obj.PL = pL;
 																}
 															}
 														}
 														else
 														{
-															byte rS = reader.ReadByte();
-															obj.RS = rS;
+															obj.RS = reader.ReadByte();
 														}
 													}
 													else
 													{
-														byte rN = reader.ReadByte();
-														obj.RN = rN;
+														obj.RN = reader.ReadByte();
 													}
 												}
 												else
 												{
 													List<long> uC = obj.UC;
-													List<long> replaced = uC;
-													uC = (uC ?? new List<long>());
+													List<long> original = uC;
+													uC = uC ?? new List<long>();
 													if (reader.WireType == WireType.String)
 													{
 														SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -319,10 +305,9 @@ public sealed partial class DataSerializer3 : TypeModel
 														}
 														while (reader.TryReadFieldHeader(10));
 													}
-													replaced = ((replaced == uC) ? null : uC);
-													if (replaced != null)
+													if (original != uC)
 													{
-														obj.UC = replaced;
+														obj.UC = uC;
 													}
 												}
 											}
@@ -337,44 +322,37 @@ public sealed partial class DataSerializer3 : TypeModel
 										}
 										else
 										{
-											int uL = reader.ReadInt32();
-											obj.UL = uL;
+											obj.UL = reader.ReadInt32();
 										}
 									}
 									else
 									{
-										long uP = reader.ReadInt64();
-										obj.UP = uP;
+										obj.UP = reader.ReadInt64();
 									}
 								}
 								else
 								{
-									DateTime eT = BclHelpers.ReadDateTime(reader);
-									obj.ET = eT;
+									obj.ET = BclHelpers.ReadDateTime(reader);
 								}
 							}
 							else
 							{
-								int mH = reader.ReadInt32();
-								obj.MH = mH;
+								obj.MH = reader.ReadInt32();
 							}
 						}
 						else
 						{
-							int hp = reader.ReadInt32();
-							obj.Hp = hp;
+							obj.Hp = reader.ReadInt32();
 						}
 					}
 					else
 					{
-						int lV = reader.ReadInt32();
-						obj.LV = lV;
+						obj.LV = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					int bC = reader.ReadInt32();
-					obj.BC = bC;
+					obj.BC = reader.ReadInt32();
 				}
 			}
 			else
@@ -458,26 +436,22 @@ public sealed partial class DataSerializer3 : TypeModel
 									}
 									else
 									{
-										byte rR = reader.ReadByte();
-										obj.RR = rR;
+										obj.RR = reader.ReadByte();
 									}
 								}
 								else
 								{
-									int dM = reader.ReadInt32();
-									obj.DM = dM;
+									obj.DM = reader.ReadInt32();
 								}
 							}
 							else
 							{
-								byte aC = reader.ReadByte();
-								obj.AC = aC;
+								obj.AC = reader.ReadByte();
 							}
 						}
 						else
 						{
-							int lC = reader.ReadInt32();
-							obj.LC = lC;
+							obj.LC = reader.ReadInt32();
 						}
 					}
 					else
@@ -491,14 +465,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					int uL = reader.ReadInt32();
-					obj.UL = uL;
+					obj.UL = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				long pK = reader.ReadInt64();
-				obj.PK = pK;
+				obj.PK = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -562,20 +534,17 @@ public sealed partial class DataSerializer3 : TypeModel
 								}
 								else
 								{
-									int reportcount = reader.ReadInt32();
-									obj.reportcount = reportcount;
+									obj.reportcount = reader.ReadInt32();
 								}
 							}
 							else
 							{
-								int likecount = reader.ReadInt32();
-								obj.likecount = likecount;
+								obj.likecount = reader.ReadInt32();
 							}
 						}
 						else
 						{
-							DateTime inserttime = BclHelpers.ReadDateTime(reader);
-							obj.inserttime = inserttime;
+							obj.inserttime = BclHelpers.ReadDateTime(reader);
 						}
 					}
 					else
@@ -598,8 +567,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				int soldiercode = reader.ReadInt32();
-				obj.soldiercode = soldiercode;
+				obj.soldiercode = reader.ReadInt32();
 			}
 		}
 		return obj;
@@ -706,56 +674,47 @@ public sealed partial class DataSerializer3 : TypeModel
 													}
 													else
 													{
-														int score = reader.ReadInt32();
-														obj.score = score;
+														obj.score = reader.ReadInt32();
 													}
 												}
 												else
 												{
-													byte battle_result = reader.ReadByte();
-													obj.battle_result = battle_result;
+													obj.battle_result = reader.ReadByte();
 												}
 											}
 											else
 											{
-												int rank = reader.ReadInt32();
-												obj.rank = rank;
+												obj.rank = reader.ReadInt32();
 											}
 										}
 										else
 										{
-											int totalscore = reader.ReadInt32();
-											obj.totalscore = totalscore;
+											obj.totalscore = reader.ReadInt32();
 										}
 									}
 									else
 									{
-										int draw = reader.ReadInt32();
-										obj.draw = draw;
+										obj.draw = reader.ReadInt32();
 									}
 								}
 								else
 								{
-									int lose = reader.ReadInt32();
-									obj.lose = lose;
+									obj.lose = reader.ReadInt32();
 								}
 							}
 							else
 							{
-								int win = reader.ReadInt32();
-								obj.win = win;
+								obj.win = reader.ReadInt32();
 							}
 						}
 						else
 						{
-							short level = reader.ReadInt16();
-							obj.level = level;
+							obj.level = reader.ReadInt16();
 						}
 					}
 					else
 					{
-						sbyte emblem = reader.ReadSByte();
-						obj.emblem = emblem;
+						obj.emblem = reader.ReadSByte();
 					}
 				}
 				else
@@ -769,8 +728,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				long guild_pk = reader.ReadInt64();
-				obj.guild_pk = guild_pk;
+				obj.guild_pk = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -821,14 +779,12 @@ public sealed partial class DataSerializer3 : TypeModel
 						}
 						else
 						{
-							int leadersoldier_code = reader.ReadInt32();
-							obj.leadersoldier_code = leadersoldier_code;
+							obj.leadersoldier_code = reader.ReadInt32();
 						}
 					}
 					else
 					{
-						int level = reader.ReadInt32();
-						obj.level = level;
+						obj.level = reader.ReadInt32();
 					}
 				}
 				else
@@ -842,8 +798,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				long user_pk = reader.ReadInt64();
-				obj.user_pk = user_pk;
+				obj.user_pk = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -894,20 +849,17 @@ public sealed partial class DataSerializer3 : TypeModel
 						}
 						else
 						{
-							int totalscore = reader.ReadInt32();
-							obj.totalscore = totalscore;
+							obj.totalscore = reader.ReadInt32();
 						}
 					}
 					else
 					{
-						short level = reader.ReadInt16();
-						obj.level = level;
+						obj.level = reader.ReadInt16();
 					}
 				}
 				else
 				{
-					sbyte emblem = reader.ReadSByte();
-					obj.emblem = emblem;
+					obj.emblem = reader.ReadSByte();
 				}
 			}
 			else
@@ -969,32 +921,27 @@ public sealed partial class DataSerializer3 : TypeModel
 							}
 							else
 							{
-								DateTime limited_time = BclHelpers.ReadDateTime(reader);
-								obj.limited_time = limited_time;
+								obj.limited_time = BclHelpers.ReadDateTime(reader);
 							}
 						}
 						else
 						{
-							DateTime occupy_time = BclHelpers.ReadDateTime(reader);
-							obj.occupy_time = occupy_time;
+							obj.occupy_time = BclHelpers.ReadDateTime(reader);
 						}
 					}
 					else
 					{
-						long user_pk = reader.ReadInt64();
-						obj.user_pk = user_pk;
+						obj.user_pk = reader.ReadInt64();
 					}
 				}
 				else
 				{
-					long guild_pk = reader.ReadInt64();
-					obj.guild_pk = guild_pk;
+					obj.guild_pk = reader.ReadInt64();
 				}
 			}
 			else
 			{
-				int occupy_point = reader.ReadInt32();
-				obj.occupy_point = occupy_point;
+				obj.occupy_point = reader.ReadInt32();
 			}
 		}
 		return obj;
@@ -1041,8 +988,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<ServerNet.Protocol.Tcp.SGuildBattleSoldier> soldier = obj.Soldier;
 		if (soldier != null)
 		{
-			List<ServerNet.Protocol.Tcp.SGuildBattleSoldier> list = soldier;
-			foreach (ServerNet.Protocol.Tcp.SGuildBattleSoldier current in list)
+			foreach (ServerNet.Protocol.Tcp.SGuildBattleSoldier current in soldier)
 			{
 				ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -1091,59 +1037,51 @@ public sealed partial class DataSerializer3 : TypeModel
 											}
 											else
 											{
-												sbyte fightcount_max = reader.ReadSByte();
-												obj.fightcount_max = fightcount_max;
+												obj.fightcount_max = reader.ReadSByte();
 											}
 										}
 										else
 										{
-											sbyte fightcount = reader.ReadSByte();
-											obj.fightcount = fightcount;
+											obj.fightcount = reader.ReadSByte();
 										}
 									}
 									else
 									{
 										List<ServerNet.Protocol.Tcp.SGuildBattleSoldier> soldier = obj.Soldier;
-										List<ServerNet.Protocol.Tcp.SGuildBattleSoldier> replaced = soldier;
-										soldier = (soldier ?? new List<ServerNet.Protocol.Tcp.SGuildBattleSoldier>());
+										List<ServerNet.Protocol.Tcp.SGuildBattleSoldier> original = soldier;
+										soldier = soldier ?? new List<ServerNet.Protocol.Tcp.SGuildBattleSoldier>();
 										do
 										{
-											ServerNet.Protocol.Tcp.SGuildBattleSoldier item = default(ServerNet.Protocol.Tcp.SGuildBattleSoldier);
 											SubItemToken token = ProtoReader.StartSubItem(reader);
-											ServerNet.Protocol.Tcp.SGuildBattleSoldier item2 = DataSerializer3.Read(item, reader);
+											ServerNet.Protocol.Tcp.SGuildBattleSoldier item = DataSerializer3.Read(default(ServerNet.Protocol.Tcp.SGuildBattleSoldier), reader);
 											ProtoReader.EndSubItem(token, reader);
-											soldier.Add(item2);
+											soldier.Add(item);
 										}
 										while (reader.TryReadFieldHeader(7));
-										replaced = ((replaced == soldier) ? null : soldier);
-										if (replaced != null)
+										if (original != soldier)
 										{
-											obj.Soldier = replaced;
+											obj.Soldier = soldier;
 										}
 									}
 								}
 								else
 								{
-									sbyte board_type = reader.ReadSByte();
-									obj.board_type = board_type;
+									obj.board_type = reader.ReadSByte();
 								}
 							}
 							else
 							{
-								sbyte board_Level = reader.ReadSByte();
-								obj.board_Level = board_Level;
+								obj.board_Level = reader.ReadSByte();
 							}
 						}
 						else
 						{
-							int leadersoldier_code = reader.ReadInt32();
-							obj.leadersoldier_code = leadersoldier_code;
+							obj.leadersoldier_code = reader.ReadInt32();
 						}
 					}
 					else
 					{
-						int level = reader.ReadInt32();
-						obj.level = level;
+						obj.level = reader.ReadInt32();
 					}
 				}
 				else
@@ -1157,8 +1095,7 @@ public sealed partial class DataSerializer3 : TypeModel
 			}
 			else
 			{
-				long user_pk = reader.ReadInt64();
-				obj.user_pk = user_pk;
+				obj.user_pk = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -1214,8 +1151,7 @@ public sealed partial class DataSerializer3 : TypeModel
 							}
 							else
 							{
-								DateTime inserttime = BclHelpers.ReadDateTime(reader);
-								obj.inserttime = inserttime;
+								obj.inserttime = BclHelpers.ReadDateTime(reader);
 							}
 						}
 						else
@@ -1238,14 +1174,12 @@ public sealed partial class DataSerializer3 : TypeModel
 				}
 				else
 				{
-					long seq = reader.ReadInt64();
-					obj.seq = seq;
+					obj.seq = reader.ReadInt64();
 				}
 			}
 			else
 			{
-				long guild_pk = reader.ReadInt64();
-				obj.guild_pk = guild_pk;
+				obj.guild_pk = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -1312,38 +1246,32 @@ public sealed partial class DataSerializer3 : TypeModel
 								}
 								else
 								{
-									int starcode_state = reader.ReadInt32();
-									obj.starcode_state = starcode_state;
+									obj.starcode_state = reader.ReadInt32();
 								}
 							}
 							else
 							{
-								int starcode_progress = reader.ReadInt32();
-								obj.starcode_progress = starcode_progress;
+								obj.starcode_progress = reader.ReadInt32();
 							}
 						}
 						else
 						{
-							int starcnt = reader.ReadInt32();
-							obj.starcnt = starcnt;
+							obj.starcnt = reader.ReadInt32();
 						}
 					}
 					else
 					{
-						int challengecnt = reader.ReadInt32();
-						obj.challengecnt = challengecnt;
+						obj.challengecnt = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					int totaltime = reader.ReadInt32();
-					obj.totaltime = totaltime;
+					obj.totaltime = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				int best_wave = reader.ReadInt32();
-				obj.best_wave = best_wave;
+				obj.best_wave = reader.ReadInt32();
 			}
 		}
 		return obj;
@@ -1386,20 +1314,17 @@ public sealed partial class DataSerializer3 : TypeModel
 					}
 					else
 					{
-						int drop_ItemCount = reader.ReadInt32();
-						obj.Drop_ItemCount = drop_ItemCount;
+						obj.Drop_ItemCount = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					int drop_ItemCode = reader.ReadInt32();
-					obj.Drop_ItemCode = drop_ItemCode;
+					obj.Drop_ItemCode = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				int monster_Position = reader.ReadInt32();
-				obj.Monster_Position = monster_Position;
+				obj.Monster_Position = reader.ReadInt32();
 			}
 		}
 		return obj;
@@ -1466,38 +1391,32 @@ public sealed partial class DataSerializer3 : TypeModel
 								}
 								else
 								{
-									int starcnt = reader.ReadInt32();
-									obj.starcnt = starcnt;
+									obj.starcnt = reader.ReadInt32();
 								}
 							}
 							else
 							{
-								int challengecnt = reader.ReadInt32();
-								obj.challengecnt = challengecnt;
+								obj.challengecnt = reader.ReadInt32();
 							}
 						}
 						else
 						{
-							int totaltime = reader.ReadInt32();
-							obj.totaltime = totaltime;
+							obj.totaltime = reader.ReadInt32();
 						}
 					}
 					else
 					{
-						int best_wave = reader.ReadInt32();
-						obj.best_wave = best_wave;
+						obj.best_wave = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					int user_level = reader.ReadInt32();
-					obj.user_level = user_level;
+					obj.user_level = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				long user_pk = reader.ReadInt64();
-				obj.user_pk = user_pk;
+				obj.user_pk = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -1548,26 +1467,22 @@ public sealed partial class DataSerializer3 : TypeModel
 						}
 						else
 						{
-							sbyte place = reader.ReadSByte();
-							obj.Place = place;
+							obj.Place = reader.ReadSByte();
 						}
 					}
 					else
 					{
-						int level = reader.ReadInt32();
-						obj.Level = level;
+						obj.Level = reader.ReadInt32();
 					}
 				}
 				else
 				{
-					int code = reader.ReadInt32();
-					obj.Code = code;
+					obj.Code = reader.ReadInt32();
 				}
 			}
 			else
 			{
-				long pK = reader.ReadInt64();
-				obj.PK = pK;
+				obj.PK = reader.ReadInt64();
 			}
 		}
 		return obj;
@@ -1578,8 +1493,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<long> item_PK = obj.Item_PK;
 		if (item_PK != null)
 		{
-			List<long> list = item_PK;
-			foreach (long current in list)
+			foreach (long current in item_PK)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(current, writer);
@@ -1588,8 +1502,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<int> item_Code = obj.Item_Code;
 		if (item_Code != null)
 		{
-			List<int> list = item_Code;
-			foreach (int current in list)
+			foreach (int current in item_Code)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(current, writer);
@@ -1598,8 +1511,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<sbyte> item_Equiped_Type = obj.Item_Equiped_Type;
 		if (item_Equiped_Type != null)
 		{
-			List<sbyte> list = item_Equiped_Type;
-			foreach (sbyte current in list)
+			foreach (sbyte current in item_Equiped_Type)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteSByte(current, writer);
@@ -1608,8 +1520,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<int> item_Mainoption = obj.Item_Mainoption;
 		if (item_Mainoption != null)
 		{
-			List<int> list = item_Mainoption;
-			foreach (int current in list)
+			foreach (int current in item_Mainoption)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(current, writer);
@@ -1618,8 +1529,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<int> item_Mainvalue = obj.Item_Mainvalue;
 		if (item_Mainvalue != null)
 		{
-			List<int> list = item_Mainvalue;
-			foreach (int current in list)
+			foreach (int current in item_Mainvalue)
 			{
 				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(current, writer);
@@ -1628,8 +1538,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<int> item_Suboption1 = obj.Item_Suboption1;
 		if (item_Suboption1 != null)
 		{
-			List<int> list = item_Suboption1;
-			foreach (int current in list)
+			foreach (int current in item_Suboption1)
 			{
 				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(current, writer);
@@ -1638,8 +1547,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<int> item_Suboption1value = obj.Item_Suboption1value;
 		if (item_Suboption1value != null)
 		{
-			List<int> list = item_Suboption1value;
-			foreach (int current in list)
+			foreach (int current in item_Suboption1value)
 			{
 				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(current, writer);
@@ -1648,8 +1556,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<int> item_Suboption2 = obj.Item_Suboption2;
 		if (item_Suboption2 != null)
 		{
-			List<int> list = item_Suboption2;
-			foreach (int current in list)
+			foreach (int current in item_Suboption2)
 			{
 				ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(current, writer);
@@ -1658,8 +1565,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<int> item_Suboption2value = obj.Item_Suboption2value;
 		if (item_Suboption2value != null)
 		{
-			List<int> list = item_Suboption2value;
-			foreach (int current in list)
+			foreach (int current in item_Suboption2value)
 			{
 				ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(current, writer);
@@ -1668,8 +1574,7 @@ public sealed partial class DataSerializer3 : TypeModel
 		List<sbyte> item_Enchant = obj.Item_Enchant;
 		if (item_Enchant != null)
 		{
-			List<sbyte> list = item_Enchant;
-			foreach (sbyte current in list)
+			foreach (sbyte current in item_Enchant)
 			{
 				ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 				ProtoWriter.WriteSByte(current, writer);
