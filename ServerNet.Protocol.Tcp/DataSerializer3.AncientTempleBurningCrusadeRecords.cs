@@ -33,17 +33,13 @@ public sealed partial class DataSerializer3 : TypeModel {
         // Both a null list and an empty list write nothing. The reader cannot tell them apart and
         // leaves DropGoldInfo as it finds it in either case.
         if (dropGoldInfo != null) {
-            List<DROP_GOLD_INFO> list = dropGoldInfo;
-            using (List<DROP_GOLD_INFO>.Enumerator enumerator = list.GetEnumerator()) {
-                while (enumerator.MoveNext()) {
-                    DROP_GOLD_INFO goldInfo = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-                    // The sub-item is length-prefixed, which is why the header uses
-                    // WireType.String even though the payload is a nested message.
-                    SubItemToken token = ProtoWriter.StartSubItem(null, writer);
-                    Write(goldInfo, writer);
-                    ProtoWriter.EndSubItem(token, writer);
-                }
+            foreach (DROP_GOLD_INFO goldInfo in dropGoldInfo) {
+                ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+                // The sub-item is length-prefixed, which is why the header uses
+                // WireType.String even though the payload is a nested message.
+                SubItemToken token = ProtoWriter.StartSubItem(null, writer);
+                Write(goldInfo, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
         int mapId = item.MapID;
@@ -68,53 +64,44 @@ public sealed partial class DataSerializer3 : TypeModel {
         // at the end of the stream.
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (field == 1) {
-                int dropItemCode = reader.ReadInt32();
-                item.Drop_ItemCode = dropItemCode;
+                item.Drop_ItemCode = reader.ReadInt32();
             }
             else if (field == 2) {
-                int dropItemCount = reader.ReadInt32();
-                item.Drop_ItemCount = dropItemCount;
+                item.Drop_ItemCount = reader.ReadInt32();
             }
             else if (field == 3) {
-                int dropItemPos = reader.ReadInt32();
-                item.DropItemPos = dropItemPos;
+                item.DropItemPos = reader.ReadInt32();
             }
             else if (field == 4) {
                 List<DROP_GOLD_INFO> list = item.DropGoldInfo;
-                List<DROP_GOLD_INFO> assigned, original = list;
+                List<DROP_GOLD_INFO> original = list;
                 if (list == null) {
                     list = new List<DROP_GOLD_INFO>();
                 }
                 int fieldNumber = reader.FieldNumber;
                 do {
-                    List<DROP_GOLD_INFO> target = list;
                     // Each element is read starting from default(DROP_GOLD_INFO), never from an
                     // entry already in the list. Repeated entries are therefore always added,
                     // never merged into earlier ones.
-                    DROP_GOLD_INFO empty = default(DROP_GOLD_INFO);
-                    DROP_GOLD_INFO existing = empty;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    DROP_GOLD_INFO goldInfo = Read(existing, reader);
+                    DROP_GOLD_INFO goldInfo = Read(default(DROP_GOLD_INFO), reader);
                     // EndSubItem must pair with the StartSubItem token above. It moves the reader
                     // to the end of the nested block, even if the nested Read stopped early.
                     ProtoReader.EndSubItem(token, reader);
-                    target.Add(goldInfo);
+                    list.Add(goldInfo);
                 } while (reader.TryReadFieldHeader(fieldNumber));
                 // The list is assigned back only when a new one was created here. An existing list
                 // is appended to in place, so reading into an object that already holds gold
                 // entries keeps the old entries and adds the new ones after them.
-                assigned = original == list ? null : list;
-                if (assigned != null) {
-                    item.DropGoldInfo = assigned;
+                if (original != list) {
+                    item.DropGoldInfo = list;
                 }
             }
             else if (field == 5) {
-                int mapId = reader.ReadInt32();
-                item.MapID = mapId;
+                item.MapID = reader.ReadInt32();
             }
             else if (field == 6) {
-                int rewardType = reader.ReadInt32();
-                item.RewardType = rewardType;
+                item.RewardType = reader.ReadInt32();
             }
             else {
                 // Unknown field numbers are skipped along with their payload, so messages from a
@@ -146,12 +133,10 @@ public sealed partial class DataSerializer3 : TypeModel {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (field == 1) {
-                int mapIndex = reader.ReadInt32();
-                item.map_index = mapIndex;
+                item.map_index = reader.ReadInt32();
             }
             else if (field == 2) {
-                DateTime closeTime = BclHelpers.ReadDateTime(reader);
-                item.closetime = closeTime;
+                item.closetime = BclHelpers.ReadDateTime(reader);
             }
             else {
                 // Skipping lets fields added to this message later be read by older code without
@@ -195,20 +180,16 @@ public sealed partial class DataSerializer3 : TypeModel {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (field == 1) {
-                long userPk = reader.ReadInt64();
-                item.user_pk = userPk;
+                item.user_pk = reader.ReadInt64();
             }
             else if (field == 2) {
-                int dungeonCode = reader.ReadInt32();
-                item.dungeoncode = dungeonCode;
+                item.dungeoncode = reader.ReadInt32();
             }
             else if (field == 3) {
-                int boxCode = reader.ReadInt32();
-                item.boxcode = boxCode;
+                item.boxcode = reader.ReadInt32();
             }
             else if (field == 4) {
-                int recoveryCount = reader.ReadInt32();
-                item.recoverycount = recoveryCount;
+                item.recoverycount = reader.ReadInt32();
             }
             else {
                 reader.SkipField();
@@ -240,16 +221,13 @@ public sealed partial class DataSerializer3 : TypeModel {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (field == 1) {
-                int item1 = reader.ReadInt32();
-                item.item_1 = item1;
+                item.item_1 = reader.ReadInt32();
             }
             else if (field == 2) {
-                int item2 = reader.ReadInt32();
-                item.item_2 = item2;
+                item.item_2 = reader.ReadInt32();
             }
             else if (field == 3) {
-                int item3 = reader.ReadInt32();
-                item.item_3 = item3;
+                item.item_3 = reader.ReadInt32();
             }
             else {
                 reader.SkipField();
@@ -277,12 +255,10 @@ public sealed partial class DataSerializer3 : TypeModel {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (field == 1) {
-                long soldierPk = reader.ReadInt64();
-                item.soldier_pk = soldierPk;
+                item.soldier_pk = reader.ReadInt64();
             }
             else if (field == 2) {
-                int remainHp = reader.ReadInt32();
-                item.remainhp = remainHp;
+                item.remainhp = reader.ReadInt32();
             }
             else {
                 reader.SkipField();
@@ -329,16 +305,13 @@ public sealed partial class DataSerializer3 : TypeModel {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (field == 1) {
-                long userLevel = reader.ReadInt64();
-                item.user_level = userLevel;
+                item.user_level = reader.ReadInt64();
             }
             else if (field == 2) {
-                int boardType = reader.ReadInt32();
-                item.board_type = boardType;
+                item.board_type = reader.ReadInt32();
             }
             else if (field == 3) {
-                int boardLevel = reader.ReadInt32();
-                item.board_Level = boardLevel;
+                item.board_Level = reader.ReadInt32();
             }
             else if (field == 4) {
                 string nickname = reader.ReadString();
@@ -349,8 +322,7 @@ public sealed partial class DataSerializer3 : TypeModel {
                 }
             }
             else if (field == 5) {
-                int arenaRank = reader.ReadInt32();
-                item.arena_rank = arenaRank;
+                item.arena_rank = reader.ReadInt32();
             }
             else {
                 reader.SkipField();
@@ -401,30 +373,24 @@ public sealed partial class DataSerializer3 : TypeModel {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (field == 1) {
-                long userPk = reader.ReadInt64();
-                item.User_PK = userPk;
+                item.User_PK = reader.ReadInt64();
             }
             else if (field == 2) {
-                long pk = reader.ReadInt64();
-                item.PK = pk;
+                item.PK = reader.ReadInt64();
             }
             else if (field == 3) {
-                int code = reader.ReadInt32();
-                item.Code = code;
+                item.Code = reader.ReadInt32();
             }
             else if (field == 4) {
-                int level = reader.ReadInt32();
-                item.Level = level;
+                item.Level = reader.ReadInt32();
             }
             else if (field == 5) {
                 // ReadSByte expects the value to fit in a signed byte. A larger number sent by
                 // another encoder for field 5 does not fit this property.
-                sbyte place = reader.ReadSByte();
-                item.Place = place;
+                item.Place = reader.ReadSByte();
             }
             else if (field == 6) {
-                int remainHp = reader.ReadInt32();
-                item.remainhp = remainHp;
+                item.remainhp = reader.ReadInt32();
             }
             else {
                 reader.SkipField();
@@ -450,117 +416,77 @@ public sealed partial class DataSerializer3 : TypeModel {
         }
         List<long> itemPks = item.Item_PK;
         if (itemPks != null) {
-            List<long> list = itemPks;
-            using (List<long>.Enumerator enumerator = list.GetEnumerator()) {
-                while (enumerator.MoveNext()) {
-                    long value = enumerator.Current;
-                    // Every element gets its own header, using the unpacked form. For example,
-                    // three item PKs produce three separate field-3 entries rather than one packed
-                    // block.
-                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-                    ProtoWriter.WriteInt64(value, writer);
-                }
+            foreach (long value in itemPks) {
+                // Every element gets its own header, using the unpacked form. For example,
+                // three item PKs produce three separate field-3 entries rather than one packed
+                // block.
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+                ProtoWriter.WriteInt64(value, writer);
             }
         }
         List<int> itemCodes = item.Item_Code;
         if (itemCodes != null) {
-            List<int> list = itemCodes;
-            using (List<int>.Enumerator enumerator = list.GetEnumerator()) {
-                while (enumerator.MoveNext()) {
-                    int value = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(value, writer);
-                }
+            foreach (int value in itemCodes) {
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(value, writer);
             }
         }
         List<sbyte> equipedTypes = item.Item_Equiped_Type;
         if (equipedTypes != null) {
-            List<sbyte> list = equipedTypes;
-            using (List<sbyte>.Enumerator enumerator = list.GetEnumerator()) {
-                while (enumerator.MoveNext()) {
-                    sbyte value = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-                    // Equip types and enchants share the sign-extension cost noted for Place, so
-                    // any negative entry takes ten bytes.
-                    ProtoWriter.WriteSByte(value, writer);
-                }
+            foreach (sbyte value in equipedTypes) {
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+                // Equip types and enchants share the sign-extension cost noted for Place, so
+                // any negative entry takes ten bytes.
+                ProtoWriter.WriteSByte(value, writer);
             }
         }
         List<int> mainOptions = item.Item_Mainoption;
         if (mainOptions != null) {
-            List<int> list = mainOptions;
-            using (List<int>.Enumerator enumerator = list.GetEnumerator()) {
-                while (enumerator.MoveNext()) {
-                    int value = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(value, writer);
-                }
+            foreach (int value in mainOptions) {
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(value, writer);
             }
         }
         List<int> mainValues = item.Item_Mainvalue;
         if (mainValues != null) {
-            List<int> list = mainValues;
-            using (List<int>.Enumerator enumerator = list.GetEnumerator()) {
-                while (enumerator.MoveNext()) {
-                    int value = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(value, writer);
-                }
+            foreach (int value in mainValues) {
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(value, writer);
             }
         }
         List<int> subOptions1 = item.Item_Suboption1;
         if (subOptions1 != null) {
-            List<int> list = subOptions1;
-            using (List<int>.Enumerator enumerator = list.GetEnumerator()) {
-                while (enumerator.MoveNext()) {
-                    int value = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(value, writer);
-                }
+            foreach (int value in subOptions1) {
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(value, writer);
             }
         }
         List<int> subOption1Values = item.Item_Suboption1value;
         if (subOption1Values != null) {
-            List<int> list = subOption1Values;
-            using (List<int>.Enumerator enumerator = list.GetEnumerator()) {
-                while (enumerator.MoveNext()) {
-                    int value = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(value, writer);
-                }
+            foreach (int value in subOption1Values) {
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(value, writer);
             }
         }
         List<int> subOptions2 = item.Item_Suboption2;
         if (subOptions2 != null) {
-            List<int> list = subOptions2;
-            using (List<int>.Enumerator enumerator = list.GetEnumerator()) {
-                while (enumerator.MoveNext()) {
-                    int value = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(value, writer);
-                }
+            foreach (int value in subOptions2) {
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(value, writer);
             }
         }
         List<int> subOption2Values = item.Item_Suboption2value;
         if (subOption2Values != null) {
-            List<int> list = subOption2Values;
-            using (List<int>.Enumerator enumerator = list.GetEnumerator()) {
-                while (enumerator.MoveNext()) {
-                    int value = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(value, writer);
-                }
+            foreach (int value in subOption2Values) {
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(value, writer);
             }
         }
         List<sbyte> enchants = item.Item_Enchant;
         if (enchants != null) {
-            List<sbyte> list = enchants;
-            using (List<sbyte>.Enumerator enumerator = list.GetEnumerator()) {
-                while (enumerator.MoveNext()) {
-                    sbyte value = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-                    ProtoWriter.WriteSByte(value, writer);
-                }
+            foreach (sbyte value in enchants) {
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+                ProtoWriter.WriteSByte(value, writer);
             }
         }
     }
@@ -572,15 +498,13 @@ public sealed partial class DataSerializer3 : TypeModel {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (field == 1) {
-                long userPk = reader.ReadInt64();
-                item.User_PK = userPk;
+                item.User_PK = reader.ReadInt64();
             }
             else if (field == 2) {
-                long soldierPk = reader.ReadInt64();
-                item.SPK = soldierPk;
+                item.SPK = reader.ReadInt64();
             }
             else if (field == 3) {
-                List<long> list = item.Item_PK, assigned, original = list;
+                List<long> list = item.Item_PK, original = list;
                 if (list == null) {
                     list = new List<long>();
                 }
@@ -606,13 +530,12 @@ public sealed partial class DataSerializer3 : TypeModel {
                 }
                 // As with the gold list, a list that is already present is extended in place
                 // rather than replaced. The same rule holds for every repeated field below.
-                assigned = original == list ? null : list;
-                if (assigned != null) {
-                    item.Item_PK = assigned;
+                if (original != list) {
+                    item.Item_PK = list;
                 }
             }
             else if (field == 4) {
-                List<int> list = item.Item_Code, assigned, original = list;
+                List<int> list = item.Item_Code, original = list;
                 if (list == null) {
                     list = new List<int>();
                 }
@@ -629,13 +552,12 @@ public sealed partial class DataSerializer3 : TypeModel {
                     }
                     ProtoReader.EndSubItem(token, reader);
                 }
-                assigned = original == list ? null : list;
-                if (assigned != null) {
-                    item.Item_Code = assigned;
+                if (original != list) {
+                    item.Item_Code = list;
                 }
             }
             else if (field == 5) {
-                List<sbyte> list = item.Item_Equiped_Type, assigned, original = list;
+                List<sbyte> list = item.Item_Equiped_Type, original = list;
                 if (list == null) {
                     list = new List<sbyte>();
                 }
@@ -652,13 +574,12 @@ public sealed partial class DataSerializer3 : TypeModel {
                     }
                     ProtoReader.EndSubItem(token, reader);
                 }
-                assigned = original == list ? null : list;
-                if (assigned != null) {
-                    item.Item_Equiped_Type = assigned;
+                if (original != list) {
+                    item.Item_Equiped_Type = list;
                 }
             }
             else if (field == 6) {
-                List<int> list = item.Item_Mainoption, assigned, original = list;
+                List<int> list = item.Item_Mainoption, original = list;
                 if (list == null) {
                     list = new List<int>();
                 }
@@ -675,13 +596,12 @@ public sealed partial class DataSerializer3 : TypeModel {
                     }
                     ProtoReader.EndSubItem(token, reader);
                 }
-                assigned = original == list ? null : list;
-                if (assigned != null) {
-                    item.Item_Mainoption = assigned;
+                if (original != list) {
+                    item.Item_Mainoption = list;
                 }
             }
             else if (field == 7) {
-                List<int> list = item.Item_Mainvalue, assigned, original = list;
+                List<int> list = item.Item_Mainvalue, original = list;
                 if (list == null) {
                     list = new List<int>();
                 }
@@ -698,13 +618,12 @@ public sealed partial class DataSerializer3 : TypeModel {
                     }
                     ProtoReader.EndSubItem(token, reader);
                 }
-                assigned = original == list ? null : list;
-                if (assigned != null) {
-                    item.Item_Mainvalue = assigned;
+                if (original != list) {
+                    item.Item_Mainvalue = list;
                 }
             }
             else if (field == 8) {
-                List<int> list = item.Item_Suboption1, assigned, original = list;
+                List<int> list = item.Item_Suboption1, original = list;
                 if (list == null) {
                     list = new List<int>();
                 }
@@ -721,13 +640,12 @@ public sealed partial class DataSerializer3 : TypeModel {
                     }
                     ProtoReader.EndSubItem(token, reader);
                 }
-                assigned = original == list ? null : list;
-                if (assigned != null) {
-                    item.Item_Suboption1 = assigned;
+                if (original != list) {
+                    item.Item_Suboption1 = list;
                 }
             }
             else if (field == 9) {
-                List<int> list = item.Item_Suboption1value, assigned, original = list;
+                List<int> list = item.Item_Suboption1value, original = list;
                 if (list == null) {
                     list = new List<int>();
                 }
@@ -744,13 +662,12 @@ public sealed partial class DataSerializer3 : TypeModel {
                     }
                     ProtoReader.EndSubItem(token, reader);
                 }
-                assigned = original == list ? null : list;
-                if (assigned != null) {
-                    item.Item_Suboption1value = assigned;
+                if (original != list) {
+                    item.Item_Suboption1value = list;
                 }
             }
             else if (field == 10) {
-                List<int> list = item.Item_Suboption2, assigned, original = list;
+                List<int> list = item.Item_Suboption2, original = list;
                 if (list == null) {
                     list = new List<int>();
                 }
@@ -767,13 +684,12 @@ public sealed partial class DataSerializer3 : TypeModel {
                     }
                     ProtoReader.EndSubItem(token, reader);
                 }
-                assigned = original == list ? null : list;
-                if (assigned != null) {
-                    item.Item_Suboption2 = assigned;
+                if (original != list) {
+                    item.Item_Suboption2 = list;
                 }
             }
             else if (field == 11) {
-                List<int> list = item.Item_Suboption2value, assigned, original = list;
+                List<int> list = item.Item_Suboption2value, original = list;
                 if (list == null) {
                     list = new List<int>();
                 }
@@ -790,13 +706,12 @@ public sealed partial class DataSerializer3 : TypeModel {
                     }
                     ProtoReader.EndSubItem(token, reader);
                 }
-                assigned = original == list ? null : list;
-                if (assigned != null) {
-                    item.Item_Suboption2value = assigned;
+                if (original != list) {
+                    item.Item_Suboption2value = list;
                 }
             }
             else if (field == 12) {
-                List<sbyte> list = item.Item_Enchant, assigned, original = list;
+                List<sbyte> list = item.Item_Enchant, original = list;
                 if (list == null) {
                     list = new List<sbyte>();
                 }
@@ -813,9 +728,8 @@ public sealed partial class DataSerializer3 : TypeModel {
                     }
                     ProtoReader.EndSubItem(token, reader);
                 }
-                assigned = original == list ? null : list;
-                if (assigned != null) {
-                    item.Item_Enchant = assigned;
+                if (original != list) {
+                    item.Item_Enchant = list;
                 }
             }
             else {
