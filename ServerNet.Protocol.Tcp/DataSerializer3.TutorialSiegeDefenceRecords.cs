@@ -13,83 +13,83 @@ public sealed partial class DataSerializer3 : TypeModel
     /// bytes as a varint.
     /// </summary>
     static void Write(STutorial obj, ProtoWriter dest) {
-        var field = obj.index_1;
-        if (field != default(byte))
+        var index_1 = obj.index_1;
+        if (index_1 != default(byte))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteByte(field, dest);
+            ProtoWriter.WriteByte(index_1, dest);
         }
-        var field2 = obj.index_2;
-        if (field2 != default(byte))
+        var index_2 = obj.index_2;
+        if (index_2 != default(byte))
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteByte(field2, dest);
+            ProtoWriter.WriteByte(index_2, dest);
         }
-        var field3 = obj.index_3;
-        if (field3 != default(byte))
+        var index_3 = obj.index_3;
+        if (index_3 != default(byte))
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteByte(field3, dest);
+            ProtoWriter.WriteByte(index_3, dest);
         }
-        var field4 = obj.index_4;
-        if (field4 != default(byte))
+        var index_4 = obj.index_4;
+        if (index_4 != default(byte))
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteByte(field4, dest);
+            ProtoWriter.WriteByte(index_4, dest);
         }
-        var field5 = obj.index_5;
-        if (field5 != default(byte))
+        var index_5 = obj.index_5;
+        if (index_5 != default(byte))
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteByte(field5, dest);
+            ProtoWriter.WriteByte(index_5, dest);
         }
-        var field6 = obj.index_6;
-        if (field6 != default(byte))
+        var index_6 = obj.index_6;
+        if (index_6 != default(byte))
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteByte(field6, dest);
+            ProtoWriter.WriteByte(index_6, dest);
         }
-        var field7 = obj.index_7;
-        if (field7 != default(byte))
+        var index_7 = obj.index_7;
+        if (index_7 != default(byte))
         {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-            ProtoWriter.WriteByte(field7, dest);
+            ProtoWriter.WriteByte(index_7, dest);
         }
-        var field8 = obj.index_8;
-        if (field8 != default(byte))
+        var index_8 = obj.index_8;
+        if (index_8 != default(byte))
         {
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-            ProtoWriter.WriteByte(field8, dest);
+            ProtoWriter.WriteByte(index_8, dest);
         }
-        var field9 = obj.index_9;
-        if (field9 != default(byte))
+        var index_9 = obj.index_9;
+        if (index_9 != default(byte))
         {
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-            ProtoWriter.WriteByte(field9, dest);
+            ProtoWriter.WriteByte(index_9, dest);
         }
-        var field10 = obj.index_10;
-        if (field10 != default(byte))
+        var index_10 = obj.index_10;
+        if (index_10 != default(byte))
         {
             ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-            ProtoWriter.WriteByte(field10, dest);
+            ProtoWriter.WriteByte(index_10, dest);
         }
-        var field11 = obj.index_11;
-        if (field11 != default(byte))
+        var index_11 = obj.index_11;
+        if (index_11 != default(byte))
         {
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-            ProtoWriter.WriteByte(field11, dest);
+            ProtoWriter.WriteByte(index_11, dest);
         }
-        var field12 = obj.index_12;
-        if (field12 != default(byte))
+        var index_12 = obj.index_12;
+        if (index_12 != default(byte))
         {
             ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-            ProtoWriter.WriteByte(field12, dest);
+            ProtoWriter.WriteByte(index_12, dest);
         }
-        var field13 = obj.index_13;
-        if (field13 != default(byte))
+        var index_13 = obj.index_13;
+        if (index_13 != default(byte))
         {
             ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
-            ProtoWriter.WriteByte(field13, dest);
+            ProtoWriter.WriteByte(index_13, dest);
         }
     }
     /// <summary>
@@ -156,22 +156,21 @@ public sealed partial class DataSerializer3 : TypeModel
     /// side alone makes values land in the wrong member or be skipped.
     /// </summary>
     static void Write(DELETE_SOLDIER obj, ProtoWriter dest) {
-        var field = obj.DeleteSoldierPK;
-        if (field != default(long))
+        var deleteSoldierPK = obj.DeleteSoldierPK;
+        if (deleteSoldierPK != default(long))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(field, dest);
+            ProtoWriter.WriteInt64(deleteSoldierPK, dest);
         }
         // Each item key gets its own header (unpacked). A null list and an empty list both write
         // nothing, and read back as whatever list obj already held.
-        var field2 = obj.DeleteEquipItemPK;
-        if (field2 != null)
+        var deleteEquipItemPK = obj.DeleteEquipItemPK;
+        if (deleteEquipItemPK != null)
         {
-            var localList = field2;
-            for (var i = 0; i < localList.Count; i++)
+            for (var i = 0; i < deleteEquipItemPK.Count; i++)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-                ProtoWriter.WriteInt64(localList[i], dest);
+                ProtoWriter.WriteInt64(deleteEquipItemPK[i], dest);
             }
         }
     }
@@ -187,7 +186,7 @@ public sealed partial class DataSerializer3 : TypeModel
                 case 2:
                     // Repeated field 2 appends to any list already on obj instead of replacing it.
                     // When obj has no list, a new one is made here.
-                    List<long> list = obj.DeleteEquipItemPK, list2 = list;
+                    List<long> list = obj.DeleteEquipItemPK, original = list;
                     if (list == null)
                     {
                         list = new List<long>();
@@ -197,14 +196,14 @@ public sealed partial class DataSerializer3 : TypeModel
                     // length-delimited field.
                     if (source.WireType != WireType.String)
                     {
-                        var num3 = source.FieldNumber;
+                        var fieldNumber = source.FieldNumber;
                         // Consecutive values with the same field number are read in one pass. A
                         // later, non-adjacent run of field 2 comes back through the switch and
                         // appends to the same list.
                         do
                         {
                             list.Add(source.ReadInt64());
-                        } while (source.TryReadFieldHeader(num3));
+                        } while (source.TryReadFieldHeader(fieldNumber));
                     }
                     else
                     {
@@ -218,14 +217,12 @@ public sealed partial class DataSerializer3 : TypeModel
                         }
                         ProtoReader.EndSubItem(token, source);
                     }
-                    // list equals list2 only when obj already had a list, which has been filled in
-                    // place. Clearing list2 then avoids assigning the same reference back. A
-                    // freshly created list is stored on obj.
-                    list2 = (list == list2) ? null : list;
-                    var newList = list2;
-                    if (list2 != null)
+                    // list equals original only when obj already had a list, which has been filled
+                    // in place, so the same reference is not assigned back. A freshly created list
+                    // is stored on obj.
+                    if (original != list)
                     {
-                        obj.DeleteEquipItemPK = newList;
+                        obj.DeleteEquipItemPK = list;
                     }
                     break;
                 default:
@@ -236,91 +233,89 @@ public sealed partial class DataSerializer3 : TypeModel
         return obj;
     }
     static void Write(SiegeDefence obj, ProtoWriter dest) {
-        var field = obj.User_PK;
-        if (field != default(long))
+        var user_PK = obj.User_PK;
+        if (user_PK != default(long))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(field, dest);
+            ProtoWriter.WriteInt64(user_PK, dest);
         }
-        var field2 = obj.User_Name;
+        var user_Name = obj.User_Name;
         // Only null is skipped. An empty name is still written, as a zero-length string.
-        if (field2 != null)
+        if (user_Name != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(field2, dest);
+            ProtoWriter.WriteString(user_Name, dest);
         }
-        var field3 = obj.User_Level;
-        if (field3 != default(int))
+        var user_Level = obj.User_Level;
+        if (user_Level != default(int))
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field3, dest);
+            ProtoWriter.WriteInt32(user_Level, dest);
         }
-        var field4 = obj.User_Leadersoldier_Code;
-        if (field4 != default(int))
+        var user_Leadersoldier_Code = obj.User_Leadersoldier_Code;
+        if (user_Leadersoldier_Code != default(int))
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field4, dest);
+            ProtoWriter.WriteInt32(user_Leadersoldier_Code, dest);
         }
-        var field5 = obj.User_BoardLevel;
+        var user_BoardLevel = obj.User_BoardLevel;
         // sbyte values go out as varints. A negative value is sign-extended, so it takes more
         // bytes on the wire than a positive one.
-        if (field5 != default(sbyte))
+        if (user_BoardLevel != default(sbyte))
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteSByte(field5, dest);
+            ProtoWriter.WriteSByte(user_BoardLevel, dest);
         }
-        var field6 = obj.User_BoardType;
-        if (field6 != default(sbyte))
+        var user_BoardType = obj.User_BoardType;
+        if (user_BoardType != default(sbyte))
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteSByte(field6, dest);
+            ProtoWriter.WriteSByte(user_BoardType, dest);
         }
-        var field7 = obj.Def_Unit;
+        var def_Unit = obj.Def_Unit;
         // Each unit is a length-prefixed sub-message under field 7. Every StartSubItem token must
         // be closed by EndSubItem before the next item starts, or the length prefixes no longer
         // line up.
-        if (field7 != null)
+        if (def_Unit != null)
         {
-            var localList = field7;
-            for (var i = 0; i < localList.Count; i++)
+            for (var i = 0; i < def_Unit.Count; i++)
             {
                 ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
                 var token = ProtoWriter.StartSubItem(null, dest);
-                Write(localList[i], dest);
+                Write(def_Unit[i], dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
         // Attack units use field 8 with the same per-item sub-message layout as field 7. Def_Unit
         // and Atk_Unit are kept apart only by field number.
-        var field8 = obj.Atk_Unit;
-        if (field8 != null)
+        var atk_Unit = obj.Atk_Unit;
+        if (atk_Unit != null)
         {
-            var localList2 = field8;
-            for (var j = 0; j < localList2.Count; j++)
+            for (var i = 0; i < atk_Unit.Count; i++)
             {
                 ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
                 var token2 = ProtoWriter.StartSubItem(null, dest);
-                Write(localList2[j], dest);
+                Write(atk_Unit[i], dest);
                 ProtoWriter.EndSubItem(token2, dest);
             }
         }
-        var field9 = obj.ExpectScore;
-        if (field9 != default(int))
+        var expectScore = obj.ExpectScore;
+        if (expectScore != default(int))
         {
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field9, dest);
+            ProtoWriter.WriteInt32(expectScore, dest);
         }
-        var field10 = obj.ExpectScoreL;
-        if (field10 != default(int))
+        var expectScoreL = obj.ExpectScoreL;
+        if (expectScoreL != default(int))
         {
             ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field10, dest);
+            ProtoWriter.WriteInt32(expectScoreL, dest);
         }
-        var field11 = obj.Score;
-        if (field11 != default(int))
+        var score = obj.Score;
+        if (score != default(int))
         {
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field11, dest);
+            ProtoWriter.WriteInt32(score, dest);
         }
     }
     /// <summary>
@@ -356,56 +351,44 @@ public sealed partial class DataSerializer3 : TypeModel
                     obj.User_BoardType = source.ReadSByte();
                     break;
                 case 7:
-                    List<SSiegeWeapon> list = obj.Def_Unit, list2 = list;
-                    if (list == null)
+                    List<SSiegeWeapon> defUnits = obj.Def_Unit, originalDefUnits = defUnits;
+                    if (defUnits == null)
                     {
-                        list = new List<SSiegeWeapon>();
+                        defUnits = new List<SSiegeWeapon>();
                     }
                     // Elements are only read as length-delimited sub-messages here. A packed form
                     // is not handled for this field.
-                    var num3 = source.FieldNumber;
+                    var defFieldNumber = source.FieldNumber;
                     do
                     {
-                        var defTarget = list;
                         // Each element starts from default(SSiegeWeapon) and takes its value from
                         // the nested Read, which runs inside its own sub-item bounds.
-                        SSiegeWeapon defEmpty = default(SSiegeWeapon);
-                        var sSiegeWeapon = defEmpty;
                         var token = ProtoReader.StartSubItem(source);
-                        var defAddTarget = defTarget;
-                        var sSiegeWeapon2 = Read(sSiegeWeapon, source);
+                        var defUnit = Read(default(SSiegeWeapon), source);
                         ProtoReader.EndSubItem(token, source);
-                        defAddTarget.Add(sSiegeWeapon2);
-                    } while (source.TryReadFieldHeader(num3));
-                    list2 = ((list == list2) ? null : list);
-                    var defUnits = list2;
-                    if (list2 != null)
+                        defUnits.Add(defUnit);
+                    } while (source.TryReadFieldHeader(defFieldNumber));
+                    if (originalDefUnits != defUnits)
                     {
                         obj.Def_Unit = defUnits;
                     }
                     break;
                 case 8:
                     // Same append-or-create handling as case 7, applied to Atk_Unit.
-                    List<SSiegeWeapon> list3 = obj.Atk_Unit, list4 = list3;
-                    if (list3 == null)
+                    List<SSiegeWeapon> atkUnits = obj.Atk_Unit, originalAtkUnits = atkUnits;
+                    if (atkUnits == null)
                     {
-                        list3 = new List<SSiegeWeapon>();
+                        atkUnits = new List<SSiegeWeapon>();
                     }
-                    var num4 = source.FieldNumber;
+                    var atkFieldNumber = source.FieldNumber;
                     do
                     {
-                        var atkTarget = list3;
-                        SSiegeWeapon atkEmpty = default(SSiegeWeapon);
-                        SSiegeWeapon sSiegeWeapon3 = atkEmpty;
-                        var token2 = ProtoReader.StartSubItem(source);
-                        var atkAddTarget = atkTarget;
-                        var sSiegeWeapon4 = Read(sSiegeWeapon3, source);
-                        ProtoReader.EndSubItem(token2, source);
-                        atkAddTarget.Add(sSiegeWeapon4);
-                    } while (source.TryReadFieldHeader(num4));
-                    list4 = ((list3 == list4) ? null : list3);
-                    var atkUnits = list4;
-                    if (list4 != null)
+                        var token = ProtoReader.StartSubItem(source);
+                        var atkUnit = Read(default(SSiegeWeapon), source);
+                        ProtoReader.EndSubItem(token, source);
+                        atkUnits.Add(atkUnit);
+                    } while (source.TryReadFieldHeader(atkFieldNumber));
+                    if (originalAtkUnits != atkUnits)
                     {
                         obj.Atk_Unit = atkUnits;
                     }
@@ -431,35 +414,35 @@ public sealed partial class DataSerializer3 : TypeModel
     /// receiver's value unchanged.
     /// </summary>
     static void Write(Defence_SoldierData obj, ProtoWriter dest) {
-        var field = obj.User_PK;
-        if (field != default(long))
+        var user_PK = obj.User_PK;
+        if (user_PK != default(long))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(field, dest);
+            ProtoWriter.WriteInt64(user_PK, dest);
         }
-        var field2 = obj.PK;
-        if (field2 != default(long))
+        var pk = obj.PK;
+        if (pk != default(long))
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(field2, dest);
+            ProtoWriter.WriteInt64(pk, dest);
         }
-        var field3 = obj.Code;
-        if (field3 != default(int))
+        var code = obj.Code;
+        if (code != default(int))
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field3, dest);
+            ProtoWriter.WriteInt32(code, dest);
         }
-        var field4 = obj.Level;
-        if (field4 != default(int))
+        var level = obj.Level;
+        if (level != default(int))
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field4, dest);
+            ProtoWriter.WriteInt32(level, dest);
         }
-        var field5 = obj.Place;
-        if (field5 != default(sbyte))
+        var place = obj.Place;
+        if (place != default(sbyte))
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteSByte(field5, dest);
+            ProtoWriter.WriteSByte(place, dest);
         }
     }
     static Defence_SoldierData Read(Defence_SoldierData obj, ProtoReader source) {
@@ -495,23 +478,23 @@ public sealed partial class DataSerializer3 : TypeModel
     /// they cost more varint bytes than positive ones.
     /// </summary>
     static void Write(SClientCorrect obj, ProtoWriter dest) {
-        var field = obj.atk;
-        if (field != default(int))
+        var atk = obj.atk;
+        if (atk != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field, dest);
+            ProtoWriter.WriteInt32(atk, dest);
         }
-        var field2 = obj.def;
-        if (field2 != default(int))
+        var def = obj.def;
+        if (def != default(int))
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field2, dest);
+            ProtoWriter.WriteInt32(def, dest);
         }
-        var field3 = obj.hp;
-        if (field3 != default(int))
+        var hp = obj.hp;
+        if (hp != default(int))
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field3, dest);
+            ProtoWriter.WriteInt32(hp, dest);
         }
     }
     static SClientCorrect Read(SClientCorrect obj, ProtoReader source) {
@@ -541,17 +524,17 @@ public sealed partial class DataSerializer3 : TypeModel
     /// whatever obj already held.
     /// </summary>
     static void Write(SEventDungeonRewardInfo obj, ProtoWriter dest) {
-        var field = obj.index;
-        if (field != default(byte))
+        var index = obj.index;
+        if (index != default(byte))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteByte(field, dest);
+            ProtoWriter.WriteByte(index, dest);
         }
-        var field2 = obj.state;
-        if (field2 != default(byte))
+        var state = obj.state;
+        if (state != default(byte))
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteByte(field2, dest);
+            ProtoWriter.WriteByte(state, dest);
         }
     }
     static SEventDungeonRewardInfo Read(SEventDungeonRewardInfo obj, ProtoReader source) {
@@ -578,17 +561,17 @@ public sealed partial class DataSerializer3 : TypeModel
     /// would make Read assign each value to the other member.
     /// </summary>
     static void Write(SLevelUpInfo obj, ProtoWriter dest) {
-        var field = obj.level;
-        if (field != default(int))
+        var level = obj.level;
+        if (level != default(int))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field, dest);
+            ProtoWriter.WriteInt32(level, dest);
         }
-        var field2 = obj.state;
-        if (field2 != default(byte))
+        var state = obj.state;
+        if (state != default(byte))
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteByte(field2, dest);
+            ProtoWriter.WriteByte(state, dest);
         }
     }
     static SLevelUpInfo Read(SLevelUpInfo obj, ProtoReader source) {
@@ -616,69 +599,66 @@ public sealed partial class DataSerializer3 : TypeModel
     /// as many entries as it holds.
     /// </summary>
     static void Write(SGuildBattleSoldier obj, ProtoWriter dest) {
-        var field = obj.PK;
-        if (field != default(long))
+        var pk = obj.PK;
+        if (pk != default(long))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(field, dest);
+            ProtoWriter.WriteInt64(pk, dest);
         }
-        var field2 = obj.Code;
-        if (field2 != default(int))
+        var code = obj.Code;
+        if (code != default(int))
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field2, dest);
+            ProtoWriter.WriteInt32(code, dest);
         }
-        var field3 = obj.Level;
-        if (field3 != default(int))
+        var level = obj.Level;
+        if (level != default(int))
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field3, dest);
+            ProtoWriter.WriteInt32(level, dest);
         }
-        var field4 = obj.Place;
-        if (field4 != default(sbyte))
+        var place = obj.Place;
+        if (place != default(sbyte))
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteSByte(field4, dest);
+            ProtoWriter.WriteSByte(place, dest);
         }
-        var field5 = obj.Hp;
-        if (field5 != default(int))
+        var hp = obj.Hp;
+        if (hp != default(int))
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field5, dest);
+            ProtoWriter.WriteInt32(hp, dest);
         }
         // Item keys are 64-bit; the other item lists use 32-bit or sbyte values. The element type
         // of each list must match the Read side for its field number.
-        var field12 = obj.Item_PK;
-        if (field12 != null)
+        var item_PK = obj.Item_PK;
+        if (item_PK != null)
         {
-            var localList = field12;
-            for (var i = 0; i < localList.Count; i++)
+            for (var i = 0; i < item_PK.Count; i++)
             {
                 ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-                ProtoWriter.WriteInt64(localList[i], dest);
+                ProtoWriter.WriteInt64(item_PK[i], dest);
             }
         }
-        var field13 = obj.Item_Code;
-        if (field13 != null)
+        var item_Code = obj.Item_Code;
+        if (item_Code != null)
         {
-            var localList2 = field13;
-            for (var j = 0; j < localList2.Count; j++)
+            for (var i = 0; i < item_Code.Count; i++)
             {
                 ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(localList2[j], dest);
+                ProtoWriter.WriteInt32(item_Code[i], dest);
             }
         }
 
         // Equipped types go out as sbyte varints under field 8. A negative type costs more bytes
         // on the wire.
-        var field14 = obj.Item_Equiped_Type;
-        if (field14 != null)
+        var item_Equiped_Type = obj.Item_Equiped_Type;
+        if (item_Equiped_Type != null)
         {
-            var localList3 = field14;
-            for (var k = 0; k < localList3.Count; k++)
+            for (var i = 0; i < item_Equiped_Type.Count; i++)
             {
                 ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-                ProtoWriter.WriteSByte(localList3[k], dest);
+                ProtoWriter.WriteSByte(item_Equiped_Type[i], dest);
             }
         }
 
@@ -688,21 +668,19 @@ public sealed partial class DataSerializer3 : TypeModel
         var item_MainOption = obj.Item_Mainoption;
         if (item_MainOption != null)
         {
-            var localList4 = item_MainOption;
-            for (var l = 0; l < localList4.Count; l++)
+            for (var i = 0; i < item_MainOption.Count; i++)
             {
                 ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(localList4[l], dest);
+                ProtoWriter.WriteInt32(item_MainOption[i], dest);
             }
         }
         var item_MainValue = obj.Item_Mainvalue;
         if (item_MainValue != null)
         {
-            var localList5 = item_MainValue;
-            for (var m = 0; m < localList5.Count; m++)
+            for (var i = 0; i < item_MainValue.Count; i++)
             {
                 ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(localList5[m], dest);
+                ProtoWriter.WriteInt32(item_MainValue[i], dest);
             }
         }
 
@@ -712,42 +690,38 @@ public sealed partial class DataSerializer3 : TypeModel
         var item_Sub1 = obj.Item_Suboption1;
         if (item_Sub1 != null)
         {
-            var localList6 = item_Sub1;
-            for (var n = 0; n < localList6.Count; n++)
+            for (var i = 0; i < item_Sub1.Count; i++)
             {
                 ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(localList6[n], dest);
+                ProtoWriter.WriteInt32(item_Sub1[i], dest);
             }
         }
         var item_Sub1Value = obj.Item_Suboption1value;
         if (item_Sub1Value != null)
         {
-            var localList7 = item_Sub1Value;
-            for (var num7 = 0; num7 < localList7.Count; num7++)
+            for (var i = 0; i < item_Sub1Value.Count; i++)
             {
                 ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(localList7[num7], dest);
+                ProtoWriter.WriteInt32(item_Sub1Value[i], dest);
             }
         }
 
         var item_Sub2 = obj.Item_Suboption2;
         if (item_Sub2 != null)
         {
-            var localList8 = item_Sub2;
-            for (var num8 = 0; num8 < localList8.Count; num8++)
+            for (var i = 0; i < item_Sub2.Count; i++)
             {
                 ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(localList8[num8], dest);
+                ProtoWriter.WriteInt32(item_Sub2[i], dest);
             }
         }
         var item_Sub2Value = obj.Item_Suboption2value;
         if (item_Sub2Value != null)
         {
-            var localList9 = item_Sub2Value;
-            for (var num9 = 0; num9 < localList9.Count; num9++)
+            for (var i = 0; i < item_Sub2Value.Count; i++)
             {
                 ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(localList9[num9], dest);
+                ProtoWriter.WriteInt32(item_Sub2Value[i], dest);
             }
         }
         // Enchant values are sbyte under field 15. This is the highest field number written for
@@ -755,11 +729,10 @@ public sealed partial class DataSerializer3 : TypeModel
         var item_Enchant = obj.Item_Enchant;
         if (item_Enchant != null)
         {
-            var localList10 = item_Enchant;
-            for (var kk = 0; kk < localList10.Count; kk++)
+            for (var i = 0; i < item_Enchant.Count; i++)
             {
                 ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
-                ProtoWriter.WriteSByte(localList10[kk], dest);
+                ProtoWriter.WriteSByte(item_Enchant[i], dest);
             }
         }
     }
